@@ -1,0 +1,6 @@
+namespace CoreDbUtility.CRMMTIModels
+{
+    class Class1
+    {
+    }
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using ServiceUtility.Services;
+using ServiceUtility.TBO;
+using CoreDbUtility.AdminContent;
+using CoreDbUtility.ValsarioModel;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.Configuration;
+using ServiceUtility.TBO.BaggageMealAPI;
+using ServiceUtility.Helpers;
+using Microsoft.Extensions.Caching.Memory;
+using ServiceUtility.DTO;
+
+namespace FlightsAPI.Controllers
+{
+	[Route("api/[controller]")]
+	[ApiController]
+	public class BaggageAPIController : ControllerBase
+	{
+		private readonly IMemoryCache _memoryCache;
+		private readonly IValvaRioervice _valvaRioService;
+
+		public BaggageAPIController(IValvaRioervice valvaRioService, IMemoryCache memoryCache)
+		{
+			_valvaRioService = valvaRioService;
+			_memoryCache = memoryCache;
+		}
+
+		[HttpGet]
+		[Route("GetAirlineBaggages")]
+		public async Task<IActionResult> GetAirlineBaggages()
+		{
+			bool isCacheDataPresent = _memoryCache.TryGetValue("airline-baggages", out List<AirlineBaggageDTO> cacheTentativePriority);
+			if (isCacheDataPresent)
+			{
+				return Ok(cacheTentativePriority);
+			}
+			else
+			{
+				List<AirlineBaggageDTO> result = _valvaRioService.GetAirlineBaggages();
+				_memoryCache.Set("airline-baggages", result);
+				return Ok(result);
+			}
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace ServiceUtility.AmadeusRef {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DocIssuance_IssueTicketRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://xml.amadeus.com/2010/06/Session_v3")]
+        public Session Session;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://wsdl.amadeus.com/2010/06/ws/Link_v1")]
+        public TransactionFlowLinkType TransactionFlowLink;
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://xml.amadeus.com/2010/06/Security_v1")]
+        public AMA_SecurityHostedUser AMA_SecurityHostedUser;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://xml.amadeus.com/TTKTIQ_15_1_1A", Order=0)]
+        public ServiceUtility.AmadeusRef.DocIssuance_IssueTicket DocIssuance_IssueTicket;
+        
+        public DocIssuance_IssueTicketRequest() {
+        }
+        
+        public DocIssuance_IssueTicketRequest(Session Session, TransactionFlowLinkType TransactionFlowLink, AMA_SecurityHostedUser AMA_SecurityHostedUser, ServiceUtility.AmadeusRef.DocIssuance_IssueTicket DocIssuance_IssueTicket) {
+            this.Session = Session;
+            this.TransactionFlowLink = TransactionFlowLink;
+            this.AMA_SecurityHostedUser = AMA_SecurityHostedUser;
+            this.DocIssuance_IssueTicket = DocIssuance_IssueTicket;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ServiceUtility.AmadeusRef;
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "http://xml.amadeus.com/PNRACC_17_1_1A")]
+public class InsuranceCoverageType_25483S
+{
+    private string coverageIndicatorField;
+
+    [XmlElement(Order = 0)]
+    public string coverageIndicator
+    {
+        get => coverageIndicatorField;
+        set => coverageIndicatorField = value;
+    }
+}

@@ -1,0 +1,26 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ServiceUtility.AmadeusRef;
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "http://xml.amadeus.com/QCSDRR_19_1_1A")]
+public class QueueInformationTypeI_12831S
+{
+    private QueueInformationDetailsTypeI_17595C queueDetailsField;
+
+    [XmlElement(Order = 0)]
+    public QueueInformationDetailsTypeI_17595C queueDetails
+    {
+        get
+        {
+            return this.queueDetailsField;
+        }
+        set
+        {
+            this.queueDetailsField = value;
+        }
+    }
+}

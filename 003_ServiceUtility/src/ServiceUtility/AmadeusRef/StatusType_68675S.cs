@@ -1,0 +1,23 @@
+namespace ServiceUtility.AmadeusRef {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.amadeus.com/TFOPCQ_19_2_1A")]
+    public partial class StatusType_68675S {
+        
+        private StatusDetailsTypeI_107129C statusInformationField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public StatusDetailsTypeI_107129C statusInformation {
+            get {
+                return this.statusInformationField;
+            }
+            set {
+                this.statusInformationField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ServiceUtility.AmadeusUSRef
+{
+    /// <remarks/>
+    [DebuggerStepThrough]
+    [XmlType(TypeName = "MonetaryInformationDetailsTypeI_194597C", Namespace = "http://xml.amadeus.com/FMPTBQ_23_1_1A")]
+    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    public partial class MonetaryInformationDetailsTypeI_194597C1 : object
+    {
+        private string qualifierField;
+
+        private string amountField;
+
+        private string currencyField;
+
+        private string locationIdField;
+
+        /// <remarks/>
+        [XmlElement(Order = 0)]
+        public string qualifier
+        {
+            get
+            {
+                return qualifierField;
+            }
+            set
+            {
+                qualifierField = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(DataType = "integer", Order = 1)]
+        public string amount
+        {
+            get
+            {
+                return amountField;
+            }
+            set
+            {
+                amountField = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 2)]
+        public string currency
+        {
+            get
+            {
+                return currencyField;
+            }
+            set
+            {
+                currencyField = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 3)]
+        public string locationId
+        {
+            get
+            {
+                return locationIdField;
+            }
+            set
+            {
+                locationIdField = value;
+            }
+        }
+    }
+}

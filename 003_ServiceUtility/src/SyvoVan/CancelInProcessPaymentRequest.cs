@@ -1,0 +1,43 @@
+namespace SyvoVan
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+	public class CancelInProcessPaymentRequest
+	{
+		[System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.navitaire.com/WebServices")]
+		public int ContractVersion;
+		
+		[System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.navitaire.com/WebServices")]
+		public bool EnableExceptionStackTrace;
+		
+		[System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.navitaire.com/WebServices")]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public string MessageContractVersion;
+		
+		[System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.navitaire.com/WebServices")]
+		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+		public string Signature;
+		
+		public CancelInProcessPaymentRequest()
+		{
+		}
+		
+		public CancelInProcessPaymentRequest(int ContractVersion, bool EnableExceptionStackTrace, string MessageContractVersion, string Signature)
+		{
+			this.ContractVersion = ContractVersion;
+			this.EnableExceptionStackTrace = EnableExceptionStackTrace;
+			this.MessageContractVersion = MessageContractVersion;
+			this.Signature = Signature;
+		}
+	}
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+	public class CancelInProcessPaymentResponse
+	{
+	}
+}

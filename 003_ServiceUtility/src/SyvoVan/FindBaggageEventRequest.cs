@@ -1,0 +1,38 @@
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+namespace SyvoVan {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FindBaggageEventRequest {
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.navitaire.com/WebServices")]
+        public int ContractVersion;
+
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.navitaire.com/WebServices")]
+        public bool EnableExceptionStackTrace;
+
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.navitaire.com/WebServices")]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string MessageContractVersion;
+
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.navitaire.com/WebServices")]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Signature;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public FindBaggageEventRequestData FindBaggageEventRequestData;
+
+        public FindBaggageEventRequest() {
+        }
+
+        public FindBaggageEventRequest(int ContractVersion, bool EnableExceptionStackTrace, string MessageContractVersion, string Signature, FindBaggageEventRequestData FindBaggageEventRequestData) {
+            this.ContractVersion = ContractVersion;
+            this.EnableExceptionStackTrace = EnableExceptionStackTrace;
+            this.MessageContractVersion = MessageContractVersion;
+            this.Signature = Signature;
+            this.FindBaggageEventRequestData = FindBaggageEventRequestData;
+        }
+    }
+}

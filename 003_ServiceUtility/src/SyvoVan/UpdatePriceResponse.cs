@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+namespace SyvoVan {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdatePriceResponse", WrapperNamespace="http://schemas.navitaire.com/WebServices/ServiceContracts/BookingService", IsWrapped=true)]
+    public partial class UpdatePriceResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking", IsNullable=true)]
+        public SyvoVan.BookingUpdateResponseData BookingUpdateResponseData;
+
+        public UpdatePriceResponse() {
+        }
+
+        public UpdatePriceResponse(SyvoVan.BookingUpdateResponseData BookingUpdateResponseData) {
+            this.BookingUpdateResponseData = BookingUpdateResponseData;
+        }
+    }
+}

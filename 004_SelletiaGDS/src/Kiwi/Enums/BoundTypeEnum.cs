@@ -1,0 +1,11 @@
+namespace Selletia.GDS.Kiwi.Enums
+{
+    /// <summary>
+    /// Leg direction of a trip.
+    /// </summary>
+    public enum BoundTypeEnum
+    {
+        OutBound,
+        InBound
+    }
+}

@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+
+namespace Selletia.GDS.Payments.PayU.Models
+{
+    public class OrderResultModel
+    {
+        [JsonProperty("Order_Status_Result")]
+        public OrderStatusResult OrderStatusResult { get; set; }
+    }
+}
