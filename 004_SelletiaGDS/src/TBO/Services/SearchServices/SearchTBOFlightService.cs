@@ -33,7 +33,7 @@ namespace Selletia.GDS.TBO.Services.SearchServices
         /// <summary>
         /// Any exception returns null instead of throwing. Callers must handle a null result.
         /// </summary>
-        public async Task<Response> SearchFlights(SearchRequest request)
+        public async Task<Selletia.GDS.TBO.Entities.Search.Response> SearchFlights(SearchRequest request)
         {
             try
             {
