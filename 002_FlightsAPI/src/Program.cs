@@ -1,6 +1,7 @@
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Routing;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 
@@ -11,7 +12,10 @@ namespace FlightsAPI
     {
         public static void Main(string[] args)
         {
-            CreateHostBuilder(args).Build().Run();
+            IHost host = CreateHostBuilder(args).Build();
+            foreach (IStartupTask task in host.Services.GetServices<IStartupTask>())
+                task.ExecuteAsync(default).GetAwaiter().GetResult();
+            host.Run();
         }
         
         public static IHostBuilder CreateHostBuilder(string[] args) =>

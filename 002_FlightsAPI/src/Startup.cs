@@ -60,7 +60,13 @@ namespace FlightsAPI
                 options.EnableForHttps = true;
                 options.Providers.Add<Microsoft.AspNetCore.ResponseCompression.GzipCompressionProvider>();
             });
+            services.AddMemoryCache();
+            services.AddHttpContextAccessor();
+            services.AddDistributedMemoryCache();
+            services.AddSession();
+            services.AddResponseCaching();
             ServiceUtility.ServiceConfiguration.ConfigureServices.InjectUtilityServices(services, Configuration);
+            services.AddHostedService<EmailScheduler>();
 
             services.TryAddSingleton(services.AddStartupTask<WarmupServicesStartupTask>());
 

@@ -234,12 +234,12 @@ namespace FlightsAPI.Controllers
 
         #region SendBulkWhatsappMessage
 
-        private static DataTable GetDataTableFromCSVFile()
+        private DataTable GetDataTableFromCSVFile()
         {
             DataTable csvData = new DataTable();
             try
             {
-                using (TextFieldParser csvReader = new TextFieldParser(@"D:\Airport_List_for_Website_20Sep22.csv"))
+                using (TextFieldParser csvReader = new TextFieldParser(_configuration["WatiCsvPath"] ?? @"D:\Airport_List_for_Website_20Sep22.csv"))
                 {
                     csvReader.SetDelimiters(new string[] { "," });
                     csvReader.HasFieldsEnclosedInQuotes = true;
@@ -460,7 +460,7 @@ namespace FlightsAPI.Controllers
 
         bool sendWAMessage(string name, string number,string url)
         {
-            var client = new RestClient("https://live-server-00000.wati.io/api/v1/sendTemplateMessage?whatsappNumber=" + number);
+            var client = new RestClient((_configuration["ExternalHosts:Wati"] ?? "https://live-server-00000.wati.io") + "/api/v1/sendTemplateMessage?whatsappNumber=" + number);
             var request = new RestRequest() { Method = Method.Post };
             request.AddHeader("Authorization", "Bearer YOUR_WATI_API_TOKEN");
 
@@ -485,7 +485,7 @@ namespace FlightsAPI.Controllers
 
         bool sendWAMessage(DataRow item, string number)
         {
-            var client = new RestClient("https://live-server-00000.wati.io/api/v1/sendTemplateMessage?whatsappNumber=" + number);
+            var client = new RestClient((_configuration["ExternalHosts:Wati"] ?? "https://live-server-00000.wati.io") + "/api/v1/sendTemplateMessage?whatsappNumber=" + number);
             var request = new RestRequest() { Method = Method.Post };
             request.AddHeader("Authorization", "Bearer YOUR_WATI_API_TOKEN");
 
@@ -526,7 +526,7 @@ namespace FlightsAPI.Controllers
         [Route("SendWhatsappMessage")]
         public bool SendWAMessage()
         {
-            var client = new RestClient("https://waba-sandbox.360dialog.io/");
+            var client = new RestClient((_configuration["ExternalHosts:Dialog360"] ?? "https://waba-sandbox.360dialog.io") + "/");
             var request = new RestRequest("v1/messages", Method.Post);
             request.AddHeader("D360-API-KEY", "YOUR_D360_API_KEY");
             Root root = new Root();
@@ -561,7 +561,7 @@ namespace FlightsAPI.Controllers
 
                 foreach (var item in AirportsList)
                 {
-                    var client = new RestClient("https://maps.googleapis.com/");
+                    var client = new RestClient((_configuration["ExternalHosts:GoogleMaps"] ?? "https://maps.googleapis.com") + "/");
                     var request = new RestRequest("/maps/api/geocode/json?address=" + string.Format("{0}, {1}", item.CityName, item.CountryCode) + "&key=YOUR_GOOGLE_API_KEY", Method.Get);
 
                     var response = await client.ExecuteGetAsync(request);
@@ -827,7 +827,7 @@ namespace FlightsAPI.Controllers
                                 int paxCount = _asd.NoOfAdult + _asd.Child + _asd.NoOfLapInfant;
                                 var flightPrice = Convert.ToDecimal(firstContract.TotalPrice / paxCount);
 
-                                var urlToPass = new StringBuilder("https://www.selnovio.com/crm/api.php?insertDeal=" + lorririaDomain);
+                                var urlToPass = new StringBuilder((_configuration["ExternalHosts:Crm"] ?? "https://www.selnovio.com") + "/crm/api.php?insertDeal=" + lorririaDomain);
                                 urlToPass.Append("&fromCode=" + _asd.Segments[0].FromCode);
                                 urlToPass.Append("&toCode=" + _asd.Segments[0].TOCode);
                                 urlToPass.Append("&fromCity=" + fromCity);
@@ -1080,7 +1080,7 @@ namespace FlightsAPI.Controllers
         [HttpPost("CalendarSearchFlights")]
         public IActionResult CalendarSearchFlights([FromBody] CalendarSearchRequest request)
         {
-            List<CalendarSearchRequest> final_arr = _gDSMethods.GetCalendarSearches(request);
+            var final_arr = _gDSMethods.GetCalendarSearches(request);
             return Ok(final_arr);
         }
 
@@ -1316,7 +1316,7 @@ namespace FlightsAPI.Controllers
         public byte[] ReadPDFBytes()
         {
             WebClient wc = new WebClient();
-            Byte[] FileBytes = wc.DownloadData("https://www.selnovio.com/crm/eticket.php?id=100001&pnr=ABC123&rid=10001&skip=1");
+            Byte[] FileBytes = wc.DownloadData((_configuration["ExternalHosts:Crm"] ?? "https://www.selnovio.com") + "/crm/eticket.php?id=100001&pnr=ABC123&rid=10001&skip=1");
             return FileBytes;
         }
 
@@ -1333,9 +1333,9 @@ namespace FlightsAPI.Controllers
         /// <returns></returns>
         [HttpGet]
         [Route("GetPNR/{pnr}")]
-        public object GetPNR(string pnr)
+        public async Task<object> GetPNR(string pnr)
         {
-            return _amadeusBroker.PNRRetrieveByPnr(pnr, false);
+            return await _amadeusBroker.PNRRetrieveByPnr(pnr, false);
         }
 
         #endregion
@@ -1351,10 +1351,8 @@ namespace FlightsAPI.Controllers
         /// <returns></returns>
         private async Task<byte[]> GetAttachment(string html)
         {
-            await new BrowserFetcher().DownloadAsync(BrowserFetcher.DefaultRevision);
-
             Stream stream;
-            LaunchOptions launchOptions = new LaunchOptions { Headless = true, Args = new[] { "--no-sandbox" } };
+            LaunchOptions launchOptions = new LaunchOptions { Headless = true, Args = new[] { "--no-sandbox" }, ExecutablePath = _configuration["ChromiumPath"] ?? "/usr/bin/chromium" };
 
             await using (var browser = await Puppeteer.LaunchAsync(launchOptions))
             await using (var page = await browser.NewPageAsync())
@@ -1388,7 +1386,7 @@ namespace FlightsAPI.Controllers
         public async Task<object> GetPlaceDetail(string pid)
         {
             HttpClient client = new HttpClient();
-            HttpResponseMessage response = await client.GetAsync(new Uri(string.Format("https://maps.googleapis.com/maps/api/place/details/json?place_id={0}&fields=name%2Caddress_components&key=YOUR_GOOGLE_API_KEY", pid)));
+            HttpResponseMessage response = await client.GetAsync(new Uri(string.Format("{1}/maps/api/place/details/json?place_id={0}&fields=name%2Caddress_components&key=YOUR_GOOGLE_API_KEY", pid, _configuration["ExternalHosts:GoogleMaps"] ?? "https://maps.googleapis.com")));
 
             if (response.IsSuccessStatusCode)
             {

@@ -7,6 +7,14 @@ namespace FlightsAPI.Controllers
         public string body { get; set; }
     }
 
+    public class Root
+    {
+        public string to { get; set; }
+        public string type { get; set; }
+        public Text text { get; set; }
+        public string recipient_type { get; set; }
+    }
+
     public class Parameter
     {
         public string name { get; set; }
@@ -63,6 +71,15 @@ namespace FlightsAPI.Controllers
     {
         public List<Result> results { get; set; }
         public string status { get; set; }
+    }
+
+    public class Result
+    {
+        public List<AddressComponent> address_components { get; set; }
+        public string formatted_address { get; set; }
+        public Geometry geometry { get; set; }
+        public string place_id { get; set; }
+        public List<string> types { get; set; }
     }
 
     public class Southwest

@@ -19,9 +19,9 @@ namespace FlightsAPI.Controllers
     public class IndigoController : ControllerBase
     {
         private readonly DravoNo _dravoNo;
+        private readonly IConfiguration _configuration;
 
-
-        public IndigoController(DravoNo dravoNo) => _dravoNo = dravoNo;
+        public IndigoController(DravoNo dravoNo, IConfiguration configuration) { _dravoNo = dravoNo; _configuration = configuration; }
 
         #region Search Flights
         [HttpPost("SearchFlights")]
@@ -48,7 +48,7 @@ namespace FlightsAPI.Controllers
         public async Task<IActionResult> GetBalance()
         {
             var client = new HttpClient();
-            var request = new HttpRequestMessage(HttpMethod.Post, "https://6eapiservices.goindigo.in/api/ota/GetOTCAccountBalance");
+            var request = new HttpRequestMessage(HttpMethod.Post, (_configuration["ExternalHosts:IndigoBalance"] ?? "https://6eapiservices.goindigo.in") + "/api/ota/GetOTCAccountBalance");
             request.Content = new StringContent("{\r\n\r\n    \"LoginName\":\"<login-name>\",\r\n    \"LoginPassword\":\"<login-password>\",\r\n    \"BookingAgentID\":\"<booking-agent-id>\",\r\n    \"AccessKey\": \"<access-key>\"\r\n\r\n}", null, "application/json");
            
             var response = await client.SendAsync(request);

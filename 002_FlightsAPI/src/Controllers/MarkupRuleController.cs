@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using ServiceUtility.DTO;
-using ServiceUtility.DTO.Response;
 using Microsoft.Extensions.Configuration;
 
 namespace FlightsAPI.Controllers

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using RestSharp;
@@ -17,10 +18,12 @@ namespace FlightsAPI.Controllers
         };
 
         private readonly ILogger<WeatherInformationController> _logger;
+        private readonly IConfiguration _configuration;
 
-        public WeatherInformationController(ILogger<WeatherInformationController> logger)
+        public WeatherInformationController(ILogger<WeatherInformationController> logger, IConfiguration configuration)
         {
             _logger = logger;
+            _configuration = configuration;
         }
 
         [HttpGet]
@@ -36,7 +39,7 @@ namespace FlightsAPI.Controllers
             {
                 api_key = "<rapidapi-key-mtiau>";
             }
-            var client_new = new RestClient("https://weatherapi-com.p.rapidapi.com/forecast.json?q=" + city + "&days=5");
+            var client_new = new RestClient((_configuration["ExternalHosts:Weather"] ?? "https://weatherapi-com.p.rapidapi.com") + "/forecast.json?q=" + city + "&days=5");
             var request_new = new RestRequest() { Method = Method.Get };
             request_new.AddHeader("X-RapidAPI-Key", api_key);
             request_new.AddHeader("X-RapidAPI-Host", "weatherapi-com.p.rapidapi.com");
@@ -73,6 +76,14 @@ namespace FlightsAPI.Controllers
         public string daily_chance_of_rain { get; set; }
  
     }
+    public class Forecastday
+    {
+        public string date { get; set; }
+        public long date_epoch { get; set; }
+        public Day day { get; set; }
+        public Astro astro { get; set; }
+        public List<Hour> hour { get; set; }
+    }
     public class Forecast
     {
         public List<Forecastday> forecastday { get; set; }
@@ -85,6 +96,16 @@ namespace FlightsAPI.Controllers
         public double wind_mph { get; set; }
 
         public Condition condition { get; set; }
+    }
+    public class Location
+    {
+        public string name { get; set; }
+        public string region { get; set; }
+        public string country { get; set; }
+        public double lat { get; set; }
+        public double lon { get; set; }
+        public string tz_id { get; set; }
+        public string localtime { get; set; }
     }
     public class WeatherResponse
     {

@@ -7,10 +7,8 @@ using System.Net.Http.Headers;
 using System.Security.Cryptography;
 using System.Text;
 using System.Linq;
-using ServiceUtility.Models.APIRequest;
 using ServiceUtility.Models;
 using PuppeteerSharp;
-using ServiceUtility.Models.Api_Response;
 
 namespace FlightsAPI.Helpers
 {

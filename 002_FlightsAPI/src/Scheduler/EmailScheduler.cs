@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Threading;
 using ServiceUtility.TBO;
 using Microsoft.Extensions.Hosting;
-using CoreDbUtility.SiteContent;
 using Microsoft.Extensions.Configuration;
 using System.Collections.Generic;
 using ServiceUtility.Services;
@@ -132,12 +131,11 @@ namespace FlightsAPI.Scheduler
 
         private async Task<byte[]> GetAttachment(string html)
         {
-
-            await new BrowserFetcher().DownloadAsync(BrowserFetcher.DefaultRevision);
             using (var browser = await Puppeteer.LaunchAsync(new LaunchOptions
             {
                 Headless = true,
-                ExecutablePath = "/usr/bin/chromium-browser"
+                Args = new[] { "--no-sandbox" },
+                ExecutablePath = "/usr/bin/chromium"
             }))
             using (var page = await browser.NewPageAsync())
             {
