@@ -80,6 +80,12 @@ namespace CoreDbUtility.CRMMTIModels
         public virtual DbSet<Voucher> Vouchers { get; set; }
         public virtual DbSet<WpHit> WpHits { get; set; }
 
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+            // One lock row per inquiry.
+            modelBuilder.Entity<EditLock>().HasKey(e => e.EnqId);
+        }
+
         /// <summary>
         /// Runs when the context is created without an options object. If options were already
         /// supplied, the JSON file is never read and no retry policy is added here.

@@ -41,5 +41,7 @@ namespace CoreDbUtility.ValsarioModel
         /// The contract is stored as one serialized JSON string.
         /// </summary>
         public string ContractJsonString { get; set; } = string.Empty;
+        public bool? IsDomesticIndia { get; set; }
+        public bool? IsDomesticAustralia { get; set; }
     }
 }

@@ -1,0 +1,7 @@
+namespace CoreDbUtility.CRMAPIModel
+{
+    public class DummyTraveller
+    {
+        public int Id { get; set; }
+    }
+}

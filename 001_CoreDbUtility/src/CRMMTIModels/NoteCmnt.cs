@@ -1,0 +1,7 @@
+namespace CoreDbUtility.CRMMTIModels
+{
+    public partial class NoteCmnt
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CoreDbUtility.CRMMTIModels
+{
+    public partial class SfReassign
+    {
+        public int Id { get; set; }
+    }
+}

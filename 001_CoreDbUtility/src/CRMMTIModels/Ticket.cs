@@ -1,0 +1,7 @@
+namespace CoreDbUtility.CRMMTIModels
+{
+    public partial class Ticket
+    {
+        public int Id { get; set; }
+    }
+}
