@@ -17,6 +17,18 @@ namespace Selletia.GDS.Kiwi.Enums
         CheckedBag = 3,
 
         [Description("hand_bag")]
-        HandBag = 4
+        HandBag = 4,
+
+        [Description("cabin_bag")]
+        Cabin1 = CarryOnBag,
+
+        [Description("personal_item")]
+        Cabin2 = PersonlItem,
+
+        [Description("hand_bag")]
+        Cabin12 = HandBag,
+
+        [Description("hold_bag")]
+        Checked = CheckedBag
     }
 }

@@ -6,6 +6,8 @@ namespace Selletia.GDS.Kiwi.Enums
     public enum BoundTypeEnum
     {
         OutBound,
-        InBound
+        InBound,
+        OUT_BOUND = OutBound,
+        IN_BOUND = InBound
     }
 }

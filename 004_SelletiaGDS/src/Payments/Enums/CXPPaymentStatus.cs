@@ -19,6 +19,16 @@ namespace Selletia.GDS.Payments.Enums
         [Description("Transaction - Processor Error")]
         ProcessorError,
         [Description("Transaction - Approved - Warning")]
-        ApprovedWarning
+        ApprovedWarning,
+        /// <summary>
+        /// Lower-case outcomes the payment record is sorted by; approved, declined and error stand
+        /// for the gateway statuses above.
+        /// </summary>
+        approved = Approved,
+        declined = Declined,
+        error = ProcessorError,
+        fail = 7,
+        failed = 8,
+        candidate = 9
     }
 }

@@ -12,6 +12,12 @@ namespace Selletia.GDS.Payments.Enums
         [Description("Refund")]
         Refund,
         [Description("Void")]
-        Void
+        Void,
+        [Description("Sale")]
+        Sale,
+        [Description("Booking")]
+        Booking,
+        [Description("Payment")]
+        Payment
     }
 }

@@ -24,6 +24,8 @@ namespace Selletia.GDS.Payments.Enums
         [Description("AUTHORIZATION_FAILED")]
         Failed,
         [Description("TIMED_OUT")]
-        TimeOut
+        TimeOut,
+        [Description("PAYMENT_SUCCESS")]
+        PAYMENT_SUCCESS = Success
     }
 }

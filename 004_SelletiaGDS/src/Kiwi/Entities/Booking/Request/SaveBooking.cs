@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using Selletia.GDS.Kiwi.Entities.Request.FlightRequest;
 using Selletia.GDS.Kiwi.Helpers;
 
 namespace Selletia.GDS.Kiwi.Entities.Booking.Request
