@@ -41,7 +41,7 @@ BEGIN
         JSON_VALUE(p_request_json, '$.UTMSource'),
         JSON_VALUE(p_request_json, '$.UTMMedium'),
         JSON_VALUE(p_request_json, '$.UTMTerm'),
-        JSON_VALUE(p_request_json, '$.IsDeepLinkSearch') = 'true',
+        JSON_VALUE(p_request_json, '$.IsDeepLinkSearch') IN ('1', 'true'),
         JSON_VALUE(p_request_json, '$.KayakClickId'),
         JSON_VALUE(p_request_json, '$.Price'),
         IFNULL(JSON_VALUE(p_request_json, '$.FromCity'), ''),
