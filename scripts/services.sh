@@ -28,13 +28,26 @@ for f in "$root"/001_CoreDbUtility/src/Schema/*.sql; do
   mariadb < "$f"
 done
 
-# Stand-ins
-standins="$root/stubs/StandIns/StandIns.csproj"
-if [ -f "$standins" ]; then
+# Stand-ins (stubs/StandIns): HTTPS on https://localhost:5443 with the ASP.NET development certificate, SMTP on
+# 127.0.0.1:2525. `--trust` writes the certificate into ~/.aspnet/dev-certs/trust (OpenSSL trust); the API and the
+# tests find it through SSL_CERT_DIR, which scripts/start.sh and scripts/test.sh export. It reports an error for the
+# browser stores it cannot reach, so its exit code is not checked; the file check below is.
+standins="$root/stubs/StandIns"
+trust="${HOME:-/root}/.aspnet/dev-certs/trust"
+export SSL_CERT_DIR="$trust:/etc/ssl/certs"
+if [ -f "$standins/StandIns.csproj" ]; then
+  dotnet dev-certs https --check >/dev/null 2>&1 || dotnet dev-certs https >/dev/null
+  dotnet dev-certs https --trust >/dev/null 2>&1 || true
+  ls "$trust"/*.pem >/dev/null
   if ! [ -f "$state/standins.pid" ] || ! kill -0 "$(cat "$state/standins.pid")" 2>/dev/null; then
-    dotnet build -v q "$standins" >/dev/null
-    (cd "$root/stubs/StandIns" && nohup dotnet run --no-build --project StandIns.csproj >"$state/standins.log" 2>&1 & echo $! >"$state/standins.pid")
-    for _ in $(seq 1 60); do grep -q "Application started" "$state/standins.log" 2>/dev/null && break; sleep 1; done
+    # Built into run/standins-bin, so that building the solution does not overwrite the running copy.
+    dotnet build -v q --disable-build-servers "$standins/StandIns.csproj" -o "$state/standins-bin" >/dev/null
+    (cd "$state"; nohup dotnet standins-bin/StandIns.dll >"$state/standins.log" 2>&1 </dev/null & echo $! >"$state/standins.pid")
   fi
+  for _ in $(seq 1 60); do
+    curl -sf --capath "$trust" https://localhost:5443/ >/dev/null 2>&1 && (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null && break
+    sleep 1
+  done
+  curl -sf --capath "$trust" https://localhost:5443/ >/dev/null
 fi
 echo "services: up"
