@@ -24,8 +24,14 @@ namespace StandIns
             var app = builder.Build();
             app.MapGet("/", () => "stand-ins");
             SignInStandIn.Map(app);
+            FlightStatsStandIn.Map(app);
             app.Run();
         }
+
+        // JSON replies keep the property names as written (suppliers differ in casing).
+        public static readonly System.Text.Json.JsonSerializerOptions AsWritten = new System.Text.Json.JsonSerializerOptions { PropertyNamingPolicy = null };
+        public static Microsoft.AspNetCore.Http.IResult Json(object reply, int status = 200) =>
+            Microsoft.AspNetCore.Http.Results.Json(reply, AsWritten, statusCode: status);
 
         // The ASP.NET Core HTTPS development certificate (`dotnet dev-certs https`) from the user's store.
         public static X509Certificate2 DevelopmentCertificate()
