@@ -25,6 +25,7 @@ namespace StandIns
             app.MapGet("/", () => "stand-ins");
             SignInStandIn.Map(app);
             FlightStatsStandIn.Map(app);
+            TravelFusionStandIn.Map(app);
             app.Run();
         }
 
