@@ -26,6 +26,7 @@ namespace StandIns
             SignInStandIn.Map(app);
             FlightStatsStandIn.Map(app);
             TravelFusionStandIn.Map(app);
+            TboStandIn.Map(app);
             app.Run();
         }
 

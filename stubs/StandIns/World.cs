@@ -172,7 +172,7 @@ namespace StandIns
             double lead = daysAhead < 7 ? 1.3 : daysAhead < 21 ? 1.15 : 1.0;
             double weekday = flight.Departure.DayOfWeek == DayOfWeek.Friday || flight.Departure.DayOfWeek == DayOfWeek.Sunday ? 1.1 : 1.0;
             double byFlight = 1 + flight.Index % 3 * 0.07;
-            return Math.Round((decimal)((35 + km * 0.075) * cabinFactor * lead * weekday * byFlight), 2);
+            return Math.Round((decimal)((25 + km * 0.055) * cabinFactor * lead * weekday * byFlight), 2);
         }
 
         public static decimal TaxUsd(decimal baseFare) => Math.Round(baseFare * 0.12m + 15, 2);
