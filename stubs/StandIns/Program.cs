@@ -27,6 +27,7 @@ namespace StandIns
             FlightStatsStandIn.Map(app);
             TravelFusionStandIn.Map(app);
             TboStandIn.Map(app);
+            KiwiStandIn.Map(app);
             app.Run();
         }
 
