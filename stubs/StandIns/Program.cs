@@ -18,7 +18,8 @@ namespace StandIns
             var certificate = DevelopmentCertificate();
             World.Load(Path.Combine(AppContext.BaseDirectory, "Data"));
             builder.WebHost.ConfigureKestrel(k => k.ListenLocalhost(5443, o => o.UseHttps(certificate)));
-            string mailDir = builder.Configuration["MailDir"] ?? Path.Combine(RepositoryRoot(), "run", "mail");
+            string runDir = Path.Combine(RepositoryRoot(), "run");
+            string mailDir = builder.Configuration["MailDir"] ?? Path.Combine(runDir, "mail");
             builder.Services.AddHostedService(_ => new SmtpStandIn(certificate, mailDir));
 
             var app = builder.Build();
@@ -28,6 +29,13 @@ namespace StandIns
             TravelFusionStandIn.Map(app);
             TboStandIn.Map(app);
             KiwiStandIn.Map(app);
+            WatiStandIn.Map(app);
+            Dialog360StandIn.Map(app);
+            GoogleStandIn.Map(app);
+            WeatherStandIn.Map(app);
+            CrmStandIn.Map(app, runDir);
+            IpInfoStandIn.Map(app);
+            IndigoBalanceStandIn.Map(app);
             app.Run();
         }
 

@@ -163,6 +163,13 @@ namespace StandIns
             return null;
         }
 
+        // A stored PNR segment (Data/pnrs.json: carrier, from, to, date) as the schedule's flight of that carrier on that day.
+        public static Flight SegmentFlight(JsonElement segment)
+        {
+            var day = DateTime.ParseExact(segment.GetProperty("date").GetString(), "yyyy-MM-dd", CultureInfo.InvariantCulture);
+            return Flights(segment.GetProperty("from").GetString(), segment.GetProperty("to").GetString(), day, segment.GetProperty("carrier").GetString()).FirstOrDefault();
+        }
+
         // Base fare for one adult in USD: by distance and cabin, dearer close to departure and at weekends, varying by flight.
         public static decimal BaseFareUsd(Flight flight, string cabin, DateTime today)
         {
