@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using ServiceUtility.AmadeusService;
 using ServiceUtility.DTO;
 using Microsoft.Extensions.Logging;
 using System.Xml.Serialization;
-using ServiceUtility.SPALSService;
 using TimeZoneConverter;
 using System.Net.Http;
 using GeoTimeZone;
@@ -23,7 +21,7 @@ namespace ServiceUtility.AmadeusRef
         /// otherwise the raw reply. Any exception, including parse failures below, becomes an
         /// anonymous object with IsError set to true.
         /// </summary>
-        public async Task<object> AmadeusPNRValidate(string pnr, bool returnGateway)
+        public async Task<object> PNRFetchByPnr(string pnr, bool returnGateway)
         {
 
             try

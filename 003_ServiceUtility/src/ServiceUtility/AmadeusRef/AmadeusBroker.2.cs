@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using ServiceUtility.DTO;
 using ServiceUtility.Helpers;
 using ServiceUtility.IServices;
-using ServiceUtility.ServicesImplementation;
 using System;
 using System.Linq;
 using System.ServiceModel;

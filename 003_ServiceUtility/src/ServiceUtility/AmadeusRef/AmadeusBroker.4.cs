@@ -1,4 +1,3 @@
-using CoreUtility;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using MySqlConnector;
@@ -352,7 +351,7 @@ namespace ServiceUtility.AmadeusRef
             // The session sequence number is a numeric string and goes up by one before each call
             // in the session. A non-numeric value throws.
             getway.Session.SequenceNumber = (Convert.ToInt32(getway.Session.SequenceNumber) + 1).ToString();
-            MessageVersion RS = await getway.amadeusWeb.Fare_PricePNRWithBookingClassAsync(getway.Session, getway.transactionflowlink, getway.sequrityHeader, RQPrcGrp);
+            var RS = await getway.amadeusWeb.Fare_PricePNRWithBookingClassAsync(getway.Session, getway.transactionflowlink, getway.sequrityHeader, RQPrcGrp);
             Fare_PricePNRWithBookingClassReply FPPWL = RS.Fare_PricePNRWithBookingClassReply;
             if (FPPWL.applicationError != null)
             {

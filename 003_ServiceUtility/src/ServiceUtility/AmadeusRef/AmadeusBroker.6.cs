@@ -1,4 +1,3 @@
-using AmadeusWS.WebServicesClient;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using ServiceUtility.DTO;
@@ -9,20 +8,9 @@ using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using DataSource.EntityModel;
-using FlightSearchDTO = ServiceUtility.DTO.FlightSearchRequest;
-using FlightSearchResponse = ServiceUtility.DTO.FlightSearchResponse;
 using System.ServiceModel;
-using Selletia.GDS.Dto;
 using Selletia.GDS;
-using Selletia.GDS.Clients.Amadeus;
-using Selletia.GDS.Request;
-using Selletia.GDS.Request.Header;
-using Selletia.GDS.Response;
 using Selletia.GDS.Enums;
-using Selletia.GDS.Model;
-using ServiceUtility.Extensions;
-using AmadeusWS.WebServices.RTL.AirFare_Reshop_03_3_1_1;
 using PassangerPNRDetails = ServiceUtility.DTO.PassangerPNRDetails;
 
 namespace ServiceUtility.AmadeusRef

@@ -1,4 +1,3 @@
-using CoreDbUtility.Helpers;
 using CoreDbUtility.ValsarioModel;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Hosting;
@@ -16,7 +15,7 @@ using System.Threading.Tasks;
 
 namespace ServiceUtility.AmadeusRef
 {
-    public class AmadeusBroker : IAmadeusBroker
+    public partial class AmadeusBroker : IAmadeusBroker
     {
         private readonly ILogger<AmadeusBroker> _logger;
         private readonly IValvaRioervice _valvaRioService;

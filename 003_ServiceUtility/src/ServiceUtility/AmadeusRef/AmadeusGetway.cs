@@ -1,6 +1,7 @@
 using CoreDbUtility.ZalnoVoModel;
 using ServiceUtility.DTO;
 using ServiceUtility.Services;
+using ServiceUtility.AmadeusUSRef;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -375,11 +375,11 @@ namespace ServiceUtility.AmadeusRef
 
                         if(tripCount == 0)
                         {
-                            Trip.Bound = DataAccessLayer.CommonLibrary.BoundType.OUTBOUND;
+                            Trip.Bound = BoundType.OUTBOUND;
                         }
                         if(tripCount == 1)
                         {
-                            Trip.Bound = DataAccessLayer.CommonLibrary.BoundType.INBOUND;
+                            Trip.Bound = BoundType.INBOUND;
 
                         }
                         var Flights = tripDetails[tripCount].groupOfFlights
@@ -416,18 +416,18 @@ namespace ServiceUtility.AmadeusRef
                                 switch (type)
                                 {
                                     case "ADT":
-                                        PaxFareDetails.PaxType = DataAccessLayer.CommonLibrary.PaxType.ADULT;
+                                        PaxFareDetails.PaxType = PaxType.ADULT;
                                         break;
                                     case "CNN":
-                                        PaxFareDetails.PaxType = DataAccessLayer.CommonLibrary.PaxType.CHILD;
+                                        PaxFareDetails.PaxType = PaxType.CHILD;
                                         break;
                                     case "INF":
-                                        PaxFareDetails.PaxType = DataAccessLayer.CommonLibrary.PaxType.INFANTONLAP;
+                                        PaxFareDetails.PaxType = PaxType.INFANTONLAP;
                                         break;
 
 
                                     default:
-                                        PaxFareDetails.PaxType = DataAccessLayer.CommonLibrary.PaxType.ADULT;
+                                        PaxFareDetails.PaxType = PaxType.ADULT;
                                         break;
                                 }
                             }
@@ -535,15 +535,15 @@ namespace ServiceUtility.AmadeusRef
 
                     foreach(var trip in Contract.Trips)
                     {
-                        if((trip.Bound == DataAccessLayer.CommonLibrary.BoundType.OUTBOUND && (trip.ListOfFlight.FirstOrDefault().FromCode != request.From
+                        if((trip.Bound == BoundType.OUTBOUND && (trip.ListOfFlight.FirstOrDefault().FromCode != request.From
                            || trip.ListOfFlight.LastOrDefault().ToCode != request.To))
                            ||
-                            (trip.Bound == DataAccessLayer.CommonLibrary.BoundType.INBOUND && (trip.ListOfFlight.FirstOrDefault().FromCode != request.To
+                            (trip.Bound == BoundType.INBOUND && (trip.ListOfFlight.FirstOrDefault().FromCode != request.To
                             || trip.ListOfFlight.LastOrDefault().ToCode != request.From)))
                         {
                             Contract.NearbyAirport = true;
 
-                            if(trip.Bound == DataAccessLayer.CommonLibrary.BoundType.INBOUND)
+                            if(trip.Bound == BoundType.INBOUND)
                             {
                                 if(trip.ListOfFlight.FirstOrDefault().FromCode != request.To)
                                 {
@@ -578,11 +578,11 @@ namespace ServiceUtility.AmadeusRef
                         {
                             flight.Bound = trip.Bound;
                         }
-                        if((trip.Bound == DataAccessLayer.CommonLibrary.BoundType.OUTBOUND && trip.ListOfFlight.FirstOrDefault().DepartureDate != request.segments.FirstOrDefault().Departure.ToString("ddMMyy")
-                            || (trip.Bound == DataAccessLayer.CommonLibrary.BoundType.INBOUND && trip.ListOfFlight.FirstOrDefault().DepartureDate != request.segments.LastOrDefault().Departure.ToString("ddMMyy"))))
+                        if((trip.Bound == BoundType.OUTBOUND && trip.ListOfFlight.FirstOrDefault().DepartureDate != request.segments.FirstOrDefault().Departure.ToString("ddMMyy")
+                            || (trip.Bound == BoundType.INBOUND && trip.ListOfFlight.FirstOrDefault().DepartureDate != request.segments.LastOrDefault().Departure.ToString("ddMMyy"))))
                             {
                             Contract.AlternateDate = true;
-                            if (trip.Bound == DataAccessLayer.CommonLibrary.BoundType.INBOUND)
+                            if (trip.Bound == BoundType.INBOUND)
                             {
                                 if (trip.ListOfFlight.FirstOrDefault().DepartureDate != request.segments.LastOrDefault().Departure.ToString("ddMMyy"))
                                 {
@@ -1083,11 +1083,11 @@ namespace ServiceUtility.AmadeusRef
 
                 if (tripCount == 0)
                 {
-                    Trip.Bound = DataAccessLayer.CommonLibrary.BoundType.OUTBOUND;
+                    Trip.Bound = BoundType.OUTBOUND;
                 }
                 if (tripCount == 1)
                 {
-                    Trip.Bound = DataAccessLayer.CommonLibrary.BoundType.INBOUND;
+                    Trip.Bound = BoundType.INBOUND;
 
                 }
 
@@ -1121,25 +1121,25 @@ namespace ServiceUtility.AmadeusRef
                         switch (type)
                         {
                             case "ADT":
-                                PaxFareDetails.PaxType = DataAccessLayer.CommonLibrary.PaxType.ADULT;
-                                PaxFareDetails.DisplayPaxType = DataAccessLayer.CommonLibrary.PaxType.ADULT.ToString();
+                                PaxFareDetails.PaxType = PaxType.ADULT;
+                                PaxFareDetails.DisplayPaxType = PaxType.ADULT.ToString();
 
                                 break;
                             case "CNN":
-                                PaxFareDetails.PaxType = DataAccessLayer.CommonLibrary.PaxType.CHILD;
-                                PaxFareDetails.DisplayPaxType = DataAccessLayer.CommonLibrary.PaxType.CHILD.ToString();
+                                PaxFareDetails.PaxType = PaxType.CHILD;
+                                PaxFareDetails.DisplayPaxType = PaxType.CHILD.ToString();
                               
                                 break;
                             case "INF":
-                                PaxFareDetails.PaxType = DataAccessLayer.CommonLibrary.PaxType.INFANTONLAP;
-                                PaxFareDetails.DisplayPaxType = DataAccessLayer.CommonLibrary.PaxType.INFANTONLAP.ToString();
+                                PaxFareDetails.PaxType = PaxType.INFANTONLAP;
+                                PaxFareDetails.DisplayPaxType = PaxType.INFANTONLAP.ToString();
                                
                                 break;
 
 
                             default:
-                                PaxFareDetails.PaxType = DataAccessLayer.CommonLibrary.PaxType.ADULT;
-                                PaxFareDetails.DisplayPaxType = DataAccessLayer.CommonLibrary.PaxType.ADULT.ToString();
+                                PaxFareDetails.PaxType = PaxType.ADULT;
+                                PaxFareDetails.DisplayPaxType = PaxType.ADULT.ToString();
                                
                                 break;
                         }
@@ -1261,11 +1261,11 @@ namespace ServiceUtility.AmadeusRef
                     // A first-leg date that differs from the requested outbound date, or from the
                     // last segment's date for inbound, marks the contract as an alternate-date
                     // result. The comparison is in ddMMyy text.
-                    if((trip.Bound == DataAccessLayer.CommonLibrary.BoundType.OUTBOUND && trip.ListOfFlight.FirstOrDefault().DepartureDate != request.segments.FirstOrDefault().Departure.ToString("ddMMyy")
-                            || (trip.Bound == DataAccessLayer.CommonLibrary.BoundType.INBOUND && trip.ListOfFlight.FirstOrDefault().DepartureDate != request.segments.LastOrDefault().Departure.ToString("ddMMyy"))))
+                    if((trip.Bound == BoundType.OUTBOUND && trip.ListOfFlight.FirstOrDefault().DepartureDate != request.segments.FirstOrDefault().Departure.ToString("ddMMyy")
+                            || (trip.Bound == BoundType.INBOUND && trip.ListOfFlight.FirstOrDefault().DepartureDate != request.segments.LastOrDefault().Departure.ToString("ddMMyy"))))
                     {
                         Contract.AlternateDate = true;
-                        if (trip.Bound == DataAccessLayer.CommonLibrary.BoundType.INBOUND)
+                        if (trip.Bound == BoundType.INBOUND)
                         {
                             if (trip.ListOfFlight.FirstOrDefault().DepartureDate != request.segments.LastOrDefault().Departure.ToString("ddMMyy"))
                             {
@@ -1283,15 +1283,15 @@ namespace ServiceUtility.AmadeusRef
 
                     // An endpoint that differs from the requested From/To marks a nearby-airport
                     // result. Inbound is compared against the reversed pair.
-                    if ((trip.Bound == DataAccessLayer.CommonLibrary.BoundType.OUTBOUND && (trip.ListOfFlight.FirstOrDefault().FromCode != request.From
+                    if ((trip.Bound == BoundType.OUTBOUND && (trip.ListOfFlight.FirstOrDefault().FromCode != request.From
                            || trip.ListOfFlight.LastOrDefault().ToCode != request.To))
                            ||
-                            (trip.Bound == DataAccessLayer.CommonLibrary.BoundType.INBOUND && (trip.ListOfFlight.FirstOrDefault().FromCode != request.To
+                            (trip.Bound == BoundType.INBOUND && (trip.ListOfFlight.FirstOrDefault().FromCode != request.To
                             || trip.ListOfFlight.LastOrDefault().ToCode != request.From)))
                     {
                         Contract.NearbyAirport = true;
 
-                        if (trip.Bound == DataAccessLayer.CommonLibrary.BoundType.INBOUND)
+                        if (trip.Bound == BoundType.INBOUND)
                         {
                             if (trip.ListOfFlight.FirstOrDefault().FromCode != request.To)
                             {
@@ -1384,7 +1384,7 @@ namespace ServiceUtility.AmadeusRef
 
             if (request.TripType == TripType.RoundTrip)
                 rate *= 2;
-            ServiceFee = HelperFunctions.EnsureDecimalFormat((rate * Convert.ToDecimal(Contract.FareDetails.Where(x => x.PaxType != DataAccessLayer.CommonLibrary.PaxType.INFANTONLAP).Sum(x => x.NOOFPax))).ToString());
+            ServiceFee = HelperFunctions.EnsureDecimalFormat((rate * Convert.ToDecimal(Contract.FareDetails.Where(x => x.PaxType != PaxType.INFANTONLAP).Sum(x => x.NOOFPax))).ToString());
 
 
             // Requests with the "crm" referer get no service fee added, and OfferedPrice is not

@@ -7,6 +7,7 @@ using System.ServiceModel.Channels;
 using CoreDbUtility.ZalnoVoModel;
 using Microsoft.Extensions.DependencyInjection;
 using ServiceUtility.Services;
+using SearchRequest = ServiceUtility.AmadeusRef.SearchRequest;
 
 
 namespace ServiceUtility.AmadeusUSRef

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 
-using ServiceUtility.Utility.APIUtility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,4 +1,3 @@
-using ServiceUtility.Utility.Extensions;
 using System.Collections.Generic;
 
 namespace ServiceUtility.DTO

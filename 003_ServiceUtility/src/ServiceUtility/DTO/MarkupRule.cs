@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Http;
 using ServiceUtility.Controllers;
 
 
-using CoreDbUtility.HelperModel;
 
 using CoreDbUtility.ValsarioModel;
 

@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Http;
 
 using ServiceUtility.Controllers;
-using ServiceUtility.Filter;
 using System.ComponentModel.DataAnnotations;
 using ServiceUtility.Models.Indigo;
 

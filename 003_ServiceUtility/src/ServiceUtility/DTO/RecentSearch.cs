@@ -9,6 +9,7 @@ namespace ServiceUtility.DTO
         /// </summary>
         public int? Count { get; set; }
         public string CityName { get; set; }
+        public string DestinationCode { get; set; }
         public DateTime? ReturnDate { get; set; }
         public DateTime? DepartureDate { get; set; }
     }

@@ -2,7 +2,6 @@ using Microsoft.AspNetCore.Http;
 
 using ServiceUtility.Controllers;
 using ServiceUtility.DTO;
-using ServiceUtility.Filter;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

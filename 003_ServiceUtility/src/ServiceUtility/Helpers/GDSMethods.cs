@@ -1,5 +1,3 @@
-using Amadeus.API;
-using CoreDbUtility.CommonMethods;
 using CoreDbUtility.CRMAPIModel;
 using CoreDbUtility.ZalnoVoModel;
 using CoreDbUtility.ValsarioModel;
@@ -11,7 +9,6 @@ using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
-using Secrets;
 using ServiceUtility.AmadeusRef;
 using ServiceUtility.AppSettings;
 using ServiceUtility.DTO;

@@ -9,8 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ServiceUtility.AmadeusRef;
 using ServiceUtility.DTO;
-using ServiceUtility.DTO.CheckFlightRes;
-using ServiceUtility.DTO.itineraryPricing;
 using ServiceUtility.Helpers;
 using ServiceUtility.IServices;
 using ServiceUtility.Kiwi.Models;
@@ -1751,7 +1749,7 @@ namespace ServiceUtility.Kiwi
         {
             using (var db = new CrmNewContext())
             {
-                var transaction = await db.PaymentTransactions.FirstOrDefaultAsync(x => x.BookingId == bookingId && x.PaymentTransactionType == transactionType.ToEnumDescription());
+                var transaction = await db.PaymentTransactions.FirstOrDefaultAsync(x => x.BookingId == bookingId && x.TransactionType == transactionType.ToEnumDescription());
                 return transaction;
             }
         }
@@ -1798,11 +1796,11 @@ namespace ServiceUtility.Kiwi
                         var airlinePnrs = string.Join(",", pnrs);
                         if (pnrs.Count > 0)
                         {
-                            await _cRMService.UpdateCurrentBooking(booking.Id, airlinePnrs);
+                            await _cRMService.UpdateCurrentBooking(booking.Id, airlinePnrs, booking.BookingReferenceNumber);
                             SaveTravellerTicketsInfo(booking, request);
                             _ = Task.Run(() =>
                             {
-                                HttpFunctions.Request($"{_config.GetSection("CRMAPIBaseURL").Value}api/Public/SendETicket/{booking.Id}/{_config.GetSection("CRMAPIValdationKey").Value}", Selletia.GDS.Enums.RequestMethod.GET);
+                                ServiceUtility.Helpers.HttpFunctions.Request($"{_config.GetSection("CRMAPIBaseURL").Value}api/Public/SendETicket/{booking.Id}/{_config.GetSection("CRMAPIValdationKey").Value}", Selletia.GDS.Enums.RequestMethod.GET);
                             });
                         }
                         SaveConfirmWebhook((int)request.BookingId, JsonConvert.SerializeObject(request));

@@ -12,6 +12,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Selletia.GDS.Payments.Enums;
 using Selletia.GDS.TBO.Entities.SSR;
+using PaymentStatus = CoreDbUtility.ValsarioModel.PaymentStatus;
 
 namespace ServiceUtility.Services
 {
@@ -292,7 +293,7 @@ namespace ServiceUtility.Services
                         passanger.LastName = traveller.LastName;
                         passanger.PaxType = Enum.GetName(typeof(PaxType), (int)traveller.paxType);
                         passanger.Gender = Enum.GetName(typeof(Gender), (int)traveller.Gender);
-                        passanger.Dob = traveller.DOB;
+                        passanger.Dob = DateTimeConverters.ConvertStringToDateTime(traveller.DOB);
                         passanger.BookingId = Convert.ToInt32(request.BookingId);
 
                         await crmContext.Travelerinfos.AddAsync(passanger);
@@ -678,7 +679,7 @@ namespace ServiceUtility.Services
 
             if (serviceData == null)
             {
-                var serviceProvider = new BookingServices
+                var serviceProvider = new CoreDbUtility.CRMAPIModel.BookingServices
                 {
                     BookingId = bookingId,
                     IsSuccessfullyPurchased = purchasedSuccessfully,

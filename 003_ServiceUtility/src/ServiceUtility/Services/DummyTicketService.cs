@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using PaymentStatus = CoreDbUtility.ValsarioModel.PaymentStatus;
 
 namespace ServiceUtility.Services
 {

@@ -1,5 +1,8 @@
 using CoreDbUtility.ZalnoVoModel;
 using CoreDbUtility.SFMiscModel;
+using CoreDbUtility.ValsarioModel;
+using Newtonsoft.Json;
+using ServiceUtility.DTO;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -16,6 +19,18 @@ namespace ServiceUtility.Services
 				return dataContext.PageDeals.Where(x => x.PortalId == portalId && x.DealType == dealType && x.IsActive.Value).ToList();
 			}
 
+		}
+
+		/// <summary>
+		/// The portal's bookings from the booking payment history, newest first.
+		/// </summary>
+		public List<BookingsListingModel> GetBookings(int portalId)
+		{
+			using (ValvaRioContext dataContext = new ValvaRioContext())
+			{
+				return dataContext.BookingPaymentHistory.Where(x => x.PortalId == portalId).OrderByDescending(x => x.CreatedOn).ToList()
+					.Select(x => new BookingsListingModel { BookingDetail = JsonConvert.DeserializeObject<BookingRequest>(x.BookingRequest ?? "{}"), Pnr = x.PNR, Status = x.PaymentStatus }).ToList();
+			}
 		}
 	}
 }

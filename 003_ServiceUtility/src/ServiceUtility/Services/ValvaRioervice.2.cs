@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using CoreDbUtility.CRMAPIModel;
 using CoreDbUtility.ValsarioModel;
-using CoreDbUtility.ValsarioModel.Models;
 using Microsoft.EntityFrameworkCore;
 using MySqlConnector;
 using Microsoft.Extensions.Logging;

@@ -1,5 +1,4 @@
 using CoreDbUtility.CRMAPIModel;
-using CoreDbUtility.Model;
 using CoreDbUtility.ValsarioModel;
 using Microsoft.AspNetCore.Http;
 using Microsoft.EntityFrameworkCore;
@@ -8,7 +7,6 @@ using Newtonsoft.Json;
 using RestSharp;
 using ServiceUtility.DTO;
 using ServiceUtility.Helpers;
-using Supbot.DTO;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -120,18 +120,18 @@ namespace ServiceUtility.Services
 
                 // Maps each city to the greatest city code among the matching airports, so a city
                 // with several airports appears once.
-                var searches = valsaRioContext.AirportsDataNew.Where(adn => groupedResults.Select(gr => gr.Destination).Contains(adn.AirportCode)).AsEnumerable().GroupBy(p => p.City).ToDictionary(g => g.Key, g => g.Max(x => x.CityCode));
+                var searches = valsaRioContext.AirportsDataNew.Where(adn => groupedResults.Select(gr => gr.Destination).Contains(adn.AirportCode)).AsEnumerable().GroupBy(p => p.CityName).ToDictionary(g => g.Key, g => g.Max(x => x.CityCode));
                 recentSearches = groupedResults
                  .Select(x => new RecentSearch
                  {
-                     Name = searches.Any(s => s.Key == x.Destination) ?
+                     CityName = searches.Any(s => s.Key == x.Destination) ?
                              searches.GetValueOrDefault(x.Destination) : x.Destination,
                      DestinationCode = x.Destination,
-                     SearchCount = x.Count,
+                     Count = x.Count,
                      ReturnDate = x.ReturnDate,
                      DepartureDate = x.DepartureDate
                  })
-                 .OrderByDescending(x => x.SearchCount)?.Take(10).ToList();
+                 .OrderByDescending(x => x.Count)?.Take(10).ToList();
             }
             catch (Exception)
             {

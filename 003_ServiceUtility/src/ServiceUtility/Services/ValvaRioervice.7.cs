@@ -3,7 +3,6 @@ using ServiceUtility.Helpers;
 using CoreDbUtility.ValsarioModel;
 using CoreDbUtility.CRMAPIModel;
 using CoreDbUtility.UserProfileModel;
-using CoreDbUtility.UtilityModel;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -19,17 +18,13 @@ using System.Web;
 using MySqlConnector;
 using Microsoft.AspNetCore.Http.Features;
 using Microsoft.Extensions.Configuration;
-using OfficeOpenXml;
-using static CoreDbUtility.UtilityModel.UtilityModel;
 using Newtonsoft.Json;
 using Microsoft.Extensions.Hosting;
 using RestSharp;
 using System.Xml.Serialization;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.DependencyInjection;
-using ServiceUtility.Factories;
 using GeoTimeZone;
-using Selletia.GDS.Selletia.Utility.Helpers;
 using TimeZoneConverter;
 
 

@@ -1,20 +1,13 @@
 using CoreDbUtility;
-using CoreDbUtility.DAO;
-using CoreDbUtility.Interface;
-using CoreDbUtility.Model;
-using CoreDbUtility.Response;
 using CoreDbUtility.ValsarioModel;
 using Microsoft.AspNetCore.Http;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using ServiceUtility.DTO;
-using SimpleEmail.Airport;
-using SimpleEmail.Currency;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using static CoreDbUtility.Constants.CommonEnums;
 using System.Linq.Expressions;
 
 namespace ServiceUtility.Services

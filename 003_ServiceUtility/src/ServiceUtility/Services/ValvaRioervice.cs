@@ -15,7 +15,7 @@ using ServiceUtility.DTO;
 
 namespace ServiceUtility.Services
 {
-    public class ValvaRioervice : IValvaRioervice
+    public partial class ValvaRioervice : IValvaRioervice
     {
         public readonly IZalnoVoService _zalnoVoService;
         public readonly ILogger<ValvaRioervice> _logger;

@@ -26,12 +26,12 @@ namespace ServiceUtility.TBO
         /// </summary>
         Task<Selletia.GDS.TBO.Entities.Booking.BookingDetailResponse> GenerateTicket(FareQuoteResponse fareQuoteResponse, BookingRequest bookingRequest);
         Task<FareRuleResponse> GetFareRule(Selletia.GDS.TBO.Entities.FareRule.CommonFareRequestModel request);
-        Task<Response> GetSSRServices(BookingRequest bookingRequest);
+        Task<Selletia.GDS.TBO.Entities.SSR.Response> GetSSRServices(BookingRequest bookingRequest);
         /// <summary>
-        /// Flight price is a double; hasReturnFlight defaults to true and isReturnFlight to false,
-        /// so a one-way call must pass false.
+        /// Flight price is a double; isRoundTrip defaults to true and isInternational (the return leg) to
+        /// false, so a one-way call must pass false.
         /// </summary>
-        Task<APIResponseEntity<FareQuoteResponse>> ProcessFareQuoteResponse(BookingRequest departureFlight, double flightPrice, bool isReturnFlight = false, bool hasReturnFlight = true);
+        Task<APIResponseEntity<FareQuoteResponse>> ProcessFareQuoteResponse(BookingRequest departureFlight, double flightPrice, bool isInternational = false, bool isRoundTrip = true);
         Task<Selletia.GDS.TBO.Entities.Search.BalanceResponse> CheckTBOBalance();
 
         Task<PriceResponseModel> TBOSSRData(BookingRequest bookingRequest);

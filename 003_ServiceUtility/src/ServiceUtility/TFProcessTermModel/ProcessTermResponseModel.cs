@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using ServiceUtility.CreditCardVerification;
 
 namespace ServiceUtility.TFProcessTermModel
 {

@@ -1089,7 +1089,7 @@ namespace ServiceUtility.TravelFusion
         {
             var depDate = DateTime.ParseExact(nextFlight.DepartureDate + " " + nextFlight.DepartureTime, "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture);
             var prevArrDate = DateTime.ParseExact(previousFlight.ArrivalDate + " " + previousFlight.ArrivalTime, "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture);
-            int layoverTime = AmadeusParser.GetMinutesDiff(depDate, prevArrDate, nextFlight.FromCode, previousFlight.ToCode);
+            int layoverTime = (int)AmadeusParser.GetMinutesDiff(depDate, prevArrDate, nextFlight.FromCode, previousFlight.ToCode);
             return layoverTime.ToString();
         }
 

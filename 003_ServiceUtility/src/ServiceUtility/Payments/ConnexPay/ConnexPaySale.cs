@@ -216,7 +216,7 @@ namespace ServiceUtility.Payments.ConnexPay
             var cardMonth = monthYear[1] + monthYear[0];
             var verifyCardRequest = new VerifyCardRequestModel
             {
-                Card = new Card
+                Card = new Selletia.GDS.Payments.ConnexPay.Models.Sales.Card
                 {
                     CardHolderName = request.PaymentDetail.CardDetails.CardHolderName,
                     CardNumber = request.PaymentDetail.CardDetails.CardNo,
@@ -666,5 +666,31 @@ namespace ServiceUtility.Payments.ConnexPay
             await db.SaveChangesAsync();
             return token;
         }
+    }
+}
+
+namespace ServiceUtility.Payments.ConnexPay
+{
+    /// <summary>
+    /// Portals with their own ConnexPay merchant account or card statement descriptor. Valvario sells
+    /// through portal 93, Priteza through Garsalia, LORRIRIA is portal 91 (cf. the ConnexPay TokenService).
+    /// </summary>
+    public enum AgainstType
+    {
+        Valvario = 93,
+        Priteza = 59,
+        LORRIRIA = 91
+    }
+
+    public interface IConnexPaySale
+    {
+        Task<bool> PayAsync(BookingRequest request);
+        Task<bool> VerifyCard(BookingRequest request);
+        Task<bool> ThreeDSVerifyCard(BookingRequest request);
+        Task IssueCard(BookingRequest request, SaleCreditResponseModel saleResponse);
+        Task<(VerifyTransactionResponseModel, string)> VerifyTransaction(string orderNumber, int portalId = 0);
+        Task<bool> CancelSaleByID(string salesId);
+        Task<bool> ReturnSaleByID(string salesId);
+        Task<bool> SavePaymentTransaction(SaleCreditResponseModel response, BookingRequest bookingRequest);
     }
 }

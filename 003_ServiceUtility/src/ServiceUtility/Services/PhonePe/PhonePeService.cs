@@ -13,6 +13,7 @@ using Microsoft.Extensions.Logging;
 using System.Threading.Tasks;
 using Selletia.GDS.Payments.Enums;
 using Selletia.GDS.Kiwi.Helpers;
+using Selletia.GDS.Payments.Helpers;
 using ServiceUtility.Entities;
 
 namespace ServiceUtility.Services.PhonePe
