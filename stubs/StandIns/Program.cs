@@ -36,6 +36,7 @@ namespace StandIns
             CrmStandIn.Map(app, runDir);
             IpInfoStandIn.Map(app);
             IndigoBalanceStandIn.Map(app);
+            AmadeusStandIn.Map(app);
             app.Run();
         }
 
