@@ -37,6 +37,7 @@ namespace StandIns
             IpInfoStandIn.Map(app);
             IndigoBalanceStandIn.Map(app);
             AmadeusStandIn.Map(app);
+            NavitaireStandIn.Map(app);
             app.Run();
         }
 
