@@ -1,5 +1,6 @@
 using CoreDbUtility.ZalnoVoModel;
 using ServiceUtility.DTO;
+using ServiceUtility.Helpers;
 using ServiceUtility.Services;
 using ServiceUtility.AmadeusUSRef;
 using System;
@@ -46,7 +47,7 @@ namespace ServiceUtility.AmadeusRef
             // runs. The production endpoint and the stored credentials are therefore picked here.
             // Setting the field after construction does not change the endpoint or the credential
             // behavior that are already in place.
-            EndpointAddress endpoint = IsProdCreds ? new EndpointAddress("https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID") : new EndpointAddress("https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID");
+            EndpointAddress endpoint = new EndpointAddress(ExternalHosts.Apply(IsProdCreds ? "https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID" : "https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID", "Amadeus"));
             this.amadeusWeb = new AmadeusWebServicesPTClient(amadBinding, endpoint);
 
             // The vendor match trims both sides and ignores case, so " abc " matches "ABC".
@@ -95,7 +96,7 @@ namespace ServiceUtility.AmadeusRef
             amadBinding.ReceiveTimeout = TimeSpan.FromSeconds(10);
             amadBinding.CloseTimeout = TimeSpan.FromSeconds(10);
 
-            EndpointAddress endpoint = IsProdCreds ? new EndpointAddress("https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID") : new EndpointAddress("https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID");
+            EndpointAddress endpoint = new EndpointAddress(ExternalHosts.Apply(IsProdCreds ? "https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID" : "https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID", "Amadeus"));
             this.amadeusWeb = new AmadeusWebServicesPTClient(amadBinding, endpoint);
 
             var agentCredentials = PortalSettings.Instance.ThiredPartyCredentials.Where(x => x.EngineId == (int)request.Engine && x.Vendor.Trim().ToUpper() == request.Supplier.Trim().ToUpper()).First();
@@ -129,7 +130,7 @@ namespace ServiceUtility.AmadeusRef
             amadBinding.Name = "AmadeusWebServicesPort";
             amadBinding.OpenTimeout = TimeSpan.FromSeconds(100);
             amadBinding.CloseTimeout = TimeSpan.FromSeconds(100);
-            EndpointAddress endpoint = IsProdCreds ? new EndpointAddress("https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID") : new EndpointAddress("https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID");
+            EndpointAddress endpoint = new EndpointAddress(ExternalHosts.Apply(IsProdCreds ? "https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID" : "https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID", "Amadeus"));
             this.amadeusWeb = new AmadeusWebServicesPTClient(amadBinding, endpoint);
 
             // Here the engine id is fixed at 1 and is not taken from the request. A credential
@@ -186,7 +187,7 @@ namespace ServiceUtility.AmadeusRef
             amadBinding.ReceiveTimeout = TimeSpan.FromSeconds(10);
             amadBinding.CloseTimeout = TimeSpan.FromSeconds(10);
 
-            EndpointAddress endpoint = IsProdCreds ? new EndpointAddress("https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID") : new EndpointAddress("https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID");
+            EndpointAddress endpoint = new EndpointAddress(ExternalHosts.Apply(IsProdCreds ? "https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID" : "https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID", "Amadeus"));
             this.amadeusWeb = new AmadeusWebServicesPTClient(amadBinding, endpoint);
             this.Session = new Session();
             transactionflowlink = new TransactionFlowLinkType();
@@ -221,7 +222,7 @@ namespace ServiceUtility.AmadeusRef
             amadBinding.ReceiveTimeout = TimeSpan.FromSeconds(10);
             amadBinding.CloseTimeout = TimeSpan.FromSeconds(10);
 
-            EndpointAddress endpoint = IsProdCreds ? new EndpointAddress("https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID") : new EndpointAddress("https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID");
+            EndpointAddress endpoint = new EndpointAddress(ExternalHosts.Apply(IsProdCreds ? "https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID" : "https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID", "Amadeus"));
             this.amadeusWeb = new AmadeusWebServicesPTClient(amadBinding, endpoint);
 
             // Seat maps use the same credential lookup as searches. They throw
@@ -264,7 +265,7 @@ namespace ServiceUtility.AmadeusRef
             amadBinding.OpenTimeout = TimeSpan.FromSeconds(100);
             amadBinding.CloseTimeout = TimeSpan.FromSeconds(100);
 
-            EndpointAddress endpoint = IsProdCreds ? new EndpointAddress("https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID") : new EndpointAddress("https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID");
+            EndpointAddress endpoint = new EndpointAddress(ExternalHosts.Apply(IsProdCreds ? "https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID" : "https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID", "Amadeus"));
             this.amadeusWeb = new AmadeusWebServicesPTClient(amadBinding, endpoint);
 
             // The vendor comparison upper-cases the stored value, so only an entry whose trimmed,
@@ -314,7 +315,7 @@ namespace ServiceUtility.AmadeusRef
             amadBinding.OpenTimeout = TimeSpan.FromSeconds(100);
             amadBinding.CloseTimeout = TimeSpan.FromSeconds(100);
 
-            EndpointAddress endpoint = IsProdCreds ? new EndpointAddress("https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID") : new EndpointAddress("https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID");
+            EndpointAddress endpoint = new EndpointAddress(ExternalHosts.Apply(IsProdCreds ? "https://nodeD1.production.webservices.amadeus.com/YOUR_WSAP_ID" : "https://nodeD1.test.webservices.amadeus.com/YOUR_WSAP_ID", "Amadeus"));
             // The book-and-price service uses the same binding and endpoint address as the main
             // client, but its own generated proxy types.
             this.amadeusBookAndPrice = new AmadeusBookAndPrice.ServiceBookAndPrice_PTClient(amadBinding, endpoint);

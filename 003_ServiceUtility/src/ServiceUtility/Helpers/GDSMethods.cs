@@ -363,7 +363,7 @@ namespace ServiceUtility.Helpers
                     }
                     lookupAddress = Uri.EscapeDataString(parsedAddress.ToString());
                 }
-                string info = new WebClient().DownloadString("https://ipinfo.io/" + lookupAddress);
+                string info = new WebClient().DownloadString(ExternalHosts.Apply("https://ipinfo.io/", "IpInfo") + lookupAddress);
                 ipInfo = JsonConvert.DeserializeObject<IpInfoDTO>(info);
                 if (ipInfo != null)
                 {

@@ -41,3 +41,15 @@ namespace ServiceUtility.Models
         public string UTMTerm { get; set; }
     }
 }
+
+namespace ServiceUtility.Models
+{
+    /// <summary>
+    /// The TBO search result a fare rule is asked for.
+    /// </summary>
+    public class CommonFareRequestModel
+    {
+        public string TraceId { get; set; }
+        public string ResultIndex { get; set; }
+    }
+}

@@ -30,6 +30,7 @@ namespace ServiceUtility.Services
         /// used below.
         /// </summary>
         private  readonly string HostName = "email-smtp.ap-south-1.amazonaws.com";
+        private  readonly int Port = 587;
         private  readonly string UserName = "YOUR_SMTP_USERNAME";
         private  readonly string Password = "YOUR_SMTP_PASSWORD";
         private  readonly string FromEmail = "support@valvario.example";
@@ -41,6 +42,8 @@ namespace ServiceUtility.Services
             _logger = logger;
             _env = env;
             _configuration = configuration;
+            HostName = configuration["ExternalHosts:SmtpHost"] ?? HostName;
+            Port = int.TryParse(configuration["ExternalHosts:SmtpPort"], out var port) ? port : Port;
 
         }
 
@@ -57,7 +60,7 @@ namespace ServiceUtility.Services
                 string emailSender = UserName;
                 string emailSenderPassword = Password;
                 string emailSenderHost = HostName;
-                int emailSenderPort = 587;
+                int emailSenderPort = Port;
                 Boolean emailIsSSL = true;
                 string subject = Subject ?? "New Flight Booking Request";
                 MailMessage _mailmsg = new MailMessage();
@@ -125,7 +128,7 @@ namespace ServiceUtility.Services
                 string emailSender = UserName;
                 string emailSenderPassword = Password;
                 string emailSenderHost = HostName;
-                int emailSenderPort = 587;
+                int emailSenderPort = Port;
                 Boolean emailIsSSL = true;
                 string subject = Subject ?? "New Flight Booking Request";
                 MailMessage _mailmsg = new MailMessage();
@@ -218,7 +221,7 @@ namespace ServiceUtility.Services
                 string emailSender = UserName;
                 string emailSenderPassword = Password;
                 string emailSenderHost = HostName;
-                int emailSenderPort = 587;
+                int emailSenderPort = Port;
                 Boolean emailIsSSL = true;
                 string subject = Subject ?? "New Flight Booking Request";
                 MailMessage _mailmsg = new MailMessage();
@@ -287,7 +290,7 @@ namespace ServiceUtility.Services
                 string emailSender = UserName;
                 string emailSenderPassword = Password;
                 string emailSenderHost = HostName;
-                int emailSenderPort = 587;
+                int emailSenderPort = Port;
                 Boolean emailIsSSL = true;
                 string subject = "Someone is trying to hack the API" + DateTime.Now.ToString();
                 if (!string.IsNullOrEmpty(mailSubject))
@@ -442,7 +445,7 @@ namespace ServiceUtility.Services
                 string emailSender = UserName;
                 string emailSenderPassword = Password;
                 string emailSenderHost = HostName;
-                int emailSenderPort = 587;
+                int emailSenderPort = Port;
                 Boolean emailIsSSL = true;
                 string subject = Subject ?? "New Flight Booking Request";
                 MailMessage _mailmsg = new MailMessage();

@@ -22,6 +22,7 @@ namespace ServiceUtility.Services
         private readonly ILogger<FlightStatsService> _logger;
         private readonly string AppId = "YOUR_APP_ID";
         private readonly string AppKey = "YOUR_APP_KEY";
+        private readonly string FlightStatsHost = ExternalHosts.Apply("https://api.flightstats.com", "FlightStats");
 
         public FlightStatsService(ILogger<FlightStatsService> logger)
         {
@@ -59,7 +60,7 @@ namespace ServiceUtility.Services
                         // The call blocks on .Result inside a sync method. A non-success status is
                         // not checked, so an error body goes to the deserializer, and a throw
                         // there ends the loop through the catch.
-                        var resource = Task.Run(async () => await client.GetAsync(string.Format(@"https://api.flightstats.com/flex/schedules/rest/v1/json/flight/{0}/{1}/departing/{2}/{3}/{4}?appId={5}&appKey={6}", airlineName, airlineNumber, item.Year, item.Month, item.Day, AppId, AppKey))).Result.Content.ReadAsStringAsync();
+                        var resource = Task.Run(async () => await client.GetAsync(string.Format(FlightStatsHost + @"/flex/schedules/rest/v1/json/flight/{0}/{1}/departing/{2}/{3}/{4}?appId={5}&appKey={6}", airlineName, airlineNumber, item.Year, item.Month, item.Day, AppId, AppKey))).Result.Content.ReadAsStringAsync();
                         _logger.LogInformation("FLIGHT STATS API RESPONSE");
                         _logger.LogInformation(resource.Result);
                         var myDeserializedClass = JsonConvert.DeserializeObject<FlightScheduleDTO>(resource.Result);
@@ -241,7 +242,7 @@ namespace ServiceUtility.Services
                         // Longitude comes before latitude in this path, with a radius of 100. The
                         // raw response is cached before it is parsed, so an error body is also
                         // stored and replayed on later calls for the same point.
-                        var resource = Task.Run(async () => await client.GetAsync(string.Format(@"https://api.flightstats.com/flex/airports/rest/v1/json/withinRadius/{0}/{1}/100?appId={2}&appKey={3}", longitude, latitude, AppId, AppKey))).Result.Content.ReadAsStringAsync();
+                        var resource = Task.Run(async () => await client.GetAsync(string.Format(FlightStatsHost + @"/flex/airports/rest/v1/json/withinRadius/{0}/{1}/100?appId={2}&appKey={3}", longitude, latitude, AppId, AppKey))).Result.Content.ReadAsStringAsync();
                         _logger.LogInformation("FLIGHT STATS API RESPONSE");
                         _logger.LogInformation(resource.Result);
                         response = resource.Result;
@@ -358,7 +359,7 @@ namespace ServiceUtility.Services
                         {
                             return new List<AirportModel>();
                         }
-                        var resource = Task.Run(async () => await client.GetAsync(@"https://api.flightstats.com/flex/airports/rest/v1/json/iata/" + iata + "?appId=" + AppId + "&appKey=" + AppKey)).Result.Content.ReadAsStringAsync();
+                        var resource = Task.Run(async () => await client.GetAsync(FlightStatsHost + @"/flex/airports/rest/v1/json/iata/" + iata + "?appId=" + AppId + "&appKey=" + AppKey)).Result.Content.ReadAsStringAsync();
                         _logger.LogInformation("FLIGHT STATS API RESPONSE");
                         _logger.LogInformation(resource.Result);
 
@@ -401,7 +402,7 @@ namespace ServiceUtility.Services
                 // The hour requested is the server's current hour minus one, with a 1-hour window.
                 // Just after midnight this gives -1. Dashes in the date become slashes, so
                 // "2020-05-01" becomes "2020/05/01".
-                var strurltest = string.Format("https://api.flightstats.com/flex/flightstatus/rest/v2/json/airport/status/" + toAirport + "/arr/" + date.Replace("-", "/").Replace("-", "/") + "/" + (DateTime.Now.Hour - 1).ToString() + "?appId=" + AppId + "&appKey=" + AppKey + "&utc=false&numHours=1&maxFlights=10");
+                var strurltest = string.Format(FlightStatsHost + "/flex/flightstatus/rest/v2/json/airport/status/" + toAirport + "/arr/" + date.Replace("-", "/").Replace("-", "/") + "/" + (DateTime.Now.Hour - 1).ToString() + "?appId=" + AppId + "&appKey=" + AppKey + "&utc=false&numHours=1&maxFlights=10");
                 if (!string.IsNullOrEmpty(airlineCode))
                 {
                     strurltest += "&carrier=" + airlineCode;
@@ -436,7 +437,7 @@ namespace ServiceUtility.Services
             try
             {
                 // Same window rule as arrivals, but for the "dep" side.
-                var strurltest = string.Format("https://api.flightstats.com/flex/flightstatus/rest/v2/json/airport/status/" + fromAirport + "/dep/" + date.Replace("-", "/").Replace("-", "/") + "/" + (DateTime.Now.Hour - 1).ToString() + "?appId=" + AppId + "&appKey=" + AppKey + "&utc=false&numHours=1&maxFlights=10");
+                var strurltest = string.Format(FlightStatsHost + "/flex/flightstatus/rest/v2/json/airport/status/" + fromAirport + "/dep/" + date.Replace("-", "/").Replace("-", "/") + "/" + (DateTime.Now.Hour - 1).ToString() + "?appId=" + AppId + "&appKey=" + AppKey + "&utc=false&numHours=1&maxFlights=10");
                 if (!string.IsNullOrEmpty(airlineCode))
                 {
                     strurltest += "&carrier=" + airlineCode;
@@ -470,7 +471,7 @@ namespace ServiceUtility.Services
         /// </summary>
         public async Task<List<APIResponseModel>> GetFlightStatus(string airlineCode, string flightNumber, string date)
         {
-            var strurltest = string.Format("https://api.flightstats.com/flex/flightstatus/rest/v2/json/flight/status/" + airlineCode + "/" + flightNumber + "/dep/" + date.Replace("-", "/").Replace("-", "/") + "?appId=" + AppId + "&appKey=" + AppKey + "&utc=false");
+            var strurltest = string.Format(FlightStatsHost + "/flex/flightstatus/rest/v2/json/flight/status/" + airlineCode + "/" + flightNumber + "/dep/" + date.Replace("-", "/").Replace("-", "/") + "?appId=" + AppId + "&appKey=" + AppKey + "&utc=false");
             using (var client = new HttpClient())
             {
                 client.MaxResponseContentBufferSize = 9999999;
@@ -486,7 +487,7 @@ namespace ServiceUtility.Services
         public async Task<List<APIResponseModel>> GetRouteStatus(string fromCode, string toCode, string date)
         {
             // This covers the whole departure day, hours 0 to 24, with at most 9 flights.
-            var strurltest = string.Format("https://api.flightstats.com/flex/flightstatus/rest/v2/json/route/status/" + fromCode + "/" + toCode + "/dep/" + date.Replace("-", "/").Replace("-", "/") + "?appId=" + AppId + "&appKey=" + AppKey + "&hourOfDay=0&utc=false&numHours=24&maxFlights=9");
+            var strurltest = string.Format(FlightStatsHost + "/flex/flightstatus/rest/v2/json/route/status/" + fromCode + "/" + toCode + "/dep/" + date.Replace("-", "/").Replace("-", "/") + "?appId=" + AppId + "&appKey=" + AppKey + "&hourOfDay=0&utc=false&numHours=24&maxFlights=9");
             using (var client = new HttpClient())
             {
                 client.MaxResponseContentBufferSize = 9999999;

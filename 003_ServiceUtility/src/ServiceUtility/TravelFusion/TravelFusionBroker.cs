@@ -66,6 +66,7 @@ namespace ServiceUtility.TravelFusion
             IOptions<TFSettings> tFSettings)
         {
             _logger = logger;
+            APIURL = ExternalHosts.Apply(APIURL, "TravelFusion", configuration);
             _processedBookingService = processedBookingService;
             _emailSender = emailSender;
             _gDSEmailFunctions = gDSEmailFunctions;

@@ -63,40 +63,11 @@ namespace ServiceUtility.Models.Indigo
     }
 
     /// <summary>
-    /// The seat map of one flight: rows of seat columns with their prices.
-    /// </summary>
-    public class SeatMapResponse
-    {
-        public string FromCode { get; set; }
-        public string ToCode { get; set; }
-        public string MarketingCarrier { get; set; }
-        public List<SeatMapData> SeatMapData { get; set; } = new List<SeatMapData>();
-        public HashSet<string> AllColumns { get; set; } = new HashSet<string>();
-    }
-
-    public class SeatMapData
-    {
-        public int SeatRowNumber { get; set; }
-        public List<SeatColumnData> SeatColumns { get; set; } = new List<SeatColumnData>();
-    }
-
-    public class SeatColumnData
-    {
-        public string Column { get; set; }
-        public decimal? Price { get; set; }
-        public string Currency { get; set; }
-        public bool IsBlocked { get; set; }
-        public bool IsInfantAllowed { get; set; }
-        public bool IsExtraLarge { get; set; }
-        public int SeatType { get; set; }
-    }
-
-    /// <summary>
     /// Seats, baggage and meals offered for a booking (TBO SSR).
     /// </summary>
     public class PriceResponseModel
     {
-        public List<SeatMapResponse> Seats { get; set; } = new List<SeatMapResponse>();
+        public List<DTO.SeatMapResponse> Seats { get; set; } = new List<DTO.SeatMapResponse>();
         public List<SSRResponseModel> Baggages { get; set; } = new List<SSRResponseModel>();
         public List<SSRResponseModel> Meals { get; set; } = new List<SSRResponseModel>();
     }
