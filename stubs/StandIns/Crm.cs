@@ -1,6 +1,7 @@
-// Stands in for the CRM web site (https://www.selnovio.com/crm, served under /crm/crm): api.php?insertDeal=<site>&
+// Stands in for the CRM web site (https://www.selnovio.com/crm, served under /crm/crm) and its API (CRMAPIBaseURL, /crm/api): api.php?insertDeal=<site>&
 // fromCode=..&toCode=..&depart=..&price=.. records the deal (one JSON line in run/crm/deals.jsonl at the repository
-// root) and answers its number; eticket.php?id=&pnr= answers a PDF e-ticket naming the booking id and PNR, with the
+// root) and answers its number; api/Public/SendPaymentRecieveConfirmation|SendETicket/{id}/{key} answer a JSON string;
+// eticket.php?id=&pnr= answers a PDF e-ticket naming the booking id and PNR, with the
 // passengers and flights of that PNR when Data/pnrs.json holds it.
 using System;
 using System.Collections.Generic;
@@ -42,6 +43,12 @@ namespace StandIns
                 }
                 return Program.Json(new { status = "success", dealId = id });
             });
+
+            // The CRM's public API (CRMAPIBaseURL): payment confirmation and e-ticket mails; the reply is a JSON string.
+            app.MapGet("/crm/api/Public/{action}/{bookingId}/{key}", (string action, string bookingId, string key) =>
+                action == "SendPaymentRecieveConfirmation" || action == "SendETicket"
+                    ? Program.Json($"{(action == "SendETicket" ? "E-ticket" : "Payment confirmation")} sent for booking {bookingId}")
+                    : Program.Json("Unknown action: " + action, 404));
 
             app.MapGet("/crm/crm/eticket.php", (HttpRequest request) =>
             {

@@ -38,6 +38,9 @@ namespace StandIns
             IndigoBalanceStandIn.Map(app);
             AmadeusStandIn.Map(app);
             NavitaireStandIn.Map(app);
+            ConnexPayStandIn.Map(app);
+            AuthorizeNetStandIn.Map(app);
+            BrbStandIn.Map(app);
             app.Run();
         }
 
