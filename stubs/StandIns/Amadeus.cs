@@ -29,7 +29,7 @@ namespace StandIns
             {
                 var soap = await SoapRequest.Read(request);
                 if (soap.Operation == null)
-                    return SoapRequest.Fault("Client", "The request is not a SOAP envelope");
+                    return SoapRequest.Fault("Client", "No operation in the SOAP body");
                 XElement reply;
                 switch (soap.OperationName)
                 {
