@@ -211,9 +211,9 @@ namespace ServiceUtility.Services
 				string text = Message;
 				var fileLoc = configuration.GetSection("FlightFilePath").Value;
 				CreateIfMissing(string.Format(fileLoc));
-				if (!File.Exists(string.Format("{0}\\{1}", fileLoc, filename + ".json")))
+				if (!File.Exists(string.Format("{0}/{1}", fileLoc, filename + ".json")))
 				{
-					FileStream fs = new FileStream(string.Format("{0}\\{1}", fileLoc, filename + ".json"), FileMode.Create, FileAccess.Write);
+					FileStream fs = new FileStream(string.Format("{0}/{1}", fileLoc, filename + ".json"), FileMode.Create, FileAccess.Write);
 					StreamWriter m_streamWriter = new StreamWriter(fs);
 					m_streamWriter.WriteLine(text);
 					m_streamWriter.Close();
@@ -234,7 +234,7 @@ namespace ServiceUtility.Services
 				var fileLoc = configuration.GetSection("FlightFilePath").Value;
 				// Unlike the other readers this does not create the folder; a missing folder also
 				// ends in an empty string.
-				FileStream fs = File.Open(string.Format("{0}\\{1}", fileLoc, fileName + ".json"), FileMode.Open, FileAccess.ReadWrite);
+				FileStream fs = File.Open(string.Format("{0}/{1}", fileLoc, fileName + ".json"), FileMode.Open, FileAccess.ReadWrite);
 				StreamReader sr = new StreamReader(fs);
 				var result = sr.ReadToEnd();
 				dealJSON = result;
