@@ -1214,7 +1214,7 @@ namespace FlightsAPI.Controllers
             var fileName = string.Format("Arrivals_{0}_{1}_{2}_{3}", toAirport, date, airlineCode, DateTime.Now.ToString("yyyy_MM_dd"));
             var baseFolderLocation = _configuration.GetSection("FlightFilePath").Value;
 
-            if (System.IO.File.Exists(string.Format("{0}\\{1}", baseFolderLocation, fileName + ".json")))
+            if (System.IO.File.Exists(string.Format("{0}/{1}", baseFolderLocation, fileName + ".json")))
             {
                 var responseDetails = _loggerResponse.RetriveFlightStatusResponse(fileName);
                 return JsonConvert.DeserializeObject<List<APIResponseModel>>(responseDetails);
@@ -1240,7 +1240,7 @@ namespace FlightsAPI.Controllers
             var fileName = string.Format("Departures_{0}_{1}_{2}_{3}", fromAirport, date, airlineCode, DateTime.Now.ToString("yyyy_MM_dd"));
             var baseFolderLocation = _configuration.GetSection("FlightFilePath").Value;
 
-            if (System.IO.File.Exists(string.Format("{0}\\{1}", baseFolderLocation, fileName + ".json")))
+            if (System.IO.File.Exists(string.Format("{0}/{1}", baseFolderLocation, fileName + ".json")))
             {
                 var responseDetails = _loggerResponse.RetriveFlightStatusResponse(fileName);
                 return JsonConvert.DeserializeObject<List<APIResponseModel>>(responseDetails);
@@ -1266,7 +1266,7 @@ namespace FlightsAPI.Controllers
             var fileName = string.Format("FlightStatus_{0}_{1}_{2}_{3}", airlineCode, date, flightNumber, DateTime.Now.ToString("yyyy_MM_dd"));
             var baseFolderLocation = _configuration.GetSection("FlightFilePath").Value;
 
-            if (System.IO.File.Exists(string.Format("{0}\\{1}", baseFolderLocation, fileName + ".json")))
+            if (System.IO.File.Exists(string.Format("{0}/{1}", baseFolderLocation, fileName + ".json")))
             {
                 var responseDetails = _loggerResponse.RetriveFlightStatusResponse(fileName);
                 return JsonConvert.DeserializeObject<List<APIResponseModel>>(responseDetails);
@@ -1292,7 +1292,7 @@ namespace FlightsAPI.Controllers
             var fileName = string.Format("RouteStatus_{0}_{1}_{2}_{3}", fromcode, date, tocode, DateTime.Now.ToString("yyyy_MM_dd"));
             var baseFolderLocation = _configuration.GetSection("FlightFilePath").Value;
 
-            if (System.IO.File.Exists(string.Format("{0}\\{1}", baseFolderLocation, fileName + ".json")))
+            if (System.IO.File.Exists(string.Format("{0}/{1}", baseFolderLocation, fileName + ".json")))
             {
                 var responseDetails = _loggerResponse.RetriveFlightStatusResponse(fileName);
                 return JsonConvert.DeserializeObject<List<APIResponseModel>>(responseDetails);
