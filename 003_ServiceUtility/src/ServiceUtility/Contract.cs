@@ -56,10 +56,16 @@ namespace ServiceUtility
         public string ResultIndex { get; set; }
         public string TraceId { get; set; }
         public string JourneySellKey { get; set; }
+        public string FareSellKey { get; set; }
+        public string SegmentSellKey { get; set; }
+        public string ReturnJourneySellKey { get; set; }
+        public string ReturnFareSellKey { get; set; }
+        public List<AvailableFares> Fares { get; set; } = new List<AvailableFares>();
         public string BookingToken { get; set; }
         public string KiwiContractId { get; set; }
         public string UniqueId { get; set; }
         public decimal OfferedPrice { get; set; }
+        public decimal OffValue { get; set; }
         public Guid UserUniqueId { get; set; }
     }
 
@@ -78,6 +84,7 @@ namespace ServiceUtility
         public bool IsPriceIncludeTax { get; set; }
         public ValidatingCarrierModel ValidatingCarrier { get; set; }
         public string TFTripID { get; set; }
+        public string SegmentSellKey { get; set; }
         public string ResultIndex { get; set; }
         public string TraceId { get; set; }
     }
@@ -138,6 +145,20 @@ namespace ServiceUtility
         public bool AlternateDateFlight { get; set; }
         public bool NearbyAirportFlight { get; set; }
         public bool? IsReturnFlight { get; set; }
+        public DateTime? STD { get; set; }
+        public DateTime? STA { get; set; }
+    }
+
+    /// <summary>
+    /// One IndiGo fare option of a journey (Saver, Flexi, Super 6E): its sell key, price and per-passenger totals.
+    /// </summary>
+    public class AvailableFares
+    {
+        public string Name { get; set; }
+        public string FareSellKey { get; set; }
+        public string ProductClass { get; set; }
+        public decimal Price { get; set; }
+        public List<PaxPricedetail> FareDetails { get; set; } = new List<PaxPricedetail>();
     }
 
     public class PaxPricedetail

@@ -1409,7 +1409,6 @@ namespace SyvoVan {
         public string Signature;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public double SamplingRandomNumber;
         
         public SetSamplingRandomNumberRequest() {
@@ -1678,6 +1677,380 @@ namespace SyvoVan {
     }
     
     // ---- generated types ----
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum ChargeType {
+        
+        /// <remarks/>
+        FarePrice,
+        
+        /// <remarks/>
+        Discount,
+        
+        /// <remarks/>
+        IncludedTravelFee,
+        
+        /// <remarks/>
+        IncludedTax,
+        
+        /// <remarks/>
+        TravelFee,
+        
+        /// <remarks/>
+        Tax,
+        
+        /// <remarks/>
+        ServiceCharge,
+        
+        /// <remarks/>
+        PromotionDiscount,
+        
+        /// <remarks/>
+        ConnectionAdjustmentAmount,
+        
+        /// <remarks/>
+        AddOnServicePrice,
+        
+        /// <remarks/>
+        IncludedAddOnServiceFee,
+        
+        /// <remarks/>
+        AddOnServiceFee,
+        
+        /// <remarks/>
+        Calculated,
+        
+        /// <remarks/>
+        Note,
+        
+        /// <remarks/>
+        AddOnServiceMarkup,
+        
+        /// <remarks/>
+        FareSurcharge,
+        
+        /// <remarks/>
+        Loyalty,
+        
+        /// <remarks/>
+        FarePoints,
+        
+        /// <remarks/>
+        DiscountPoints,
+        
+        /// <remarks/>
+        AddOnServiceCancelFee,
+        
+        /// <remarks/>
+        DiscountAmount,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum SeatAssignmentMode {
+        
+        /// <remarks/>
+        AutoDetermine,
+        
+        /// <remarks/>
+        PreSeatAssignment,
+        
+        /// <remarks/>
+        WebCheckIn,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum FlightType {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        NonStop,
+        
+        /// <remarks/>
+        Through,
+        
+        /// <remarks/>
+        Direct,
+        
+        /// <remarks/>
+        Connect,
+        
+        /// <remarks/>
+        All,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum DOW {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Monday,
+        
+        /// <remarks/>
+        Tuesday,
+        
+        /// <remarks/>
+        Wednesday,
+        
+        /// <remarks/>
+        Thursday,
+        
+        /// <remarks/>
+        Friday,
+        
+        /// <remarks/>
+        WeekDay,
+        
+        /// <remarks/>
+        Saturday,
+        
+        /// <remarks/>
+        Sunday,
+        
+        /// <remarks/>
+        WeekEnd,
+        
+        /// <remarks/>
+        Daily,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum AvailabilityType {
+        
+        /// <remarks/>
+        Default,
+        
+        /// <remarks/>
+        Standby,
+        
+        /// <remarks/>
+        Overbook,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum AvailabilityFilter {
+        
+        /// <remarks/>
+        Default,
+        
+        /// <remarks/>
+        ExcludeDeparted,
+        
+        /// <remarks/>
+        ExcludeImminent,
+        
+        /// <remarks/>
+        ExcludeUnavailable,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum FareClassControl {
+        
+        /// <remarks/>
+        LowestFareClass,
+        
+        /// <remarks/>
+        CompressByProductClass,
+        
+        /// <remarks/>
+        Default,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum ServiceBundleControl {
+        
+        /// <remarks/>
+        Disabled,
+        
+        /// <remarks/>
+        ReturnServiceBundleOffers,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class TripAvailabilityRequest {
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public AvailabilityRequest[] AvailabilityRequests { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public LoyaltyFilter LoyaltyFilter { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class PaxPriceType {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string PaxType { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string PaxDiscountCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public short PaxCount { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PaxCountSpecified { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class AvailabilityRequest {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string DepartureStation { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string ArrivalStation { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime BeginDate { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BeginDateSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime EndDate { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EndDateSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string CarrierCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string FlightNumber { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public FlightType FlightType { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FlightTypeSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public short PaxCount { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PaxCountSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public DOW Dow { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DowSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string CurrencyCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string DisplayCurrencyCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string DiscountCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string PromotionCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public AvailabilityType AvailabilityType { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string SourceOrganization { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public short MaximumConnectingFlights { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaximumConnectingFlightsSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public AvailabilityFilter AvailabilityFilter { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AvailabilityFilterSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public FareClassControl FareClassControl { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FareClassControlSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public decimal MinimumFarePrice { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MinimumFarePriceSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public decimal MaximumFarePrice { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaximumFarePriceSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public string ProductClassCode { get; set; }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=21)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")]
+        public string[] FareTypes { get; set; }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=22)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("string", Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")]
+        public string[] ProductClasses { get; set; }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=23)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public PaxPriceType[] PaxPriceTypes { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        public bool IncludeTaxesAndFees { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IncludeTaxesAndFeesSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        public ServiceBundleControl ServiceBundleControl { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ServiceBundleControlSpecified { get; set; }
+    }
+    
     public partial class APISecurityFault {
     }
     
@@ -1713,8 +2086,6 @@ namespace SyvoVan {
     public partial class AuthorizationStatus {
     }
     
-    public partial class AvailabilityRequest {
-    }
     
     public partial class AvailabilityResponse {
     }
@@ -1803,10 +2174,6 @@ namespace SyvoVan {
     public partial class ChannelType {
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class ChargeType {
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Common")]
@@ -2102,10 +2469,6 @@ namespace SyvoVan {
     public partial class PaxPriceDetail {
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class PaxPriceType {
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
@@ -2179,10 +2542,6 @@ namespace SyvoVan {
     public partial class SSRRequest {
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class SeatAssignmentMode {
-    }
     
     public partial class SeatAvailability {
     }
@@ -2238,8 +2597,6 @@ namespace SyvoVan {
     public partial class TicketReturnCode {
     }
     
-    public partial class TripAvailabilityRequest {
-    }
     
     public partial class TripAvailabilityResponse {
     }

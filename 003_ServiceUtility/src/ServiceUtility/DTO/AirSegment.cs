@@ -51,6 +51,8 @@ namespace ServiceUtility.DTO
         public string FromCountry { get; set; }
         public string TOCountry { get; set; }
         public string DepartureDate { get; set; }
+        public DateTime? DepartureLocationtime { get; set; }
+        public DateTime? ArrivalLocationtime { get; set; }
         /// <summary>
         /// Parses DepartureDate with en-US rules. A null string gives DateTime.MinValue, an
         /// unparsable one gives the current time, and the setter discards its value.

@@ -23,6 +23,7 @@ namespace ServiceUtility.DTO
         public int? OldCrmId { get; set; }
         public int? CustomerId { get; set; }
         public string PNR { get; set; }
+        public string Signature { get; set; }
         public string PCC { get; set; }
         public string TraceId { get; set; }
         public string ResultIndex { get; set; }

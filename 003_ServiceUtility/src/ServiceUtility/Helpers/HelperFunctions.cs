@@ -323,6 +323,21 @@ namespace ServiceUtility.Helpers
         }
 
         /// <summary>
+        /// A time taken as UTC, expressed in India Standard Time (UTC+05:30, no daylight saving); null stays null.
+        /// IndiGo's PaxSTD/PaxSTA are Indian local times, so the requested times are compared in that zone.
+        /// </summary>
+        public static DateTime? ToIndianTimeZone(DateTime? time)
+        {
+            if (time == null)
+            {
+                return null;
+            }
+
+            var utc = DateTime.SpecifyKind(time.Value, DateTimeKind.Utc);
+            return DateTime.SpecifyKind(TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneConverter.TZConvert.GetTimeZoneInfo("Asia/Kolkata")), DateTimeKind.Unspecified);
+        }
+
+        /// <summary>
         /// Same layout as RequestedCacheKey; the "indigo_" prefix keeps its keys from ever
         /// equalling those keys.
         /// </summary>

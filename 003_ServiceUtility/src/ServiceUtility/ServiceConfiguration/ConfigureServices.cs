@@ -62,6 +62,8 @@ namespace ServiceUtility.ServiceConfiguration
             services.AddTransient<ITBOBroker, TBOBroker>();
             services.AddTransient<IKiwiBroker, KiwiBroker>();
             services.AddTransient<GDSMethods>();
+            services.AddMemoryCache();
+            services.AddTransient<ServiceUtility.IServices.DravoNos.DravoNo, ServiceUtility.Services.DravoNos.DravoNo>();
 
             services.AddHostedService<SettingsLoader>();
             return services;

@@ -437,6 +437,14 @@ namespace ServiceUtility.Services
         /// This sends from a fixed address and always copies that address on CC. Portal is not
         /// used.
         /// </summary>
+        /// <summary>
+        /// Writes one supplier API session to the log: the API name, the portal, whether it was a search, and the request text.
+        /// </summary>
+        public void LogAPISession(string request, bool isSearch, string apiName, short portalId)
+        {
+            _logger.LogInformation("API session {ApiName} (portal {PortalId}, search {IsSearch}): {Request}", apiName, portalId, isSearch, request);
+        }
+
         public void SendTestMail(string Recepint, string MailText, byte[] Attachment_ = null, string Filename = null, int Portal = 1, string Subject = null)
         {
             try

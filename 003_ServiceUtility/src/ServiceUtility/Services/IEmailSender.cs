@@ -18,6 +18,11 @@ namespace ServiceUtility.Services
 
         void SendErrorMail(string MailText, string mailSubject = "", bool isDummyTicket = false, bool isBookingFailureAlert = false);
 
+        /// <summary>
+        /// Records one supplier API session (the request text, whether it was a search, the API name and the portal) in the log.
+        /// </summary>
+        void LogAPISession(string request, bool isSearch, string apiName, short portalId);
+
         void SendBookingMail(string Recepint, string MailText, byte[] Attachment_ = null, string Filename = null, int Portal = 1, string Subject = null, string pnr = null);
     }
 }

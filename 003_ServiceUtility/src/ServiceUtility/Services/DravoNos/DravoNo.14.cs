@@ -7,13 +7,9 @@ using Newtonsoft.Json;
 using ServiceUtility.DTO;
 using ServiceUtility.Helpers;
 using ServiceUtility.Models;
-using ServiceUtility.IServices.Indigo;
 using ServiceUtility.IServices.DravoNos;
 using SyvoVan;
 using EvdaRia;
-using static ServiceUtility.Models.ResponseModel;
-using ServiceUtility.Services.Indigo;
-using ServiceUtility.DTO.Indigo;
 
 namespace ServiceUtility.Services.DravoNos
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using ServiceUtility.Helpers;
-using ServiceUtility.Helpers.Classes;
 using IndigoSTG = SyvoVan;
 
 
@@ -16,7 +15,7 @@ namespace ServiceUtility.Services.DravoNos
         /// pricing it across fare families. Any exception while building discards every contract
         /// and returns an empty list.
         /// </summary>
-        public async Task<List<Contract>> BuildContract(IndigoSTG.GetTripAvailabilityResponseVer2 response)
+        public async Task<List<Contract>> BuildContract(IndigoSTG.GetAvailabilityVer2Response response, int Adults, int childs, int infants = 0, Models.AirSearchDetails _asd = null)
         {
             try
             {

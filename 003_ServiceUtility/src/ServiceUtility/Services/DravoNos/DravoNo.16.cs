@@ -1,12 +1,8 @@
 #pragma warning disable S1118 // Utility classes should not have public constructors
 #pragma warning disable S3011 // Reflection should not be used to increase accessibility of classes, methods, or fields
 #pragma warning disable SA1401 // Fields should be private
-using Agents.GDS.Indigo.Internals.Interfaces;
-using CoreDbUtility.Models;
 using ServiceUtility.AmadeusRef;
-using ServiceUtility.Extensions.Mappers;
 using ServiceUtility.Helpers;
-using ServiceUtility.Models.Agency;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,7 +17,7 @@ namespace ServiceUtility.Services.DravoNos
         /// Flattens every schedule, market and journey into one Contract per journey. All segments
         /// of a journey go into a single outbound Trip, and their fares are summed into one offer.
         /// </summary>
-        private async Task<List<Contract>> HandleGetTripAvailabilityResponse(Response response)
+        private async Task<List<Contract>> HandleGetTripAvailabilityResponse(GetAvailabilityVer2Response response, int Adults, int childs, int infants = 0, Models.AirSearchDetails _asd = null)
         {
             try
             {

@@ -10,8 +10,6 @@ using ServiceUtility.IServices.DravoNos;
 using ServiceUtility.Models;
 using ServiceUtility.Models.Indigo;
 using static ServiceUtility.DTO.SeatMapResponse;
-using static ServiceUtility.Services.DravoNos.FlightManagement;
-using static ServiceUtility.Services.DravoNos.EvdaRia;
 using SyvoVan;
 
 namespace ServiceUtility.Services.DravoNos

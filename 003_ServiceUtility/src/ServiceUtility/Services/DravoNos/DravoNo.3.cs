@@ -1,6 +1,5 @@
 using CoreDbUtility;
 using CoreDbUtility.CRMAPIModel;
-using Indigo;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;

@@ -7,14 +7,10 @@ using System.Linq;
 using System.Threading.Tasks;
 using ServiceUtility.DTO;
 using System.Xml.Serialization;
-using ServiceUtility.Common;
 using ServiceUtility.Models;
 using Microsoft.Extensions.Caching.Memory;
 using CoreDbUtility;
-using CommonUtility;
 using Newtonsoft.Json;
-using ServiceUtility.Infrastructure;
-using ServiceUtility.Configurations;
 
 namespace ServiceUtility.Services.DravoNos
 {

@@ -1,27 +1,11 @@
-using ATS.AirBookModel;
-using AutoMapper;
-using CoreDbUtility.AirlineLibrary;
 using CoreDbUtility.CRMAPIModel;
-using CoreDbUtility.TABS;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
-using OrderModel;
-using PayFort;
-using PaymentModel;
-using ServiceUtility.AirEntities;
-using ServiceUtility.AirEntities.AirIntegrationModels.IndigoModels;
-using ServiceUtility.Constants;
 using ServiceUtility.Helpers;
-using ServiceUtility.IntigrationLibrary.GDSHelper.AirIndigo;
 using ServiceUtility.Models;
-using ServiceUtility.Models.CollectionViewModels;
-using ServiceUtility.Services.ConfigHelper;
-using ServiceUtility.Services.CurrencyHelper;
-using ServiceUtility.Services.PortalHelper;
-using ServiceUtility.Services.Ticketing;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,8 +19,6 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
 using TimeZoneConverter;
-using ATS.AirBookModels;
-using AirBookModels;
 
 namespace ServiceUtility.Services.DravoNos
 {

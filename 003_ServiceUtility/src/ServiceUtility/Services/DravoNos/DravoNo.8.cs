@@ -1,5 +1,4 @@
 using SyvoVan;
-using IndigoSchedule;
 using Microsoft.AspNetCore.Http;
 using Microsoft.EntityFrameworkCore.Migrations.Operations;
 using Microsoft.Extensions.Configuration;
@@ -10,9 +9,6 @@ using RestSharp;
 using ServiceUtility.DTO;
 using ServiceUtility.Helpers;
 using ServiceUtility.IServices;
-using ServiceUtility.Services.FareServices;
-using ServiceUtility.Services.FlightServices;
-using ServiceUtility.Services.MySql;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 using SyvoVan;
 using Microsoft.Extensions.Logging;
 using ServiceUtility.Models.Indigo;
-using ServiceUtility.Models.Indigo.Meals;
 using System;
 using System.Collections.Generic;
 using System.Linq;

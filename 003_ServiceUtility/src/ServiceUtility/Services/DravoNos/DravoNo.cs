@@ -8,7 +8,6 @@ using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using ServiceUtility.DatabaseServices;
 using ServiceUtility.DTO;
 using ServiceUtility.Helpers;
 using ServiceUtility.IServices;
@@ -22,7 +21,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Serialization;
-using static EvdaRia;
 using static ServiceUtility.Helpers.HelperFunctions;
 using Formatting = Newtonsoft.Json.Formatting;
 
