@@ -11,6 +11,7 @@ using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
+using MimeKit;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -84,17 +85,23 @@ namespace BackEnd.Tests
     {
         public static readonly string Folder = Path.Combine(Api.Root, "run", "mail");
 
-        /// <summary>Waits for mails written since <paramref name="since"/> whose text contains <paramref name="mark"/>.</summary>
-        public static List<string> Wait(DateTime since, string mark, int count = 1, int seconds = 30)
+        /// <summary>Waits up to <paramref name="seconds"/> for <paramref name="count"/> mails written since <paramref name="since"/> that match.</summary>
+        public static List<MimeMessage> Wait(DateTime since, Func<MimeMessage, bool> match, int count = 1, int seconds = 30)
         {
             for (var end = DateTime.UtcNow.AddSeconds(seconds); ; Thread.Sleep(250))
             {
-                var found = Directory.Exists(Folder)
-                    ? Directory.GetFiles(Folder, "*.eml").Where(f => File.GetLastWriteTimeUtc(f) >= since)
-                        .Select(File.ReadAllText).Where(t => t.Contains(mark)).ToList()
-                    : new List<string>();
+                var found = (Directory.Exists(Folder) ? Directory.GetFiles(Folder, "*.eml") : new string[0])
+                    .Where(f => File.GetLastWriteTimeUtc(f) >= since.ToUniversalTime()).Select(f => MimeMessage.Load(f)).Where(match).ToList();
                 if (found.Count >= count || DateTime.UtcNow > end) return found;
             }
+        }
+
+        public static string PdfText(MimePart attachment)
+        {
+            using var data = new MemoryStream();
+            attachment.Content.DecodeTo(data);
+            using var pdf = UglyToad.PdfPig.PdfDocument.Open(data.ToArray());
+            return string.Join(" ", pdf.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
         }
     }
 }
