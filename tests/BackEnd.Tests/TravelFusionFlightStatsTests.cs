@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
@@ -134,6 +135,19 @@ namespace BackEnd.Tests
             var status = (JArray)await client.GetAsync($"api/Flights/GetFlightStatus/{flight["carrierFsCode"]}/{date}/{flight["flightNumber"]}").Json();
             var same = Assert.Single(status);
             Assert.Equal(((string)flight["carrierFsCode"], (string)flight["flightNumber"]), ((string)same["carrierFsCode"], (string)same["flightNumber"]));
+        }
+
+        [Fact]
+        public async Task A_repeated_flight_status_call_is_served_from_its_flight_file()
+        {
+            string date = DateTime.Today.AddDays(2).ToString("yyyy-MM-dd");
+            var client = _api.Client();
+            await client.GetAsync($"api/Flights/GetRouteStatus/JFK/LAX/{date}").Json();
+            string file = Path.Combine(_api.Configuration["FlightFilePath"], $"RouteStatus_JFK_{date}_LAX_{DateTime.Now:yyyy_MM_dd}.json");
+            File.WriteAllText(file, "[{\"flightNumber\":\"FROM-FILE\"}]");
+            var again = (JArray)await client.GetAsync($"api/Flights/GetRouteStatus/JFK/LAX/{date}").Json();
+            File.Delete(file);
+            Assert.Equal("FROM-FILE", (string)again.Single()["flightNumber"]);
         }
     }
 }
