@@ -1,0 +1,100 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using CoreDbUtility.ValsarioModel;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>Flights search and Amadeus booking-data jobs (issue 6; the CRM deal insert of issue 13).</summary>
+    [Collection("api")]
+    public class SearchTests
+    {
+        private readonly Api _api;
+        public SearchTests(Api api) { _api = api; }
+
+        private static object OneWay(int? portal, DateTime day, int adults = 1, int children = 0, int infants = 0, string localHost = null) => new
+        {
+            PortalId = portal, TripType = 1, Cabin = 0, NoOfAdult = adults, Child = children, NoOfLapInfant = infants, IsSkipCache = true, LocalHostPortal = localHost,
+            Segments = new[] { new { FromCode = "JFK", TOCode = "LHR", FromCountry = "US", TOCountry = "GB", DepartureDate = day.ToString("yyyy-MM-dd") } }
+        };
+
+        [Fact]
+        public async Task SearchFlights_returns_the_route_records_the_search_and_sends_the_portal_deal_per_passenger()
+        {
+            var day = DateTime.Today.AddDays(60 + new Random().Next(200));
+            string deals = Path.Combine(Api.Root, "run", "crm", "deals.jsonl");
+            int dealsBefore = File.Exists(deals) ? File.ReadAllLines(deals).Length : 0;
+
+            var contracts = (JArray)await _api.Client().PostJson("api/Flights/SearchFlights", OneWay(97, day, 2, 1, 1)).Json();
+            Assert.NotEmpty(contracts);
+            foreach (var flights in contracts.Select(c => c["trips"].Single()["listOfFlight"]))
+                Assert.Equal(("JFK", "LHR", day.ToString("yyyy-MM-dd")), ((string)flights.First()["fromCode"], (string)flights.Last()["toCode"], (string)flights.First()["departureDate"]));
+
+            JObject deal = null;
+            for (int i = 0; i < 40 && deal == null; i++, Thread.Sleep(250))
+                deal = File.ReadAllLines(deals).Skip(dealsBefore).Select(JObject.Parse).FirstOrDefault(d => (string)d["depart"] == day.ToString("yyyy-MM-dd"));
+            Assert.NotNull(deal);
+            Assert.Equal(("mtiau", "JFK", "LHR"), ((string)deal["site"], (string)deal["fromCode"], (string)deal["toCode"]));
+            Assert.Equal(contracts.Min(c => (decimal)c["totalPrice"]) / 4, decimal.Parse((string)deal["price"]));
+
+            using var db = new ValvaRioContext();
+            DailySearchHistory row = null;
+            for (int i = 0; i < 40 && row == null; i++, Thread.Sleep(250))
+                row = db.DailySearchHistory.FirstOrDefault(x => x.Origin == "JFK" && x.Destination == "LHR" && x.DepartureDate == day && x.PortalId == 97);
+            Assert.Equal(((decimal)contracts[0]["totalPrice"], 2, 1, 1), (row.Price.Value, row.Adults, row.Childs, row.Inf));
+        }
+
+        [Theory]
+        [InlineData(null, "https://www.selnovio.com/", null, true)]
+        [InlineData(null, "https://unknown.example/", null, false)]
+        [InlineData(0, "https://unknown.example/", null, true)]
+        [InlineData(null, "https://unknown.example/", "https://www.portal-b-au.example/", true)]
+        public async Task SearchFlights_takes_the_portal_from_the_referer_when_none_is_given(int? portal, string referer, string localHost, bool found)
+        {
+            var contracts = (JArray)await _api.Client(referer).PostJson("api/Flights/SearchFlights", OneWay(portal, DateTime.Today.AddDays(33), localHost: localHost)).Json();
+            Assert.Equal(found, contracts.Count > 0);
+        }
+
+        [Fact]
+        public async Task GetPNR_returns_the_passengers_and_segments_of_a_stored_record_and_an_error_for_an_unknown_one()
+        {
+            var client = _api.Client();
+            var pnr = await client.GetAsync("api/Flights/GetPNR/QX7LMN").Json();
+            Assert.Equal(new[] { "JOHN MR MILLER ADT", "EMMA MISS MILLER CHD" }, pnr["travellerPnr"].Select(t => $"{t["firstName"]} {t["lastName"]} {t["shortPaxtype"]}"));
+            Assert.Equal(new[] { "JFK-LHR 030227" }, pnr["flights"].Select(f => $"{f["fromCode"]}-{f["toCode"]} {f["departureDate"]}"));
+
+            var unknown = await client.GetAsync("api/Flights/GetPNR/ZZZ999").Json();
+            Assert.True((bool)unknown["isError"]);
+        }
+
+        [Fact]
+        public async Task GetSeatMap_gives_each_Amadeus_flight_a_map_with_every_column_in_every_row()
+        {
+            string day = DateTime.Today.AddDays(40).ToString("yyyy-MM-ddT00:00:00");
+            object Flight(string from, string to, string carrier, string number) => new { Engine = 1, FromCode = from, ToCode = to, MarketingCarrier = carrier, FlightNumber = number, departeddate = day, FlightClass = "Y", FareBasis = "YOW" };
+            var contract = new
+            {
+                PortalId = 91, Supplier = "SFRAIR", Trips = new object[]
+                {
+                    new { GdsName = "Amadeus", ListOfFlight = new[] { Flight("JFK", "LHR", "AA", "100"), Flight("LHR", "DEL", "AI", "162") } },
+                    new { GdsName = "TBO", ListOfFlight = new[] { Flight("DEL", "BOM", "UK", "874") } }
+                }
+            };
+            var reply = await _api.Client().PostJson("api/Flights/GetSeatMap", contract).Json();
+
+            var maps = (JArray)reply["seatmaps"];
+            Assert.Equal(new[] { "JFK-LHR", "LHR-DEL" }, maps.Select(m => $"{m["fromCode"]}-{m["toCode"]}"));
+            foreach (var map in maps)
+            {
+                var columns = map["allColumns"].Select(c => (string)c).ToList();
+                Assert.Equal(columns.OrderBy(c => c), columns);
+                Assert.All(map["seatMapData"], row => Assert.Equal(columns.Count, row["seatColumns"].Count()));
+                Assert.All(map["seatMapData"].SelectMany(r => r["seatColumns"]), seat => Assert.Equal((decimal)seat["price"] <= 0, (bool)seat["isBlocked"]));
+            }
+        }
+    }
+}
