@@ -6,4 +6,13 @@ root=$(cd "$(dirname "$0")/.." && pwd)
 export SSL_CERT_DIR="${HOME:-/root}/.aspnet/dev-certs/trust:/etc/ssl/certs"
 cd "$root"
 dotnet build BackEnd.sln
-dotnet test BackEnd.sln --no-build
+out=$(mktemp)
+set +e
+dotnet test BackEnd.sln --no-build 2>&1 | tee "$out"
+rc=${PIPESTATUS[0]}
+set -e
+# The plain closing line: N passed, N failed.
+grep -oE 'Failed: +[0-9]+, Passed: +[0-9]+, Skipped: +[0-9]+' "$out" |
+  awk '{gsub(",", ""); f+=$2; p+=$4; s+=$6} END {printf "%d passed, %d failed, %d skipped\n", p, f, s}' || true
+rm -f "$out"
+exit "$rc"
