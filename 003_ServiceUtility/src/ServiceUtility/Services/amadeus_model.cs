@@ -1,10 +1,8 @@
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.VisualBasic;
 using System.Xml.Serialization;
-using GlobalSetting;
 using CoreDbUtility;
 using System.Xml;
-using Selletia.GDS.AmadeusLib;
 using ServiceReference1;
 using ServiceUtility.Services;
 using System.Collections.Generic;
@@ -12,11 +10,7 @@ using System;
 using Newtonsoft.Json;
 using Microsoft.EntityFrameworkCore.Update.Internal;
 using Newtonsoft.Json.Linq;
-using EFModels;
-using ServiceUtility.ViewModel;
 using Selletia.GDS;
-using Selletia.Model;
-using BookingOnlineAppCore.ServicesGlobal;
 
 namespace ServiceUtility.Services
 {
