@@ -68,6 +68,20 @@ namespace BackEnd.Tests
             var rule = Assert.Single(rules["response"]["fareRules"]);
             Assert.Equal(("DEL", "BOM"), ((string)rule["origin"], (string)rule["destination"]));
             Assert.Equal((string)fare["trips"][0]["listOfFlight"][0]["fareBasis"], (string)rule["fareBasisCode"]);
+
+            var refused = await client.PostJson("api/Flights/GetFareRules", new { TraceId = "unknown", ResultIndex = "OB1" }).Json();
+            Assert.NotEqual(0, (int)refused["response"]["error"]["errorCode"]);
+        }
+
+        [Fact]
+        public async Task Searches_of_a_route_without_flights_answer_an_empty_list()
+        {
+            var client = _api.Client();
+            Assert.Empty(await client.PostJson("api/Flights/sf2", Search(1, 0, ("QQQ", "ZZZ", Day(20)))).Json());
+            Assert.Empty(await client.PostJson("api/Flights/GetCalendarFare", new { Segments = new[] { new { Origin = "QQQ", Destination = "ZZZ" } } }).Json());
+            var month = DateTime.Today.AddMonths(1);
+            Assert.Empty(await client.PostJson("api/Flights/CalendarSearchFlights",
+                new { FromCode = "QQQ", ToCode = "ZZZ", FromDate = month.ToString("MM/01/yyyy"), ToDate = month.ToString("MM/20/yyyy") }).Json());
         }
 
         [Fact]
