@@ -20,16 +20,16 @@ namespace BackEnd.Tests
         {
             var client = await _api.SignedInClient();
             string name = $"Rule {Guid.NewGuid():N}";
-            var rule = new { Name = name, PortalId = 91, Airline = "AA", TripType = "oneway", Amount = 12.5m, Type = 1, IsActive = false };
+            var rule = new { Name = name, PortalId = 9005, Airline = "AA", TripType = "oneway", Amount = 12.5m, Type = 1, IsActive = false };
 
             Assert.True((bool)await client.PostJson("api/MarkupRule/SaveMarkup", rule).Json());
-            Assert.False((bool)await client.PostJson("api/MarkupRule/SaveMarkup", new { Name = " " + name.ToUpper() + " ", PortalId = 91 }).Json());
+            Assert.False((bool)await client.PostJson("api/MarkupRule/SaveMarkup", new { Name = " " + name.ToUpper() + " ", PortalId = 9005 }).Json());
 
             var saved = ((JArray)await client.GetAsync("api/MarkupRule/GetALLMarkupRules").Json()).Single(r => (string)r["name"] == name);
             Assert.Equal("AA", (string)saved["airline"]);
             long id = (long)saved["id"];
 
-            Assert.True((bool)await client.PostJson("api/MarkupRule/UpdateMarkUpRule", new { Id = id, Name = name, PortalId = 91, Airline = "DL", Amount = 20m, Type = 2 }).Json());
+            Assert.True((bool)await client.PostJson("api/MarkupRule/UpdateMarkUpRule", new { Id = id, Name = name, PortalId = 9005, Airline = "DL", Amount = 20m, Type = 2 }).Json());
             Assert.False((bool)await client.PostJson("api/MarkupRule/UpdateMarkUpRule", new { Id = -1, Name = name }).Json());
             saved = ((JArray)await client.GetAsync("api/MarkupRule/GetALLMarkupRules").Json()).Single(r => (long)r["id"] == id);
             Assert.Equal(("DL", 20m, 2), ((string)saved["airline"], (decimal)saved["amount"], (int)saved["type"]));
