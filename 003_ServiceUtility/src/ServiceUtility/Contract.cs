@@ -17,6 +17,10 @@ namespace ServiceUtility
         {
             GDSName = gdsName;
         }
+
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public ValidatingCarrierModel Airline { get; set; }
     }
 
     /// <summary>

@@ -88,6 +88,17 @@ namespace ServiceUtility
         Female
     }
 
+    /// <summary>
+    /// Name titles the IndiGo booking steps send (Mr, Mrs, Master for a boy).
+    /// </summary>
+    public enum Titles
+    {
+        Mr,
+        Mrs,
+        Ms,
+        MSTR
+    }
+
     public enum PNRType
     {
         ApiPNR

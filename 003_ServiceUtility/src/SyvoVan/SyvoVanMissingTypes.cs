@@ -1678,6 +1678,242 @@ namespace SyvoVan {
     
     // ---- generated types ----
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class Success {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string RecordLocator { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public BookingSum PNRAmount { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class Warning {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string WarningText { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class Error {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string ErrorText { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class CancelJourneyRequest {
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public Journey[] Journeys { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool WaivePenaltyFee { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WaivePenaltyFeeSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool WaiveSpoilageFee { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WaiveSpoilageFeeSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool PreventReprice { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PreventRepriceSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public bool ForceRefareForItineraryIntegrity { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ForceRefareForItineraryIntegritySpecified { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum SellSSRMode {
+        
+        /// <remarks/>
+        NonBundle,
+        
+        /// <remarks/>
+        Bundle,
+        
+        /// <remarks/>
+        BundleSSRSwap,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Common/Enumerations")]
+    public enum DistributionOption {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Mail,
+        
+        /// <remarks/>
+        Email,
+        
+        /// <remarks/>
+        Fax,
+        
+        /// <remarks/>
+        MailFax,
+        
+        /// <remarks/>
+        Airport,
+        
+        /// <remarks/>
+        Hold,
+        
+        /// <remarks/>
+        Print,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum GetBookingBy {
+        
+        /// <remarks/>
+        RecordLocator,
+        
+        /// <remarks/>
+        ThirdPartyRecordLocator,
+        
+        /// <remarks/>
+        BookingID,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum CancelBy {
+        
+        /// <remarks/>
+        Journey,
+        
+        /// <remarks/>
+        Fee,
+        
+        /// <remarks/>
+        SSR,
+        
+        /// <remarks/>
+        All,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Common/Enumerations")]
+    public enum WeightCategory {
+        
+        /// <remarks/>
+        Male,
+        
+        /// <remarks/>
+        Female,
+        
+        /// <remarks/>
+        Child,
+        
+        /// <remarks/>
+        SeatAndBaggage,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Common/Enumerations")]
+    public enum Gender {
+        
+        /// <remarks/>
+        Male,
+        
+        /// <remarks/>
+        Female,
+        
+        /// <remarks/>
+        XX,
+        
+        /// <remarks/>
+        Unmapped,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class PassengerTypeInfo : StateMessage {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime DOB { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DOBSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string PaxType { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class SegmentSSRRequest {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public FlightDesignator FlightDesignator { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime STD { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool STDSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string DepartureStation { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string ArrivalStation { get; set; }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=4)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public PaxSSR[] PaxSSRs { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class CancelJourney {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CancelJourneyRequest CancelJourneyRequest { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
     public enum ChargeType {
         
@@ -2068,7 +2304,16 @@ namespace SyvoVan {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class ApplyServiceBundle {
+    public enum ApplyServiceBundle {
+        
+        /// <remarks/>
+        No,
+        
+        /// <remarks/>
+        Yes,
+        
+        /// <remarks/>
+        Unmapped,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
@@ -2126,13 +2371,94 @@ namespace SyvoVan {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class BookingContact {
+    public partial class BookingContact : StateMessage {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string TypeCode { get; set; }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public BookingName[] Names { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string EmailAddress { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string HomePhone { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string WorkPhone { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string OtherPhone { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string Fax { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string CompanyName { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string AddressLine1 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string AddressLine2 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string AddressLine3 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string City { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string ProvinceState { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public string PostalCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string CountryCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public string CultureCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public DistributionOption DistributionOption { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DistributionOptionSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public string CustomerNumber { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public string NotificationPreference { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public string SourceOrganization { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class BookingName {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Common")]
+    public partial class BookingName : StateMessage {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string FirstName { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string MiddleName { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string LastName { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string Suffix { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string Title { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
@@ -2155,10 +2481,44 @@ namespace SyvoVan {
     public partial class BookingStatus {
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
     public partial class BookingUpdateResponseData {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public Success Success { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public Warning Warning { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public Error Error { get; set; }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=3)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public OtherServiceInformation[] OtherServiceInformations { get; set; }
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
     public partial class CancelRequestData {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CancelBy CancelBy { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CancelBySpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public CancelJourney CancelJourney { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string CancelFee { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string CancelSSR { get; set; }
     }
     
     public partial class CancelSegmentRequestData {
@@ -2169,10 +2529,6 @@ namespace SyvoVan {
     public partial class ChangeCabinType {
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class ChannelType {
-    }
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
@@ -2282,7 +2638,19 @@ namespace SyvoVan {
     public partial class GetBookingHistoryRequestData {
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
     public partial class GetBookingRequestData {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public GetBookingBy GetBookingBy { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GetBookingBySpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public GetByRecordLocator GetByRecordLocator { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
@@ -2291,8 +2659,12 @@ namespace SyvoVan {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
     public partial class GetByRecordLocator {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string RecordLocator { get; set; }
     }
     
     public partial class GetHoldDateTimeRequestData {
@@ -2333,8 +2705,26 @@ namespace SyvoVan {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class MessageState {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Common/Enumerations")]
+    public enum MessageState {
+        
+        /// <remarks/>
+        Clean,
+        
+        /// <remarks/>
+        New,
+        
+        /// <remarks/>
+        Modified,
+        
+        /// <remarks/>
+        Deleted,
+        
+        /// <remarks/>
+        Confirmed,
+        
+        /// <remarks/>
+        Unmapped,
     }
     
     public partial class MoveAvailabilityRequest {
@@ -2434,8 +2824,50 @@ namespace SyvoVan {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class Passenger {
+    public partial class Passenger : StateMessage {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string PassengerPrograms { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string CustomerNumber { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public short PassengerNumber { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PassengerNumberSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public short FamilyNumber { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FamilyNumberSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string PaxDiscountCode { get; set; }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=5)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public BookingName[] Names { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public PassengerInfant Infant { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public PassengerInfo PassengerInfo { get; set; }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=8)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public PassengerTypeInfo[] PassengerTypeInfos { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public long PassengerID { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PassengerIDSpecified { get; set; }
     }
     
     public partial class PassengerAddress {
@@ -2448,14 +2880,116 @@ namespace SyvoVan {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class PassengerFee {
+    public partial class PassengerFee : StateMessage {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string ActionStatusCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string FeeCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string FeeDetail { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public short FeeNumber { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FeeNumberSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string FeeType { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public bool FeeOverride { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FeeOverrideSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string FlightReference { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string Note { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string SSRCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public short SSRNumber { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SSRNumberSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public short PaymentNumber { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PaymentNumberSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=11)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public BookingServiceCharge[] ServiceCharges { get; set; }
     }
     
-    public partial class PassengerInfant {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class PassengerInfant : StateMessage {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime DOB { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DOBSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public Gender Gender { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GenderSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Nationality { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string ResidentCountry { get; set; }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=4)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public BookingName[] Names { get; set; }
     }
     
-    public partial class PassengerInfo {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public partial class PassengerInfo : StateMessage {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public decimal BalanceDue { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public Gender Gender { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GenderSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Nationality { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string ResidentCountry { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public decimal TotalCost { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public WeightCategory WeightCategory { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WeightCategorySpecified { get; set; }
     }
     
     public partial class PassengerProgram {
@@ -2500,7 +3034,16 @@ namespace SyvoVan {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class PriceItineraryBy {
+    public enum PriceItineraryBy {
+        
+        /// <remarks/>
+        JourneyBySellKey,
+        
+        /// <remarks/>
+        JourneyWithLegs,
+        
+        /// <remarks/>
+        Unmapped,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
@@ -2526,24 +3069,133 @@ namespace SyvoVan {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class RequestPaymentMethodType {
+    public enum RequestPaymentMethodType {
+        
+        /// <remarks/>
+        PrePaid,
+        
+        /// <remarks/>
+        ExternalAccount,
+        
+        /// <remarks/>
+        AgencyAccount,
+        
+        /// <remarks/>
+        CreditShell,
+        
+        /// <remarks/>
+        CreditFile,
+        
+        /// <remarks/>
+        Voucher,
+        
+        /// <remarks/>
+        Loyalty,
+        
+        /// <remarks/>
+        Unmapped,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class SSRAvailabilityMode {
+    public enum SSRAvailabilityMode {
+        
+        /// <remarks/>
+        NonBundledSSRs,
+        
+        /// <remarks/>
+        BundledSSRs,
+        
+        /// <remarks/>
+        AllSSRs,
+        
+        /// <remarks/>
+        Unmapped,
     }
     
     public partial class SSRAvailabilityRequest {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
     public partial class SSRRequest {
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public SegmentSSRRequest[] SegmentSSRRequests { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string CurrencyCode { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool CancelFirstSSR { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CancelFirstSSRSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool SSRFeeForceWaiveOnSell { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SSRFeeForceWaiveOnSellSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public SellSSRMode SellSSRMode { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SellSSRModeSpecified { get; set; }
     }
     
     
-    public partial class SeatAvailability {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    public enum SeatAvailability {
+        
+        /// <remarks/>
+        Unknown,
+        
+        /// <remarks/>
+        Reserved,
+        
+        /// <remarks/>
+        Blocked,
+        
+        /// <remarks/>
+        HeldForAnotherSession,
+        
+        /// <remarks/>
+        HeldForThisSession,
+        
+        /// <remarks/>
+        Open,
+        
+        /// <remarks/>
+        Missing,
+        
+        /// <remarks/>
+        CheckedIn,
+        
+        /// <remarks/>
+        FleetBlocked,
+        
+        /// <remarks/>
+        Restricted,
+        
+        /// <remarks/>
+        Broken,
+        
+        /// <remarks/>
+        ReservedForPNR,
+        
+        /// <remarks/>
+        SoftBlocked,
+        
+        /// <remarks/>
+        Unavailable,
+        
+        /// <remarks/>
+        Unmapped,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
@@ -2553,7 +3205,31 @@ namespace SyvoVan {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class SellBy {
+    public enum SellBy {
+        
+        /// <remarks/>
+        JourneyBySellKey,
+        
+        /// <remarks/>
+        JourneyBySegment,
+        
+        /// <remarks/>
+        Fee,
+        
+        /// <remarks/>
+        SSR,
+        
+        /// <remarks/>
+        Upgrade,
+        
+        /// <remarks/>
+        ChangeClass,
+        
+        /// <remarks/>
+        Promotion,
+        
+        /// <remarks/>
+        Unmapped,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
@@ -2614,7 +3290,20 @@ namespace SyvoVan {
     public partial class UnitHoldType {
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
     public partial class UpdatePassengersRequestData {
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public Passenger[] Passengers { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool WaiveNameChangeFee { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WaiveNameChangeFeeSpecified { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]

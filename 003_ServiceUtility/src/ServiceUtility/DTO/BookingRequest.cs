@@ -24,6 +24,9 @@ namespace ServiceUtility.DTO
         public int? CustomerId { get; set; }
         public string PNR { get; set; }
         public string Signature { get; set; }
+        public string GateWayType { get; set; }
+        public bool IsModifyBooking { get; set; }
+        public int? ParentCRMId { get; set; }
         public string PCC { get; set; }
         public string TraceId { get; set; }
         public string ResultIndex { get; set; }
@@ -116,6 +119,38 @@ namespace ServiceUtility.DTO
         public string ReturnLuggageValue { get; set; }
         public string BaggageValue { get; set; }
         public TravelDocument TravelDocument { get; set; }
+        public List<SeatSegments> Segments { get; set; }
+    }
+
+    /// <summary>
+    /// A seat a passenger holds on one IndiGo segment.
+    /// </summary>
+    public class SeatSegments
+    {
+        public string DepartureStation { get; set; }
+        public string ArrivalStation { get; set; }
+        public string SeatNumber { get; set; }
+        public SyvoVan.FlightDesignator FlightDesignator { get; set; }
+        public DateTime STD { get; set; }
+    }
+
+    /// <summary>
+    /// The seat map Navitaire returned for one segment of a booking.
+    /// </summary>
+    public class SegmentSeatsModel
+    {
+        public int SegmentNumber { get; set; }
+        public SyvoVan.GetSeatAvailabilityResponse Seats { get; set; }
+    }
+
+    /// <summary>The payment section of an IndiGo booking request (the name the Indigo booking steps use).</summary>
+    public class PaymentViewModels : PaymentDetail
+    {
+    }
+
+    /// <summary>The contact of an IndiGo booking request (the name the Indigo booking steps use).</summary>
+    public class ContactDetails : ContactDetail
+    {
     }
 
     public class TravelDocument
@@ -270,6 +305,11 @@ namespace ServiceUtility.DTO
         public decimal? PriceDiff { get; set; }
         public ChangedPriceModel ChangedPriceModel { get; set; } = new ChangedPriceModel();
         public bool IsBookingError { get; set; }
+        public bool IsPaymentError { get; set; }
+        public string UniqueId { get; set; }
+        public List<SelectedSeat> SelectedSeats { get; set; }
+        public List<Models.Indigo.SelectedSSR> SelectedBaggage { get; set; }
+        public List<Models.Indigo.SelectedSSR> Meal { get; set; }
         public bool SoldOut { get; set; }
         public bool IsDifferentFlights { get; set; }
         public bool IsFlightInvalid { get; set; }

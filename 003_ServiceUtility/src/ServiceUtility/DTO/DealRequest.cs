@@ -16,7 +16,7 @@ namespace ServiceUtility.DTO
 
     public class SeatMapData
     {
-        public int SeatRowNumber { get; set; }
+        public decimal SeatRowNumber { get; set; }
         public List<SeatColumnData> SeatColumns { get; set; } = new List<SeatColumnData>();
     }
 
@@ -29,6 +29,7 @@ namespace ServiceUtility.DTO
         public bool IsInfantAllowed { get; set; }
         public bool IsExtraLarge { get; set; }
         public int SeatType { get; set; }
+        public bool IsExitSeat { get; set; }
     }
 
     /// <summary>

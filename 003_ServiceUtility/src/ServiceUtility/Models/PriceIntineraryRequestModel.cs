@@ -12,7 +12,7 @@ namespace ServiceUtility.Models
         public int Childs { get; set; }
         public int Infants { get; set; }
         public int PortalId { get; set; }
-        public string CrmId { get; set; }
+        public int CrmId { get; set; }
         public List<JorneyKeys> Journeys { get; set; } = new List<JorneyKeys>();
     }
 
@@ -20,5 +20,6 @@ namespace ServiceUtility.Models
     {
         public string JourneySellKey { get; set; }
         public string FareSellKey { get; set; }
+        public string SegmentKey { get; set; }
     }
 }

@@ -73,9 +73,11 @@ namespace ServiceUtility.TBO
             IValvaRioervice valvaRioService,
             ILoggerFactory loggerFactory,
             IConfiguration configuration,
-            ICRMService crmService)
+            ICRMService crmService,
+            IHostEnvironment env = null)
         {
             this.contextAccessor = contextAccessor;
+            _env = env;
             _searchFlightTBOService = searchFlightTBOService;
             _fareRuleService = fareRuleService;
             _fareQuoteService = fareQuoteService;

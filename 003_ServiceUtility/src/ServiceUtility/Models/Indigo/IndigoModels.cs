@@ -67,6 +67,11 @@ namespace ServiceUtility.Models.Indigo
     /// </summary>
     public class PriceResponseModel
     {
+        public string Sign { get; set; }
+        public decimal? TotalPrice { get; set; }
+        public bool Success { get; set; }
+        public decimal InfantPrice { get; set; }
+        public string Rules { get; set; }
         public List<DTO.SeatMapResponse> Seats { get; set; } = new List<DTO.SeatMapResponse>();
         public List<SSRResponseModel> Baggages { get; set; } = new List<SSRResponseModel>();
         public List<SSRResponseModel> Meals { get; set; } = new List<SSRResponseModel>();
@@ -105,5 +110,15 @@ namespace ServiceUtility.Models.Indigo
         public string FareSellKey { get; set; }
         public string ReturnJourneySellKey { get; set; }
         public string ReturnFareSellKey { get; set; }
+    }
+
+    /// <summary>
+    /// One entry of wwwroot/DataFiles/SSRData.json: an IndiGo SSR code, its name and its kind (1 meal, otherwise baggage).
+    /// </summary>
+    public class SSRData
+    {
+        public string code { get; set; }
+        public string name { get; set; }
+        public int type { get; set; }
     }
 }

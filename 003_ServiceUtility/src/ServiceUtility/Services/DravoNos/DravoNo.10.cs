@@ -364,7 +364,7 @@ namespace ServiceUtility.Services.DravoNos
             {
                 FirstName = x.Names[0].FirstName,
                 LastName = x.Names[0].LastName,
-                paxType = x.PassengerTypeInfos[0].PaxType == "ADT" ? PaxType.ADULT : PaxType.INFANT
+                paxType = x.PassengerTypeInfos[0].PaxType == "ADT" ? PaxType.ADULT : PaxType.INFANTONLAP
 
             }));
 
@@ -475,7 +475,7 @@ namespace ServiceUtility.Services.DravoNos
                     req.CancelRequestData.CancelJourney.CancelJourneyRequest.Journeys[journeyItemCounter].Segments[segmentItemCounter].InternationalSpecified = true;
                     req.CancelRequestData.CancelJourney.CancelJourneyRequest.Journeys[journeyItemCounter].Segments[segmentItemCounter].SalesDate = segmentItem.SalesDate;
                     req.CancelRequestData.CancelJourney.CancelJourneyRequest.Journeys[journeyItemCounter].Segments[segmentItemCounter].SalesDateSpecified = true;
-                    req.CancelRequestData.CancelJourney.CancelJourneyRequest.Journeys[journeyItemCounter].Segments[segmentItemCounter].ChannelType = ChannelType.Default;
+                    req.CancelRequestData.CancelJourney.CancelJourneyRequest.Journeys[journeyItemCounter].Segments[segmentItemCounter].ChannelType = SyvoVan.ChannelType.Default;
                     req.CancelRequestData.CancelJourney.CancelJourneyRequest.Journeys[journeyItemCounter].Segments[segmentItemCounter].ChannelTypeSpecified = true;
                     req.CancelRequestData.CancelJourney.CancelJourneyRequest.Journeys[journeyItemCounter].Segments[segmentItemCounter].FlightDesignator = new FlightDesignator();
                     req.CancelRequestData.CancelJourney.CancelJourneyRequest.Journeys[journeyItemCounter].Segments[segmentItemCounter].FlightDesignator.CarrierCode = segmentItem.FlightDesignator.CarrierCode;

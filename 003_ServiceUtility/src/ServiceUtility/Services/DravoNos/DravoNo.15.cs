@@ -83,7 +83,7 @@ namespace ServiceUtility.Services.DravoNos
                                         }
                                         foreach (var paxFare in HighLowFare.PaxFares)
                                         {
-                                            var paxPricedetail_ = new Helpers.Classes.PaxPricedetail();
+                                            var paxPricedetail_ = new PaxPricedetail();
                                             switch (paxFare.PaxType)
                                             {
                                                 case "ADT":
@@ -220,7 +220,7 @@ namespace ServiceUtility.Services.DravoNos
                                             // rows are never attached.
                                             foreach (var paxFare in fare.PaxFares)
                                             {
-                                                var paxPricedetail_ = new Helpers.Classes.PaxPricedetail();
+                                                var paxPricedetail_ = new PaxPricedetail();
                                                 switch (paxFare.PaxType)
                                                 {
                                                     case "ADT":

@@ -36,10 +36,10 @@ namespace ServiceUtility.Services.DravoNos
             try
             {
                 //PORTAL-892
-                var adults = req.PaymentDetail.Passangers.Where(x => { return x.paxType == ServiceUtility.Models.PaxType.ADULT; }).Count();
+                var adults = req.PaymentDetail.Passangers.Where(x => { return x.paxType == ServiceUtility.PaxType.ADULT; }).Count();
                 // Infants are not counted for pricing; they are sold separately as an SSR further
                 // down.
-                var childs = req.PaymentDetail.Passangers.Where(x => { return x.paxType == ServiceUtility.Models.PaxType.CHILD; }).Count();
+                var childs = req.PaymentDetail.Passangers.Where(x => { return x.paxType == ServiceUtility.PaxType.CHILD; }).Count();
                 // When the caller passes a Sign, the existing session is reused and the itinerary
                 // is assumed to be already sold in it, so SellItinerary is skipped below.
                 var loginData = new EvdaRia.LogonResponse();
@@ -148,7 +148,7 @@ namespace ServiceUtility.Services.DravoNos
                 // the balance due returned by the last extra sold.
                 totalAmount = passangerResponse.BookingUpdateResponseData.Success.PNRAmount.AuthorizedBalanceDue;
                 //#PORTAL-785
-                var infantFare = req.Contract.FareDetails.FirstOrDefault(x => x.PaxType == ServiceUtility.Models.PaxType.INFANTONLAP);
+                var infantFare = req.Contract.FareDetails.FirstOrDefault(x => x.PaxType == ServiceUtility.PaxType.INFANTONLAP);
                 // Infants are sold only when the contract fare has an INFANTONLAP row with at
                 // least one passenger.
                 if (infantFare != null && infantFare.NOOFPax > 0)

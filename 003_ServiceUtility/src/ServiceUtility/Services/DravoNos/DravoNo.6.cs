@@ -50,16 +50,16 @@ namespace ServiceUtility.Services.DravoNos
 
                 if (req.Seat != null && req.Seat.Count > 0)
                 {
-                    totalSeatPrice = req.Seat.Sum(x => x.Price);
+                    totalSeatPrice = req.Seat.Sum(x => x.Price) ?? 0;
                 }
 
                 if (req.Meal != null && req.Meal.Count > 0)
                 {
-                    totalMealPrice = req.Meal.Sum(x => x.Price);
+                    totalMealPrice = req.Meal.Sum(x => x.Price) ?? 0;
                 }
                 if (req.SelectedBaggage != null && req.SelectedBaggage.Count > 0)
                 {
-                    totalBaggagePrice = req.SelectedBaggage.Sum(x => x.Price);
+                    totalBaggagePrice = req.SelectedBaggage.Sum(x => x.Price) ?? 0;
                 }
                 if (totalSeatPrice > decimal.Zero)
                 {

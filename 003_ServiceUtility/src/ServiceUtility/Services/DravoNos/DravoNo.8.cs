@@ -34,13 +34,13 @@ namespace ServiceUtility.Services.DravoNos
                 // Infants are taken out here because they are not numbered passengers. They are
                 // added below as the Infant of an adult.
                 List<PassangerDetails> adults = req.PaymentDetail.Passangers.Where((PassangerDetails x) => x.paxType != PaxType.INFANTONLAP).ToList();
-                updateRequext.updatePassengersRequestData.Passengers = new Passenger[adults.Count];
+                updateRequext.updatePassengersRequestData.Passengers = new SyvoVan.Passenger[adults.Count];
                 int indexer = 0;
                 List<PassangerDetails> infants = req.PaymentDetail.Passangers.Where((PassangerDetails x) => x.paxType == PaxType.INFANTONLAP).ToList();
                 int infantCount = 0;
                 foreach (var pass in adults)
                 {
-                    updateRequext.updatePassengersRequestData.Passengers[indexer] = new Passenger();
+                    updateRequext.updatePassengersRequestData.Passengers[indexer] = new SyvoVan.Passenger();
                     updateRequext.updatePassengersRequestData.Passengers[indexer].Names = new BookingName[1];
                     updateRequext.updatePassengersRequestData.Passengers[indexer].Names[0] = new BookingName();
                     updateRequext.updatePassengersRequestData.Passengers[indexer].Names[0].State = MessageState.New;
@@ -50,8 +50,8 @@ namespace ServiceUtility.Services.DravoNos
                     updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerInfo = new PassengerInfo();
                     // Adults are titled Mr or Mrs and children MSTR or MISS. Any gender other than
                     // Male counts as female.
-                    updateRequext.updatePassengersRequestData.Passengers[indexer].Names[0].Title = pass.paxType == PaxType.ADULT ? (pass.Gender == Common.Helpers.Enums.Gender.Male ? Titles.Mr.ToString() : Titles.Mrs.ToString()) : (pass.Gender == Common.Helpers.Enums.Gender.Male ? Titles.MSTR.ToString() : "MISS");
-                    updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerInfo.WeightCategory = (pass.paxType == PaxType.CHILD) ? WeightCategory.SeatAndBaggage : (pass.Gender == Common.Helpers.Enums.Gender.Male ? WeightCategory.Male : WeightCategory.Female);
+                    updateRequext.updatePassengersRequestData.Passengers[indexer].Names[0].Title = pass.paxType == PaxType.ADULT ? (pass.Gender == ServiceUtility.Gender.Male ? Titles.Mr.ToString() : Titles.Mrs.ToString()) : (pass.Gender == ServiceUtility.Gender.Male ? Titles.MSTR.ToString() : "MISS");
+                    updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerInfo.WeightCategory = (pass.paxType == PaxType.CHILD) ? WeightCategory.SeatAndBaggage : (pass.Gender == ServiceUtility.Gender.Male ? WeightCategory.Male : WeightCategory.Female);
                     updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerInfo.WeightCategorySpecified = true;
                     // PassengerNumber is the position among non-infants, counting from 0. For
                     // example, for [Adult, Infant, Child], the adult is 0 and the child is 1.
@@ -60,7 +60,7 @@ namespace ServiceUtility.Services.DravoNos
                     updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerNumberSpecified = true;
                     updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerInfo.State = MessageState.New;
                     updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerInfo.BalanceDue = decimal.Zero;
-                    updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerInfo.Gender = pass.Gender == Common.Helpers.Enums.Gender.Male ? Gender.Male : Gender.Female;
+                    updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerInfo.Gender = pass.Gender == ServiceUtility.Gender.Male ? SyvoVan.Gender.Male : SyvoVan.Gender.Female;
                     updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerInfo.GenderSpecified = true;
                     updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerInfo.Nationality = "IN";
                     updateRequext.updatePassengersRequestData.Passengers[indexer].PassengerInfo.ResidentCountry = "IN";
