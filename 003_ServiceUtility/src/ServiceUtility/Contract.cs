@@ -18,8 +18,17 @@ namespace ServiceUtility
             GDSName = gdsName;
         }
 
+        // Read only by DravoNo.15's duplicate grouping and never set; kept out of the JSON replies.
+        [Newtonsoft.Json.JsonIgnore]
+        [System.Text.Json.Serialization.JsonIgnore]
         public DateTime? StartDate { get; set; }
+
+        [Newtonsoft.Json.JsonIgnore]
+        [System.Text.Json.Serialization.JsonIgnore]
         public DateTime? EndDate { get; set; }
+
+        [Newtonsoft.Json.JsonIgnore]
+        [System.Text.Json.Serialization.JsonIgnore]
         public ValidatingCarrierModel Airline { get; set; }
     }
 
