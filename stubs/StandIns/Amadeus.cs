@@ -79,7 +79,7 @@ namespace StandIns
             var (cabin, rbds) = CabinOf(requestedCabin);
             string currency = SoapRequest.Value(request, "fareOptions", "conversionRate", "currency") ?? "USD";
             var carriersOnly = SoapRequest.All(SoapRequest.Find(request, "travelFlightInfo"), "companyIdentity")
-                .Where(c => SoapRequest.Value(c, "carrierQualifier") != "X").SelectMany(c => SoapRequest.All(c, "carrierId").Select(x => x.Value.Trim())).ToList();
+                .Where(c => SoapRequest.Value(c, "carrierQualifier") == "M").SelectMany(c => SoapRequest.All(c, "carrierId").Select(x => x.Value.Trim())).ToList();
             var excluded = SoapRequest.All(SoapRequest.Find(request, "travelFlightInfo"), "companyIdentity")
                 .Where(c => SoapRequest.Value(c, "carrierQualifier") == "X").SelectMany(c => SoapRequest.All(c, "carrierId").Select(x => x.Value.Trim())).ToList();
 

@@ -136,7 +136,7 @@ namespace StandIns
             {
                 var airline = carriers[(Hash(from.Iata, to.Iata) + i) % carriers.Count];
                 int startMinute = 6 * 60 + i * (15 * 60 / count) + Hash(from.Iata, to.Iata, i) % 12 * 5;
-                var departure = day.Date.AddMinutes(startMinute);
+                var departure = DateTime.SpecifyKind(day.Date, DateTimeKind.Unspecified).AddMinutes(startMinute);
                 var departureUtc = TimeZoneInfo.ConvertTimeToUtc(departure, fromZone);
                 flights.Add(new Flight
                 {
