@@ -91,17 +91,28 @@ namespace BackEnd.Tests
             for (var end = DateTime.UtcNow.AddSeconds(seconds); ; Thread.Sleep(250))
             {
                 var found = (Directory.Exists(Folder) ? Directory.GetFiles(Folder, "*.eml") : new string[0])
-                    .Where(f => File.GetLastWriteTimeUtc(f) >= since.ToUniversalTime()).Select(f => MimeMessage.Load(f)).Where(match).ToList();
+                    .Where(f => File.GetLastWriteTimeUtc(f) >= since.ToUniversalTime()).Select(Load).Where(m => m != null && match(m)).ToList();
                 if (found.Count >= count || DateTime.UtcNow > end) return found;
             }
+        }
+
+        private static MimeMessage Load(string file)
+        {
+            try { return MimeMessage.Load(file); }
+            catch (Exception e) when (e is IOException || e is FormatException) { return null; } // still being written
         }
 
         public static string PdfText(MimePart attachment)
         {
             using var data = new MemoryStream();
             attachment.Content.DecodeTo(data);
-            using var pdf = UglyToad.PdfPig.PdfDocument.Open(data.ToArray());
-            return string.Join(" ", pdf.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
+            return PdfText(data.ToArray());
+        }
+
+        public static string PdfText(byte[] pdf)
+        {
+            using var document = UglyToad.PdfPig.PdfDocument.Open(pdf);
+            return string.Join(" ", document.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
         }
     }
 }

@@ -77,9 +77,7 @@ namespace BackEnd.Tests
         [Fact]
         public async Task ReadPDFBytes_returns_the_CRM_e_ticket()
         {
-            var pdf = Convert.FromBase64String((string)await _api.Client().GetAsync("api/Flights/ReadPDFBytes").Json());
-            using var document = UglyToad.PdfPig.PdfDocument.Open(pdf);
-            string text = string.Join(" ", document.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
+            string text = Mails.PdfText(Convert.FromBase64String((string)await _api.Client().GetAsync("api/Flights/ReadPDFBytes").Json()));
             Assert.Contains("100001", text);
             Assert.Contains("ABC123", text);
         }

@@ -22,6 +22,9 @@ namespace BackEnd.Tests
             Segments = new[] { new { FromCode = "JFK", TOCode = "LHR", FromCountry = "US", TOCountry = "GB", DepartureDate = day.ToString("yyyy-MM-dd") } }
         };
 
+        // Amadeus writes flight dates as ddMMyy, TBO as yyyy-MM-dd.
+        private static DateTime Date(JToken date) => DateTime.ParseExact((string)date, new[] { "ddMMyy", "yyyy-MM-dd" }, null, System.Globalization.DateTimeStyles.None);
+
         [Fact]
         public async Task SearchFlights_returns_the_route_records_the_search_and_sends_the_portal_deal_per_passenger()
         {
@@ -32,7 +35,7 @@ namespace BackEnd.Tests
             var contracts = (JArray)await _api.Client().PostJson("api/Flights/SearchFlights", OneWay(97, day, 2, 1, 1)).Json();
             Assert.NotEmpty(contracts);
             foreach (var flights in contracts.Select(c => c["trips"].Single()["listOfFlight"]))
-                Assert.Equal(("JFK", "LHR", day.ToString("yyyy-MM-dd")), ((string)flights.First()["fromCode"], (string)flights.Last()["toCode"], (string)flights.First()["departureDate"]));
+                Assert.Equal(("JFK", "LHR", day), ((string)flights.First()["fromCode"], (string)flights.Last()["toCode"], Date(flights.First()["departureDate"])));
 
             JObject deal = null;
             for (int i = 0; i < 40 && deal == null; i++, Thread.Sleep(250))
