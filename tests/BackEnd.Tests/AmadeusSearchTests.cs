@@ -96,5 +96,17 @@ namespace BackEnd.Tests
             Assert.All(contracts, c => Assert.Equal("Amadeus", (string)c["gdsName"]));
             Assert.Equal(contracts.Select(c => (decimal)c["totalPrice"]).OrderBy(p => p), contracts.Select(c => (decimal)c["totalPrice"]));
         }
+
+        [Theory]
+        [InlineData("LHR", "2 Pcs")]
+        [InlineData("LAX", "15 Kg")]
+        public async Task Amadeus_flights_carry_the_free_baggage_of_their_fare_in_weight_or_pieces(string to, string bags)
+        {
+            var contracts = (JArray)await _api.Client().PostJson("api/Flights/SearchDummyFlights", Search(93, 1, 0, 0, null, ("JFK", to, "US", Day(44)))).Json();
+
+            Assert.NotEmpty(contracts);
+            Assert.All(contracts.SelectMany(c => c["trips"]).SelectMany(t => t["listOfFlight"]), f => Assert.Equal(bags, (string)f["checkInBaggage"]));
+            Assert.Equal(new[] { "15 Weight Kg", "2 Pieces " }, contracts[0]["baggages"].Select(b => $"{b["freeAllowance"]} {b["quantity"]} {b["quantityUnit"]}"));
+        }
     }
 }

@@ -31,6 +31,8 @@ namespace BackEnd.Tests
             var day = DateTime.Today.AddDays(60 + new Random().Next(200));
             string deals = Path.Combine(Api.Root, "run", "crm", "deals.jsonl");
             int dealsBefore = File.Exists(deals) ? File.ReadAllLines(deals).Length : 0;
+            long Searches() { using var db = new ValvaRioContext(); return db.DailySearchesReport.Where(x => x.PortalId == 97 && x.SearchDate == DateTime.UtcNow.Date).Select(x => x.SearchCounter).FirstOrDefault(); }
+            long searchesBefore = Searches();
 
             var contracts = (JArray)await _api.Client().PostJson("api/Flights/SearchFlights", OneWay(97, day, 2, 1, 1)).Json();
             Assert.NotEmpty(contracts);
@@ -39,7 +41,7 @@ namespace BackEnd.Tests
 
             JObject deal = null;
             for (int i = 0; i < 40 && deal == null; i++, Thread.Sleep(250))
-                deal = File.ReadAllLines(deals).Skip(dealsBefore).Select(JObject.Parse).FirstOrDefault(d => (string)d["depart"] == day.ToString("yyyy-MM-dd"));
+                deal = !File.Exists(deals) ? null : File.ReadAllLines(deals).Skip(dealsBefore).Select(JObject.Parse).FirstOrDefault(d => (string)d["depart"] == day.ToString("yyyy-MM-dd"));
             Assert.NotNull(deal);
             Assert.Equal(("mtiau", "JFK", "LHR"), ((string)deal["site"], (string)deal["fromCode"], (string)deal["toCode"]));
             Assert.Equal(contracts.Min(c => (decimal)c["totalPrice"]) / 4, decimal.Parse((string)deal["price"]));
@@ -49,6 +51,8 @@ namespace BackEnd.Tests
             for (int i = 0; i < 40 && row == null; i++, Thread.Sleep(250))
                 row = db.DailySearchHistory.FirstOrDefault(x => x.Origin == "JFK" && x.Destination == "LHR" && x.DepartureDate == day && x.PortalId == 97);
             Assert.Equal(((decimal)contracts[0]["totalPrice"], 2, 1, 1), (row.Price.Value, row.Adults, row.Childs, row.Inf));
+            for (int i = 0; i < 20 && Searches() == searchesBefore; i++) Thread.Sleep(250);
+            Assert.Equal(searchesBefore + 1, Searches());
         }
 
         [Theory]
