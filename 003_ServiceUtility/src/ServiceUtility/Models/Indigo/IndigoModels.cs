@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace ServiceUtility.Models.Indigo
 {
@@ -93,8 +92,8 @@ namespace ServiceUtility.Models.Indigo
     /// </summary>
     public class IndigoBalanceModel
     {
-        [JsonExtensionData]
-        public IDictionary<string, JToken> Data { get; set; }
+        [JsonExtensionData, System.Text.Json.Serialization.JsonExtensionData]
+        public IDictionary<string, object> Data { get; set; }
     }
 
     /// <summary>
