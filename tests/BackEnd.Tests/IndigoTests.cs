@@ -62,5 +62,13 @@ namespace BackEnd.Tests
             Assert.Contains("<h3>Baggage Conditions:</h3>", rules);
             Assert.DoesNotContain("Aspose", rules);
         }
+
+        [Fact]
+        public async Task Check_balance_returns_the_agency_account_entry()
+        {
+            var balance = await _api.Client().PostAsync("api/Indigo/check-balance", null).Json();
+            Assert.Equal("Success", (string)balance["Status"]);
+            Assert.True((decimal)balance["AvailableBalance"] > 0);
+        }
     }
 }
