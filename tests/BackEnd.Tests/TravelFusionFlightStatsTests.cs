@@ -85,6 +85,10 @@ namespace BackEnd.Tests
             var london = (JArray)await client.GetAsync("api/Flights/GetNearbyAirports/51.47/-0.45").Json();
             Assert.Equal(0, (int)london[0]["distance"]);
             Assert.EndsWith("(LHR)", (string)london[0]["name"]);
+
+            var delhi = ((JArray)await client.GetAsync("api/Flights/GetNearbyAirports/28.62/77.2").Json()).Select(a => (string)a["name"]).ToList();
+            Assert.Contains(delhi, n => n.EndsWith("(DEL)"));
+            Assert.DoesNotContain(delhi, n => n.EndsWith("(HDO)")); // Hindon, classification 5
         }
 
         [Fact]
