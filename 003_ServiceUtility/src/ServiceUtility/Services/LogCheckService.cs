@@ -2,7 +2,6 @@ using BookingOnlineAppCore.ServicesGlobal;
 using CoreDbUtility;
 using GlobalSetting;
 using Selletia.GDS;
-using GDSCHECKINGLib;
 using System;
 using System.Collections.Generic;
 

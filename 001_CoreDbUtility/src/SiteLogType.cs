@@ -1,0 +1,10 @@
+namespace CoreDbUtility
+{
+    /// <summary>
+    /// Where a site log message goes (LogCheckService.SendLogMsg).
+    /// </summary>
+    public enum SiteLogType
+    {
+        SaveToDataBase
+    }
+}
