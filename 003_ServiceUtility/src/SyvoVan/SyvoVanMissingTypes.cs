@@ -2478,7 +2478,28 @@ namespace SyvoVan {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class BookingStatus {
+    public enum BookingStatus {
+        
+        /// <remarks/>
+        Default,
+        
+        /// <remarks/>
+        Hold,
+        
+        /// <remarks/>
+        Confirmed,
+        
+        /// <remarks/>
+        Closed,
+        
+        /// <remarks/>
+        HoldCanceled,
+        
+        /// <remarks/>
+        PendingArchive,
+        
+        /// <remarks/>
+        Archived,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
@@ -3048,7 +3069,16 @@ namespace SyvoVan {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public partial class PriceStatus {
+    public enum PriceStatus {
+        
+        /// <remarks/>
+        Invalid,
+        
+        /// <remarks/>
+        Override,
+        
+        /// <remarks/>
+        Valid,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]

@@ -25,6 +25,8 @@ namespace ServiceUtility.DTO
         public string PNR { get; set; }
         public string Signature { get; set; }
         public string GateWayType { get; set; }
+        /// <summary>The Pine Labs payment, when GateWayType is PinLab.</summary>
+        public ServiceUtility.Payments.PinLabs.PinLabPaymentRequest PaymentData { get; set; }
         public bool IsModifyBooking { get; set; }
         public int? ParentCRMId { get; set; }
         public string PCC { get; set; }

@@ -55,6 +55,8 @@ namespace ServiceUtility.ServiceConfiguration
             services.AddTransient<IKiwiLogService, KiwiLogService>();
             services.AddTransient<IPhonePeService, PhonePeService>();
             services.AddTransient<IConnexPaySale, ConnexPaySale>();
+            services.AddTransient<Selletia.GDS.Payments.PayU.IServices.IPayuService, Selletia.GDS.Payments.PayU.Services.PayuService>();
+            services.AddTransient<ServiceUtility.Payments.PinLabs.IPinLabService, ServiceUtility.Payments.PinLabs.PinLabService>();
             services.AddTransient<IBRBService, BRBService>();
             services.AddTransient<GDSEmailFunctions>();
             services.AddTransient<IAmadeusBroker, AmadeusBroker>();

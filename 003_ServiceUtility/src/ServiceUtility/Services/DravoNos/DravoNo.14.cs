@@ -10,6 +10,9 @@ using ServiceUtility.Models;
 using ServiceUtility.IServices.DravoNos;
 using SyvoVan;
 using EvdaRia;
+using FlightsAPI.Helpers;
+using Microsoft.Extensions.Hosting;
+using Microsoft.Extensions.Logging;
 
 namespace ServiceUtility.Services.DravoNos
 {
@@ -44,7 +47,7 @@ namespace ServiceUtility.Services.DravoNos
             {
                 // A non-numeric crmId throws inside the try, which sends the generic failure
                 // emails and returns IsBookingError.
-                Booking ticketedBooking = await _crmService.GetBookingDetailById(Convert.ToInt32(crmId));
+                CoreDbUtility.CRMAPIModel.Booking ticketedBooking = await _crmService.GetBookingDetailById(Convert.ToInt32(crmId));
                 // Only bookings with no PNR yet and not marked complete are processed. This guards
                 // against booking twice on a repeat call. Any other case falls through and returns
                 // the bare response, with only GDSName set and no error flag.

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
@@ -10,6 +11,8 @@ using Microsoft.Extensions.Logging;
 using ServiceUtility.Helpers;
 using ServiceUtility.IServices;
 using ServiceUtility.Payments.ConnexPay;
+using ServiceUtility.Payments.PinLabs;
+using Selletia.GDS.Payments.PayU.IServices;
 using ServiceUtility.Services.PhonePe;
 
 namespace ServiceUtility.Services.DravoNos
@@ -42,6 +45,8 @@ namespace ServiceUtility.Services.DravoNos
         private readonly IValvaRioervice _valvaRioervice;
         private readonly IPhonePeService _phonePeService;
         private readonly IConnexPaySale _connexPaySaleService;
+        private readonly IPayuService _payuService;
+        private readonly IPinLabService _pinLabService;
         private readonly SyvoVan.IBookingManager _bookingManager;
         private readonly ValriVan.IContentManager _contentManager;
         private readonly EvdaRia.ISessionManager _sessionManager;
@@ -70,7 +75,9 @@ namespace ServiceUtility.Services.DravoNos
             GDSMethods gDSMethods,
             IValvaRioervice valvaRioervice,
             IPhonePeService phonePeService,
-            IConnexPaySale connexPaySaleService)
+            IConnexPaySale connexPaySaleService,
+            IPayuService payuService,
+            IPinLabService pinLabService)
         {
             _logger = logger;
             _env = env;
@@ -81,6 +88,8 @@ namespace ServiceUtility.Services.DravoNos
             _valvaRioervice = valvaRioervice;
             _phonePeService = phonePeService;
             _connexPaySaleService = connexPaySaleService;
+            _payuService = payuService;
+            _pinLabService = pinLabService;
 
             ContractVersion = int.TryParse(configuration["indigo_ContractVersion"], out var version) ? version : 420;
             AgentName = configuration["indigo_AgentName"];
@@ -179,6 +188,36 @@ namespace ServiceUtility.Services.DravoNos
             {
                 _logger.LogDebug("No XML for {Type}: {Message}", data.GetType().Name, ex.Message);
                 return string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// Writes the payments IndiGo's reservation system (PSS) holds on the booked PNR to the CRM booking as a note,
+        /// the payment receipt. ProcessBooking starts it without waiting, so a failure is only logged.
+        /// </summary>
+        public async Task UpdatePaymentReceiptFromPSS(ServiceUtility.DTO.BookedFlightDetails booking)
+        {
+            try
+            {
+                var login = await GetLoginToken();
+                var detail = await GetBookingDetail(booking.PNR, login.Signature);
+                await Logout(login.Signature);
+                var payments = detail?.Booking?.Payments;
+                if (payments == null || payments.Length == 0)
+                {
+                    return;
+                }
+                var receipt = string.Join("<br />", payments.Select(p => $"{p.PaymentMethodCode}: {p.PaymentAmount} {p.CurrencyCode}, {p.Status}, authorisation {p.AuthorizationCode}"));
+                await _crmService.AddBookingNote(new CoreDbUtility.CRMAPIModel.BookingNotes
+                {
+                    BookingId = Convert.ToInt32(booking.BookingId),
+                    Note = $"<strong>Payment receipt from Indigo for PNR {booking.PNR}</strong><br />{receipt}",
+                    CreatedOn = DateTimeConverters.ConvertToIST(DateTime.UtcNow, _env.IsDevelopment()),
+                });
+            }
+            catch (Exception ex)
+            {
+                _logger.LogError(ex, "Indigo payment receipt for PNR {Pnr} not updated", booking?.PNR);
             }
         }
     }

@@ -18,6 +18,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using Selletia.GDS.Payments.Enums;
 using Selletia.GDS.Payments.PayU.IServices;
+using Selletia.GDS.Payments.Helpers;
+using FlightsAPI.Helpers;
+using ServiceUtility.Payments.PinLabs;
 
 namespace ServiceUtility.Services.DravoNos
 {
@@ -35,19 +38,19 @@ namespace ServiceUtility.Services.DravoNos
             // add seat cost into terms and conditions
             if (req.Seat != null && req.Seat.Count > 0)
             {
-                seatCost = req.Seat.Sum(x => x.Price);
+                seatCost = req.Seat.Sum(x => x.Price) ?? 0;
             }
 
             // add meal cost into terms and conditions
             if (req.Meal != null && req.Meal.Count > 0)
             {
-                mealCost = req.Meal.Sum(x => x.Price);
+                mealCost = req.Meal.Sum(x => x.Price) ?? 0;
             }
 
             // add excess baggage cost into terms and conditions
             if (req.SelectedBaggage != null && req.SelectedBaggage.Count > 0)
             {
-                bagCost = req.SelectedBaggage.Sum(x => x.Price);
+                bagCost = req.SelectedBaggage.Sum(x => x.Price) ?? 0;
             }
 
             // adding selected seat amount into terms and conditions
