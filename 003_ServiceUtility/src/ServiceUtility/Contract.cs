@@ -7,7 +7,7 @@ namespace ServiceUtility
     /// One priced itinerary offered by a supplier (Amadeus, TBO, Kiwi, TravelFusion, Indigo): its trips, the
     /// fare per passenger type and the total.
     /// </summary>
-    public class Contract : ContractBase
+    public partial class Contract : ContractBase
     {
         public Contract()
         {

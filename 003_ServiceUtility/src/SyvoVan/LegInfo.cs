@@ -4,7 +4,7 @@ namespace SyvoVan {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
-    public class LegInfo : StateMessage {
+    public partial class LegInfo : StateMessage {
         
         private short adjustedCapacityField;
         

@@ -1,4 +1,5 @@
 using CoreDbUtility.CRMAPIModel;
+using ATS.AirBookModel;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
@@ -24,10 +25,6 @@ namespace ServiceUtility.Services.DravoNos
 {
     public partial class DravoNo:IServices.DravoNos.DravoNo
     {
-#if INDIGO_CRM_SEARCH
-        // SearchCRMFlights and ParseCRMResponse are not built: nothing calls them, and they read a reply shape the
-        // BookingManager proxy does not have (GetAvailabilityVer2ResponseData, AvailableJourney.Segments/STL) into
-        // CRM-format Contract fields; the IndiGo search is SearchFlights (DravoNo.cs) with the DravoNo.16 parser.
         /// <summary>
         /// Builds one availability request per search segment, sends all of them in a single call,
         /// and maps every returned journey to a Contract. Any exception, whether it happens while
@@ -449,7 +446,6 @@ namespace ServiceUtility.Services.DravoNos
 
             return result;
         }
-#endif
 
         #region Issue Ticket
         /// <summary>
