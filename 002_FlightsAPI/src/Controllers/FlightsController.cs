@@ -540,9 +540,9 @@ namespace FlightsAPI.Controllers
 
             if (response.StatusCode == System.Net.HttpStatusCode.Created)
             {
-                return false;
+                return true;
             }
-            return true;
+            return false;
         }
         #endregion
 
@@ -1145,7 +1145,7 @@ namespace FlightsAPI.Controllers
         [ResponseCache(NoStore = false, Location = ResponseCacheLocation.Any, Duration = 108000)]
         public List<FlightScheduleResponse> GetFlightSchedule(string airlineName, string flightNumber)
         {
-            var response = new List<FlightScheduleResponse>();
+            var response = _flightStatsService.GetFlightScheduleByAirlineNumber(airlineName, flightNumber);
             return response;
         }
 
