@@ -748,7 +748,7 @@ namespace ServiceUtility.Helpers
         /// <returns></returns>
         private List<Contract> GetKiwiSearches(SearchFlightRequest requestToSend)
         {
-            var flights = new List<Contract>();
+            var flights = _kiwiBroker.SearhFlights(requestToSend);
             return flights;
         }
 
