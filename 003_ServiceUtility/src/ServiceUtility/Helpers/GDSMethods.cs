@@ -227,6 +227,10 @@ namespace ServiceUtility.Helpers
                 {
                     kiwiContracts = GetKiwiSearches(requestToSend);
                 }
+                if (_searchAppSettings.IsTF)
+                {
+                    tFcontracts = GetTFSearches(searchRequest, requestToSend, PortalSettings.Instance.Portals?.FirstOrDefault(x => x.PortalId == portalId), domain);
+                }
                 if (_searchAppSettings.IsAmadeus)
                 {
                     amadeusFlights = await GetAmadeusSearches(searchRequest, requestToSend, portalId, domain);
