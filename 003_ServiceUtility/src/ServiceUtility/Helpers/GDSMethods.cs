@@ -227,6 +227,10 @@ namespace ServiceUtility.Helpers
                 {
                     kiwiContracts = GetKiwiSearches(requestToSend);
                 }
+                if (_searchAppSettings.IsTF)
+                {
+                    tFcontracts = GetTFSearches(searchRequest, requestToSend, PortalSettings.Instance.Portals?.FirstOrDefault(x => x.PortalId == portalId), domain);
+                }
                 if (_searchAppSettings.IsAmadeus)
                 {
                     amadeusFlights = await GetAmadeusSearches(searchRequest, requestToSend, portalId, domain);
@@ -748,7 +752,7 @@ namespace ServiceUtility.Helpers
         /// <returns></returns>
         private List<Contract> GetKiwiSearches(SearchFlightRequest requestToSend)
         {
-            var flights = new List<Contract>();
+            var flights = _kiwiBroker.SearhFlights(requestToSend);
             return flights;
         }
 
