@@ -88,13 +88,16 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public async Task SearchDummyFlights_returns_at_most_five_Amadeus_fares_cheapest_first()
+        public async Task SearchDummyFlights_returns_at_most_five_Amadeus_fares_cheapest_first_also_from_its_cache()
         {
-            var contracts = (JArray)await _api.Client().PostJson("api/Flights/SearchDummyFlights", Search(93, 1, 0, 0, null, ("JFK", "LAX", "US", Day(49 + new Random().Next(100))))).Json();
+            var search = Search(93, 1, 0, 0, null, ("JFK", "LAX", "US", Day(49 + new Random().Next(100))));
+            var contracts = (JArray)await _api.Client().PostJson("api/Flights/SearchDummyFlights", search).Json();
 
             Assert.InRange(contracts.Count, 1, 5);
             Assert.All(contracts, c => Assert.Equal("Amadeus", (string)c["gdsName"]));
             Assert.Equal(contracts.Select(c => (decimal)c["totalPrice"]).OrderBy(p => p), contracts.Select(c => (decimal)c["totalPrice"]));
+            var cached = (JArray)await _api.Client().PostJson("api/Flights/SearchDummyFlights", search).Json();
+            Assert.Equal(contracts.Select(c => (decimal)c["totalPrice"]), cached.Select(c => (decimal)c["totalPrice"]));
         }
 
         [Theory]

@@ -143,9 +143,24 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public async Task GetFlightSchedule_answers_with_an_empty_schedule()
+        public async Task FrequentSearches_for_Australia_gives_the_cheapest_amadeus_or_indigo_one_way_of_each_pair()
         {
-            Assert.Empty(await _api.Client().GetAsync("api/Flights/GetFlightSchedule/AA/100").Json());
+            DailySearchHistory Australia(decimal price, string supplier) => new DailySearchHistory
+            { Origin = "SYD", Destination = "MEL", TripType = 1, Price = price, PortalId = 79, IsDomesticAustralia = true, FlightSupplier = supplier };
+            SearchHistory("ZQF", Australia(90, "Amadeus"), Australia(40, "Indigo"));
+
+            var deals = (JArray)await _api.Client().PostAsync("api/Flights/FrequentSearches/false", null).Json();
+            Assert.Equal(new[] { "MEL/40/1" }, deals.Where(d => (string)d["fromCity"] == "ZQF").Select(d => $"{d["toCode"]}/{(int)(decimal)d["price"]}/{d["tripType"]}"));
+        }
+
+        [Fact]
+        public async Task GetFlightSchedule_gives_the_flight_of_each_day_from_five_days_ahead_to_five_back_and_nothing_for_an_unknown_one()
+        {
+            var client = _api.Client();
+            var days = (JArray)await client.GetAsync("api/Flights/GetFlightSchedule/AI/355").Json();
+            Assert.Equal(Enumerable.Range(-5, 11).Reverse().Select(d => $"DEL-STN {DateTime.Today.AddDays(d):yyyy-MM-dd} {d == 0}"),
+                days.Select(f => $"{f["fromCode"]}-{f["toCode"]} {(DateTime)f["departureTime"]:yyyy-MM-dd} {f["isCurrentDayFlight"]}"));
+            Assert.Empty(await client.GetAsync("api/Flights/GetFlightSchedule/AI/1").Json());
         }
 
         [Fact]

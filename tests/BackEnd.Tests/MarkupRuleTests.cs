@@ -26,7 +26,7 @@ namespace BackEnd.Tests
             Assert.False((bool)await client.PostJson("api/MarkupRule/SaveMarkup", new { Name = " " + name.ToUpper() + " ", PortalId = 9005 }).Json());
 
             var saved = ((JArray)await client.GetAsync("api/MarkupRule/GetALLMarkupRules").Json()).Single(r => (string)r["name"] == name);
-            Assert.Equal("AA", (string)saved["airline"]);
+            Assert.Equal(("AA", true), ((string)saved["airline"], (bool)saved["isActive"]));
             long id = (long)saved["id"];
 
             Assert.True((bool)await client.PostJson("api/MarkupRule/UpdateMarkUpRule", new { Id = id, Name = name, PortalId = 9005, Airline = "DL", Amount = 20m, Type = 2 }).Json());

@@ -38,9 +38,9 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public async Task SendWhatsappMessage_answers_false_once_360dialog_created_the_message()
+        public async Task SendWhatsappMessage_answers_true_once_360dialog_created_the_message()
         {
-            Assert.False((bool)await _api.Client().GetAsync("api/Flights/SendWhatsappMessage").Json());
+            Assert.True((bool)await _api.Client().GetAsync("api/Flights/SendWhatsappMessage").Json());
         }
 
         [Fact]

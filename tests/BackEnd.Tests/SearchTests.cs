@@ -18,7 +18,7 @@ namespace BackEnd.Tests
 
         private static object OneWay(int? portal, DateTime day, int adults = 1, int children = 0, int infants = 0, string localHost = null) => new
         {
-            PortalId = portal, TripType = 1, Cabin = 0, NoOfAdult = adults, Child = children, NoOfLapInfant = infants, IsSkipCache = true, LocalHostPortal = localHost,
+            PortalId = portal, TripType = 1, Cabin = 0, NoOfAdult = adults, Child = children, NoOfLapInfant = infants, IsSkipCache = true, LocalHostPortal = localHost, From = "JFK", To = "LHR",
             Segments = new[] { new { FromCode = "JFK", TOCode = "LHR", FromCountry = "US", TOCountry = "GB", DepartureDate = day.ToString("yyyy-MM-dd") } }
         };
 
@@ -64,6 +64,22 @@ namespace BackEnd.Tests
         {
             var contracts = (JArray)await _api.Client(referer).PostJson("api/Flights/SearchFlights", OneWay(portal, DateTime.Today.AddDays(33), localHost: localHost)).Json();
             Assert.Equal(found, contracts.Count > 0);
+        }
+
+        [Fact]
+        public async Task SearchFlights_gathers_Amadeus_TravelFusion_TBO_and_Kiwi_offers_and_leaves_TravelFusion_out_with_a_lap_infant()
+        {
+            using (var db = new ValvaRioContext())
+                if (!db.TFSuppliers.Any(x => x.Origin == "LHR" && x.Destination == "JFK"))
+                {
+                    db.TFSuppliers.Add(new TFSuppliers { Origin = "LHR", Destination = "JFK", Supplier = "britishairways", CreatedDate = DateTime.Now });
+                    db.SaveChanges();
+                }
+            var day = DateTime.Today.AddDays(34);
+            async Task<int[]> Engines(int infants) => ((JArray)await _api.Client().PostJson("api/Flights/SearchFlights", OneWay(93, day, infants: infants)).Json())
+                .Select(c => (int)c["engine"]).Distinct().OrderBy(e => e).ToArray();
+            Assert.Equal(new[] { 1, 3, 4, 5 }, await Engines(0));
+            Assert.Equal(new[] { 1, 4, 5 }, await Engines(1));
         }
 
         [Fact]
