@@ -3,8 +3,17 @@
 // compressed when the request accepts gzip (as the real service does). Login, GetAirportsData (Data/airports.csv),
 // GetBranchSupplierList and ListSupplierRoutes (suppliers and the countries they fly in, Data/travelfusion.json:
 // routes between those countries' airports, one end in its home country), GetSupportedCardTypeList, CheckBooking and GetBookingDetails (the
-// booking store in Data/travelfusion.json). Anything else, or an unknown booking, gets a CommandExecutionFailure.
+// booking store in Data/travelfusion.json). The search: StartRouting (origin, destination, outward and return dates,
+// travel class, traveller ages) is kept in memory under a new RoutingId; CheckRouting for that id answers at once with
+// one complete router, the first supplier flying the route, whose groups hold the day's flights of the shared
+// schedule (World.Flights): for a one-way search one group of all outward flights, for a round trip one group per
+// outward and return pair; the supplier class is the travel class asked (economy by the supplier's economyClass name
+// in the data, as volaris' "Zero"). Prices are in USD per traveller (adult, child under 12 at 75 %, infant under 2 at 10 %),
+// tax included. Anything else, or an unknown booking or routing id, gets a CommandExecutionFailure.
 using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -20,6 +29,9 @@ namespace StandIns
 {
     public static class TravelFusionStandIn
     {
+        // The StartRouting commands (as XML text) of the searches started, by RoutingId.
+        private static readonly ConcurrentDictionary<string, string> Routings = new ConcurrentDictionary<string, string>();
+
         public static void Map(WebApplication app)
         {
             app.MapPost("/travelfusion", Handle);
@@ -120,9 +132,105 @@ namespace StandIns
                         $"<SupplierReference>{X(booking.GetProperty("SupplierReference").GetString())}</SupplierReference></GetBookingDetails></CommandList>";
                 }
 
+                case "StartRouting":
+                {
+                    string error = RoutingError(command);
+                    if (error != null)
+                        return Failure("StartRouting", "13", error);
+                    string routingId = Guid.NewGuid().ToString("N").ToUpperInvariant();
+                    Routings[routingId] = command.OuterXml;
+                    return $"<CommandList><StartRouting><LoginId>{login}</LoginId><RoutingId>{routingId}</RoutingId></StartRouting></CommandList>";
+                }
+
+                case "CheckRouting":
+                {
+                    string routingId = Text(command, "RoutingId");
+                    if (!Routings.TryGetValue(routingId, out var started))
+                        return Failure("CheckRouting", "14", "Unknown routing id: " + routingId);
+                    var start = new XmlDocument();
+                    start.LoadXml(started);
+                    return $"<CommandList><CheckRouting><LoginId>{login}</LoginId><RoutingId>{X(routingId)}</RoutingId><RouterList>{Router(routingId, start.DocumentElement, data)}</RouterList></CheckRouting></CommandList>";
+                }
+
                 default:
                     return Failure(command.Name, "10", "Command not supported: " + command.Name);
             }
+        }
+
+        private static string Node(XmlElement command, string path) => command.SelectSingleNode(path)?.InnerText?.Trim() ?? "";
+
+        // A DateOfSearch is "dd/MM/yyyy-HH:mm"; the day is searched.
+        private static DateTime? Day(XmlElement command, string dates) =>
+            DateTime.TryParseExact(Node(command, dates + "/DateOfSearch").Split('-')[0], "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out var day) ? day : null;
+
+        private static List<int> Ages(XmlElement command) =>
+            command.SelectNodes("TravellerList/Traveller/Age").Cast<XmlNode>().Select(a => int.TryParse(a.InnerText.Trim(), out var age) ? age : 30).ToList();
+
+        private static string RoutingError(XmlElement command)
+        {
+            foreach (var end in new[] { "Origin", "Destination" })
+                if (World.Find(Node(command, end + "/Descriptor")) == null)
+                    return $"Unknown location: {Node(command, end + "/Descriptor")}";
+            if (Day(command, "OutwardDates") == null || command["ReturnDates"] != null && Day(command, "ReturnDates") == null)
+                return "Invalid date of search (dd/MM/yyyy-HH:mm)";
+            return Ages(command).Count == 0 ? "No travellers" : null;
+        }
+
+        // The router of the first supplier flying the route (by the rule of ListSupplierRoutes), none when no supplier does.
+        private static string Router(string routingId, XmlElement start, JsonElement data)
+        {
+            var from = World.Find(Node(start, "Origin/Descriptor"));
+            var to = World.Find(Node(start, "Destination/Descriptor"));
+            var supplier = data.GetProperty("suppliers").EnumerateArray().FirstOrDefault(s =>
+            {
+                var countries = s.GetProperty("countries").EnumerateArray().Select(c => c.GetString()).ToList();
+                return new[] { from, to }.All(a => countries.Contains(a.CountryCode) && a.Classification <= 3) && from.CityCode != to.CityCode
+                    && (from.CountryCode == countries[0] || to.CountryCode == countries[0]);
+            });
+            if (supplier.ValueKind == JsonValueKind.Undefined)
+                return "";
+            string travelClass = Node(start, "TravelClass");
+            string cabin = travelClass switch { "First" => "F", "Business" => "C", "Premium" => "W", _ => "Y" };
+            string supplierClass = cabin switch
+            {
+                "F" => "First", "C" => "Business", "W" => "Premium Economy",
+                _ => supplier.TryGetProperty("economyClass", out var c) ? c.GetString() : "Economy"
+            };
+            var ages = Ages(start);
+            var outwards = World.Flights(from.Iata, to.Iata, Day(start, "OutwardDates").Value);
+            var returns = start["ReturnDates"] == null ? null : World.Flights(to.Iata, from.Iata, Day(start, "ReturnDates").Value);
+
+            string Option(string element, Flight f, string id)
+            {
+                var prices = ages.Select(age =>
+                {
+                    decimal fare = Math.Round(World.BaseFareUsd(f, cabin, DateTime.UtcNow) * (age < 2 ? 0.1m : age < 12 ? 0.75m : 1m), 2);
+                    return (age, fare, tax: World.TaxUsd(fare));
+                }).ToList();
+                string Money(decimal amount) => amount.ToString("0.00", CultureInfo.InvariantCulture);
+                string Place(Airport a) => $"<Code>{a.Iata}</Code><Type>airportcode</Type>";
+                string Time(DateTime t) => t.ToString("dd/MM/yyyy-HH:mm", CultureInfo.InvariantCulture);
+                string carrier = $"<Name>{X(f.Carrier.Name)}</Name><Code>{f.Carrier.Iata}</Code>";
+                return $"<{element}><Id>{id}</Id><Duration>{f.Minutes}</Duration>" +
+                    $"<Price><Amount>{Money(prices.Sum(p => p.fare + p.tax))}</Amount><Currency>USD</Currency><PriceIncludesTax>true</PriceIncludesTax><PassengerPriceList>" +
+                    string.Concat(prices.Select(p => $"<PassengerPrice><Age>{p.age}</Age><Amount>{Money(p.fare + p.tax)}</Amount><Currency>USD</Currency><PriceIncludesTax>true</PriceIncludesTax>" +
+                        $"<TaxItemList><TaxItem><Name>Taxes and fees</Name><Amount>{Money(p.tax)}</Amount><Currency>USD</Currency></TaxItem></TaxItemList></PassengerPrice>")) +
+                    "</PassengerPriceList></Price><SegmentList><Segment>" +
+                    $"<Origin>{Place(f.From)}</Origin><Destination>{Place(f.To)}</Destination><DepartDate>{Time(f.Departure)}</DepartDate><ArriveDate>{Time(f.Arrival)}</ArriveDate>" +
+                    $"<Duration>{f.Minutes}</Duration><FlightId><Code>{f.Carrier.Iata}{f.Number}</Code><Number>{f.Number}</Number></FlightId>" +
+                    $"<Operator>{carrier}</Operator><VendingOperator>{carrier}</VendingOperator>" +
+                    $"<TravelClass><TfClass>{X(travelClass)}</TfClass><SupplierClass>{X(supplierClass)}</SupplierClass><SupplierClassDescription>{X(supplierClass)} fare</SupplierClassDescription>" +
+                    $"<SupplierRBDCode>{cabin}</SupplierRBDCode><SupplierFareBasisCode>{cabin}{f.Carrier.Iata}{(returns == null ? "OW" : "RT")}</SupplierFareBasisCode></TravelClass>" +
+                    $"</Segment></SegmentList></{element}>";
+            }
+
+            // The broker pairs the n-th outward of a group with its n-th return, so each round-trip group is one pair.
+            var groups = returns == null
+                ? new List<string> { "<OutwardList>" + string.Concat(outwards.Select((f, i) => Option("Outward", f, $"{routingId}-O{i}"))) + "</OutwardList>" }
+                : outwards.SelectMany((o, i) => returns.Select((r, j) =>
+                    $"<OutwardList>{Option("Outward", o, $"{routingId}-O{i}")}</OutwardList><ReturnList>{Option("Return", r, $"{routingId}-R{j}")}</ReturnList>")).ToList();
+            return $"<Router><Supplier>{X(supplier.GetProperty("name").GetString())}</Supplier><Complete>true</Complete><GroupList>" +
+                string.Concat(groups.Select((g, k) => $"<Group><Id>{routingId}-G{k}</Id>{g}</Group>")) + "</GroupList></Router>";
         }
 
         private static string Failure(string command, string code, string text) =>
