@@ -199,7 +199,7 @@ namespace ServiceUtility.Services
 
                         // At most six one-way deals are taken, so round trips fill at least 64 of
                         // the 70 candidate slots.
-                        var oneWayBestDeals = oneWayTrips.GroupBy(ds => new { ds.FromCity, ds.ToCity })
+                        var oneWayBestDeals = oneWayTrips.AsEnumerable().GroupBy(ds => new { ds.FromCity, ds.ToCity })
                             .Select(g => g.OrderBy(ds => ds.Price).First())
                             .OrderBy(x => x.Price).Take(6).ToList();
 
