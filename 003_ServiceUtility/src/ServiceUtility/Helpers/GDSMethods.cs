@@ -712,14 +712,13 @@ namespace ServiceUtility.Helpers
                 {
                     if (!isDummySearch)
                     {
-                        // Cached results are sorted again on each read. A dummy search reads them
-                        // most expensive first, but a fresh dummy result is returned cheapest
-                        // first.
+                        // Cached results are sorted again on each read, in the order a fresh
+                        // result gets.
                         return flights.OrderBy(x => x.TotalPrice).ThenByDescending(x => x.AlternateDate).ToList();
                     }
                     else
                     {
-                        return flights.OrderByDescending(x => x.TotalPrice).ToList();
+                        return flights.OrderBy(x => x.TotalPrice).ToList();
                     }
                 }
             }
