@@ -40,6 +40,7 @@ namespace ServiceUtility.Services
                     Type = x.Type,
                     ChargedCurrency = x.ChargedCurrency,
                     Amount = x.Amount,
+                    IsActive = x.IsActive,
                     Name = x.Name
                 }).OrderByDescending(x => x.Id).ToList();
             }
