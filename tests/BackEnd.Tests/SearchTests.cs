@@ -22,8 +22,8 @@ namespace BackEnd.Tests
             Segments = new[] { new { FromCode = "JFK", TOCode = "LHR", FromCountry = "US", TOCountry = "GB", DepartureDate = day.ToString("yyyy-MM-dd") } }
         };
 
-        // Amadeus writes flight dates as ddMMyy, TBO as yyyy-MM-dd.
-        private static DateTime Date(JToken date) => DateTime.ParseExact((string)date, new[] { "ddMMyy", "yyyy-MM-dd" }, null, System.Globalization.DateTimeStyles.None);
+        // Amadeus writes flight dates as ddMMyy, TBO as yyyy-MM-dd, Kiwi as dd/MM/yyyy.
+        private static DateTime Date(JToken date) => DateTime.ParseExact((string)date, new[] { "ddMMyy", "yyyy-MM-dd", "dd/MM/yyyy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
 
         [Fact]
         public async Task SearchFlights_returns_the_route_records_the_search_and_sends_the_portal_deal_per_passenger()
