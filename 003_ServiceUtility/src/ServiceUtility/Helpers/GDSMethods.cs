@@ -227,6 +227,10 @@ namespace ServiceUtility.Helpers
                 {
                     kiwiContracts = GetKiwiSearches(requestToSend);
                 }
+                if (_searchAppSettings.IsTF)
+                {
+                    tFcontracts = GetTFSearches(searchRequest, requestToSend, PortalSettings.Instance.Portals?.FirstOrDefault(x => x.PortalId == portalId), domain);
+                }
                 if (_searchAppSettings.IsAmadeus)
                 {
                     amadeusFlights = await GetAmadeusSearches(searchRequest, requestToSend, portalId, domain);
@@ -708,14 +712,13 @@ namespace ServiceUtility.Helpers
                 {
                     if (!isDummySearch)
                     {
-                        // Cached results are sorted again on each read. A dummy search reads them
-                        // most expensive first, but a fresh dummy result is returned cheapest
-                        // first.
+                        // Cached results are sorted again on each read, in the order a fresh
+                        // result gets.
                         return flights.OrderBy(x => x.TotalPrice).ThenByDescending(x => x.AlternateDate).ToList();
                     }
                     else
                     {
-                        return flights.OrderByDescending(x => x.TotalPrice).ToList();
+                        return flights.OrderBy(x => x.TotalPrice).ToList();
                     }
                 }
             }
@@ -748,7 +751,7 @@ namespace ServiceUtility.Helpers
         /// <returns></returns>
         private List<Contract> GetKiwiSearches(SearchFlightRequest requestToSend)
         {
-            var flights = new List<Contract>();
+            var flights = _kiwiBroker.SearhFlights(requestToSend);
             return flights;
         }
 
