@@ -69,12 +69,6 @@ namespace BackEnd.Tests
         [Fact]
         public async Task SearchFlights_gathers_Amadeus_TravelFusion_TBO_and_Kiwi_offers_and_leaves_TravelFusion_out_with_a_lap_infant()
         {
-            using (var db = new ValvaRioContext())
-                if (!db.TFSuppliers.Any(x => x.Origin == "LHR" && x.Destination == "JFK"))
-                {
-                    db.TFSuppliers.Add(new TFSuppliers { Origin = "LHR", Destination = "JFK", Supplier = "britishairways", CreatedDate = DateTime.Now });
-                    db.SaveChanges();
-                }
             var day = DateTime.Today.AddDays(34);
             async Task<int[]> Engines(int infants) => ((JArray)await _api.Client().PostJson("api/Flights/SearchFlights", OneWay(93, day, infants: infants)).Json())
                 .Select(c => (int)c["engine"]).Distinct().OrderBy(e => e).ToArray();
