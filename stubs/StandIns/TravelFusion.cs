@@ -99,13 +99,8 @@ namespace StandIns
                     var supplier = data.GetProperty("suppliers").EnumerateArray().FirstOrDefault(s => s.GetProperty("name").GetString() == name);
                     if (supplier.ValueKind == JsonValueKind.Undefined)
                         return Failure("ListSupplierRoutes", "3", "Unknown supplier: " + name);
-                    var countries = supplier.GetProperty("countries").EnumerateArray().Select(c => c.GetString()).ToHashSet();
-                    var airports = World.Airports.Where(a => countries.Contains(a.CountryCode) && a.Classification <= 3).ToList();
-                    // A supplier flies between its countries' airports, one end in its home country (the first listed);
-                    // each route is one line of origin and destination codes.
-                    string home = supplier.GetProperty("countries")[0].GetString();
-                    var pairs = airports.SelectMany(a => airports.Where(b => b.CityCode != a.CityCode).Select(b => (a, b)))
-                        .Where(p => p.a.CountryCode == home || p.b.CountryCode == home).ToList();
+                    // Each route is one line of origin and destination codes.
+                    var pairs = World.Airports.SelectMany(a => World.Airports.Where(b => Flies(supplier, a, b)).Select(b => (a, b))).ToList();
                     string airportRoutes = string.Join("\n", pairs.Select(p => p.a.Iata + p.b.Iata));
                     string cityRoutes = string.Join("\n", pairs.Select(p => p.a.CityCode + p.b.CityCode).Distinct());
                     return $"<CommandList><ListSupplierRoutes><LoginId>{login}</LoginId><RouteList><AirportRoutes>{airportRoutes}</AirportRoutes>" +
@@ -157,6 +152,14 @@ namespace StandIns
             }
         }
 
+        // A supplier flies between its countries' airports, one end in its home country (the first listed).
+        private static bool Flies(JsonElement supplier, Airport a, Airport b)
+        {
+            var countries = supplier.GetProperty("countries").EnumerateArray().Select(c => c.GetString()).ToList();
+            return new[] { a, b }.All(x => countries.Contains(x.CountryCode) && x.Classification <= 3) && a.CityCode != b.CityCode
+                && (a.CountryCode == countries[0] || b.CountryCode == countries[0]);
+        }
+
         private static string Node(XmlElement command, string path) => command.SelectSingleNode(path)?.InnerText?.Trim() ?? "";
 
         // A DateOfSearch is "dd/MM/yyyy-HH:mm"; the day is searched.
@@ -181,12 +184,7 @@ namespace StandIns
         {
             var from = World.Find(Node(start, "Origin/Descriptor"));
             var to = World.Find(Node(start, "Destination/Descriptor"));
-            var supplier = data.GetProperty("suppliers").EnumerateArray().FirstOrDefault(s =>
-            {
-                var countries = s.GetProperty("countries").EnumerateArray().Select(c => c.GetString()).ToList();
-                return new[] { from, to }.All(a => countries.Contains(a.CountryCode) && a.Classification <= 3) && from.CityCode != to.CityCode
-                    && (from.CountryCode == countries[0] || to.CountryCode == countries[0]);
-            });
+            var supplier = data.GetProperty("suppliers").EnumerateArray().FirstOrDefault(s => Flies(s, from, to));
             if (supplier.ValueKind == JsonValueKind.Undefined)
                 return "";
             string travelClass = Node(start, "TravelClass");
