@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Flights search and Amadeus booking-data jobs (issue 6; the CRM deal insert of issue 13).</summary>
+    /// <summary>Flights search and Amadeus booking-data jobs (issue 6; the CRM deal insert of issue 13; portal 79 of issue 16).</summary>
     [Collection("api")]
     public class SearchTests
     {
@@ -53,6 +53,24 @@ namespace BackEnd.Tests
             Assert.Equal(((decimal)contracts[0]["totalPrice"], 2, 1, 1), (row.Price.Value, row.Adults, row.Childs, row.Inf));
             for (int i = 0; i < 20 && Searches() == searchesBefore; i++) Thread.Sleep(250);
             Assert.Equal(searchesBefore + 1, Searches());
+        }
+
+        [Fact]
+        public async Task SearchFlights_on_portal_79_answers_and_stores_the_Australian_search_that_FrequentSearches_reads()
+        {
+            var day = DateTime.Today.AddDays(60 + new Random().Next(200));
+            var contracts = (JArray)await _api.Client().PostJson("api/Flights/SearchFlights", new
+            {
+                PortalId = 79, TripType = 1, Cabin = 0, NoOfAdult = 1, IsSkipCache = true,
+                Segments = new[] { new { FromCode = "SYD", TOCode = "MEL", FromCountry = "Australia", TOCountry = "Australia", DepartureDate = day.ToString("yyyy-MM-dd") } }
+            }).Json();
+            Assert.Contains(contracts, c => (string)c["gdsName"] == "Amadeus");
+
+            using var db = new ValvaRioContext();
+            DailySearchHistory row = null;
+            for (int i = 0; i < 40 && row == null; i++, Thread.Sleep(250))
+                row = db.DailySearchHistory.FirstOrDefault(x => x.Origin == "SYD" && x.Destination == "MEL" && x.DepartureDate == day && x.PortalId == 79);
+            Assert.Equal(("Amadeus", "Production", true), (row.FlightSupplier, row.Server, row.IsDomesticAustralia));
         }
 
         [Theory]

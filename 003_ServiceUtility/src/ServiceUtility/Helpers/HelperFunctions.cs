@@ -178,6 +178,8 @@ namespace ServiceUtility.Helpers
                     break;
                 case (int)Portals.TRAV:
                 case (int)Portals.JETRO:
+                // FrequentSearches reads this portal's searches; it has no Portals member here.
+                case 79:
                     response.EngineId = 1;
                     response.Vender = SpecificGDSType.SFRAIR.ToString();
                     break;
