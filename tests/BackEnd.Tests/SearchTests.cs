@@ -78,6 +78,7 @@ namespace BackEnd.Tests
         [InlineData(null, "https://unknown.example/", null, false)]
         [InlineData(0, "https://unknown.example/", null, true)]
         [InlineData(null, "https://unknown.example/", "https://www.portal-b-au.example/", true)]
+        [InlineData(null, null, "https://www.portal-b-au.example/", true)]
         public async Task SearchFlights_takes_the_portal_from_the_referer_when_none_is_given(int? portal, string referer, string localHost, bool found)
         {
             var contracts = (JArray)await _api.Client(referer).PostJson("api/Flights/SearchFlights", OneWay(portal, DateTime.Today.AddDays(33), localHost: localHost)).Json();

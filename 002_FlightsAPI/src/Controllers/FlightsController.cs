@@ -728,7 +728,7 @@ namespace FlightsAPI.Controllers
 
                 if (_asd.PortalId == null)
                 {
-                    if (referer.LastIndexOf("/") == -1)
+                    if (referer.EndsWith("/"))
                     {
                         referer = referer.Substring(0, referer.Length - 1);
                     }
@@ -888,7 +888,7 @@ namespace FlightsAPI.Controllers
 
                 if (_asd.PortalId == null)
                 {
-                    if (referer.LastIndexOf("/") == -1)
+                    if (referer.EndsWith("/"))
                     {
                         referer = referer.Substring(0, referer.Length - 1);
                     }
