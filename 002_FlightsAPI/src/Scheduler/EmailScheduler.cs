@@ -53,6 +53,8 @@ namespace FlightsAPI.Scheduler
 
         private void GenerateReportAndEmail(object state)
         {
+            try
+            {
             logger.LogInformation($"Started extracting searches count at : {DateTime.UtcNow}");
             var searchReport = _valvaRioervice.GetSearchesReports();
             List<MPCReport> report;
@@ -126,6 +128,11 @@ namespace FlightsAPI.Scheduler
                     _valvaRioervice.UpdateMPCEmailSendStatus();
                     logger.LogInformation($"Daily Searches Email Sent to {toEmail} at : {DateTime.UtcNow}");
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                logger.LogError(ex, $"Failed to generate or email daily search reports at : {DateTime.UtcNow}");
             }
         }
 
