@@ -234,8 +234,9 @@ namespace ServiceUtility.AmadeusRef
                     #region Flight Details
 
                     List<Flight> flightsO = new List<Flight>();
-                    // This loop assumes originDestinationDetails is not null. The trip-level block
-                    // above checked it, but this one does not.
+                    // This loop runs only when originDestinationDetails is not null, as the
+                    // trip-level block above also checks.
+                    if (result.PNR_Reply.originDestinationDetails != null)
                     foreach (var orginSegment in result.PNR_Reply.originDestinationDetails)
                     {
                         foreach (var Segment in orginSegment.itineraryInfo.Where(seg => seg.elementManagementItinerary.segmentName == "AIR"))
