@@ -39,10 +39,9 @@ namespace ServiceUtility.AmadeusRef
                 {
                     if (bookingRequest.Contract.FareDetails.Where(x => x.PaxType.ToString() == paxtype).Count() > 0)
                     {
-                        // A SENIOR fare detail is counted in the ADULT group, and INFANTONLAP and
-                        // INFANTONSEAT are counted together, so one group can hold more travellers
-                        // than its own fare details list.
-                        int paxcount = bookingRequest.Contract.FareDetails.Where(x => PaxType.ADULT.ToString() == paxtype ? (x.PaxType == PaxType.ADULT || x.PaxType == PaxType.SENIOR) : PaxType.CHILD.ToString() == paxtype ? x.PaxType == PaxType.CHILD : (x.PaxType == PaxType.INFANTONLAP || x.PaxType == PaxType.INFANTONSEAT)).Sum(x => x.NOOFPax);
+                        // Each group counts only the fare details of its own pax type, so a group
+                        // holds the travellers of that type alone.
+                        int paxcount = bookingRequest.Contract.FareDetails.Where(x => x.PaxType.ToString() == paxtype).Sum(x => x.NOOFPax);
 
                         fare_InformativePricingWithoutPNRRQ.passengersGroup[PassegerCount - 1] = new Fare_InformativePricingWithoutPNRPassengersGroup();
                         fare_InformativePricingWithoutPNRRQ.passengersGroup[PassegerCount - 1].segmentRepetitionControl = new SegmentRepetitionControlDetailsTypeI[1];
@@ -67,6 +66,13 @@ namespace ServiceUtility.AmadeusRef
                                 fare_InformativePricingWithoutPNRRQ.passengersGroup[PassegerCount - 1].travellersID[i].measurementValue =
                                       (bookingRequest.Contract.FareDetails
                                     .Where(x => x.PaxType == PaxType.ADULT || x.PaxType == PaxType.SENIOR).Sum(x => x.NOOFPax) + (i + 1)).ToString();
+                            }
+                            if ((PaxType.SENIOR.ToString() == paxtype))
+                            {
+                                // Senior references continue after the adults.
+                                fare_InformativePricingWithoutPNRRQ.passengersGroup[PassegerCount - 1].travellersID[i].measurementValue =
+                                      (bookingRequest.Contract.FareDetails
+                                    .Where(x => x.PaxType == PaxType.ADULT).Sum(x => x.NOOFPax) + (i + 1)).ToString();
                             }
                         }
                         fare_InformativePricingWithoutPNRRQ.passengersGroup[PassegerCount - 1].discountPtc = new FareInformationTypeI1();
@@ -144,7 +150,7 @@ namespace ServiceUtility.AmadeusRef
                         PassegerCount++;
                     }
                 }
-                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup = new Fare_InformativePricingWithoutPNRPricingOptionGroup[1];
+                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup = new Fare_InformativePricingWithoutPNRPricingOptionGroup[(bookingRequest.Contract.Engine == EngineType.AMADEUS || bookingRequest.Contract.Engine == EngineType.AMADEUSJCB) ? 2 : 1];
                 if (bookingRequest.Contract.Engine == EngineType.AMADEUS)
                 {
                     fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[0] = new Fare_InformativePricingWithoutPNRPricingOptionGroup();
@@ -158,16 +164,16 @@ namespace ServiceUtility.AmadeusRef
                     fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[0].pricingOptionKey.pricingOptionKey = "RU";
                 }
 
-                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[0] = new Fare_InformativePricingWithoutPNRPricingOptionGroup();
+                int fcoIndex = fare_InformativePricingWithoutPNRRQ.pricingOptionGroup.Length - 1;
 
-                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[0] = new Fare_InformativePricingWithoutPNRPricingOptionGroup();
-                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[0].pricingOptionKey = new PricingOptionKey();
-                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[0].pricingOptionKey.pricingOptionKey = "FCO";
-                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[0].currency = new CurrenciesType2();
-                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[0].currency.firstCurrencyDetails = new CurrencyDetailsTypeU2();
-                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[0].currency.firstCurrencyDetails.currencyQualifier = "FCO";
+                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[fcoIndex] = new Fare_InformativePricingWithoutPNRPricingOptionGroup();
+                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[fcoIndex].pricingOptionKey = new PricingOptionKey();
+                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[fcoIndex].pricingOptionKey.pricingOptionKey = "FCO";
+                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[fcoIndex].currency = new CurrenciesType2();
+                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[fcoIndex].currency.firstCurrencyDetails = new CurrencyDetailsTypeU2();
+                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[fcoIndex].currency.firstCurrencyDetails.currencyQualifier = "FCO";
                 // Portal 50 is priced in INR. Every other portal is priced in USD.
-                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[0].currency.firstCurrencyDetails.currencyIsoCode = bookingRequest.PortalID == 50 ? "INR" : "USD";
+                fare_InformativePricingWithoutPNRRQ.pricingOptionGroup[fcoIndex].currency.firstCurrencyDetails.currencyIsoCode = bookingRequest.PortalID == 50 ? "INR" : "USD";
 
                 AmadeusGetway amadeusGetway = new AmadeusGetway(bookingRequest, false);
                 var fareInformativeResponse = await amadeusGetway.amadeusWeb.Fare_InformativePricingWithoutPNRAsync(amadeusGetway.Session, amadeusGetway.transactionflowlink, amadeusGetway.sequrityHeader, fare_InformativePricingWithoutPNRRQ);
