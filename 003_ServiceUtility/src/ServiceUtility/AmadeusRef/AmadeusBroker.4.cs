@@ -30,7 +30,7 @@ namespace ServiceUtility.AmadeusRef
                 RQ.travellerInfo = new PNR_AddMultiElementsTravellerInfo[bookingRequest.PaymentDetail.Passangers.Where(x => x.paxType != PaxType.INFANTONLAP).ToList().Count]; //Add Pax
                 var IndexForInfant = 0;
                 var TotalInfants = 0;
-                var infants = bookingRequest.PaymentDetail.Passangers.Where(x => x.paxType == PaxType.INFANTONLAP || x.paxType == PaxType.INFANTONSEAT).ToList();
+                var infants = bookingRequest.PaymentDetail.Passangers.Where(x => x.paxType == PaxType.INFANTONLAP).ToList();
                 // This filter keeps every passenger whose type is not INFANTONLAP.
                 foreach (var item in bookingRequest.PaymentDetail.Passangers.Where(x => x.paxType != PaxType.INFANTONLAP || x.paxType == PaxType.INFANTONSEAT).ToList())
                 {
@@ -231,9 +231,9 @@ namespace ServiceUtility.AmadeusRef
             }
             catch (Exception ex)
             {
-                // Exceptions are logged and not rethrown, so RQ can be left partly filled and the
-                // caller still sends it.
+                // Exceptions are logged and rethrown, so a partly filled RQ is not sent.
                 _logger.LogInformation($"AmadeusBroker => ProcessPax error is: {ex}");
+                throw;
             }
         }
         #endregion
