@@ -227,19 +227,18 @@ namespace ServiceUtility.AmadeusRef
                     Convert.ToInt32(opcTime.Substring(0, 2)),
                     Convert.ToInt32(opcTime.Substring(2, 2)),
                     0);
-                // The two-digit year becomes 2000-based only when it equals the current year. For
-                // example, 19 becomes 2019 only while the current year is 2019.
-                opcDateTme = opcDateTme.Year + 2000 == DateTime.Now.Year ? opcDateTme.AddYears(2000) : opcDateTme;
+                // The two-digit year is then made 2000-based. For example, 19 becomes 2019.
+                opcDateTme = opcDateTme.AddYears(2000);
             }
             if (opwDate != string.Empty)
             {
                 opwDateTme = new DateTime(Convert.ToInt32(opwDate.Substring(4, 2)),
                     Convert.ToInt32(opwDate.Substring(2, 2)),
                     Convert.ToInt32(opwDate.Substring(0, 2)),
-                    Convert.ToInt32(opwTime.Substring(0, 2)),
-                    Convert.ToInt32(opwTime.Substring(2, 2)),
+                    opwTime.IsNullOrEmpty() ? 0 : Convert.ToInt32(opwTime.Substring(0, 2)),
+                    opwTime.IsNullOrEmpty() ? 0 : Convert.ToInt32(opwTime.Substring(2, 2)),
                     0);
-                opwDateTme = opwDateTme.Year + 2000 == DateTime.Now.Year ? opwDateTme.AddYears(2000) : opwDateTme;
+                opwDateTme = opwDateTme.AddYears(2000);
             }
             // When free text is present it always wins, and the OPC and OPW values are not
             // compared.
@@ -304,6 +303,11 @@ namespace ServiceUtility.AmadeusRef
                     isSuccess = false;
                 }
 
+            }
+            // A deadline in the midnight hour puts the new deadline on the previous day.
+            if (!finalDate.IsNullOrEmpty() && convertedTime.Hour == 23)
+            {
+                finalDate = DateTime.ParseExact(finalDate, "ddMMyy", System.Globalization.CultureInfo.InvariantCulture).AddDays(-1).ToString("ddMMyy", System.Globalization.CultureInfo.InvariantCulture);
             }
             // The current time is taken in IST, and the new deadline is compared against it.
             // finalDate is kept as ddMMyy, and the year is always read back as 2000 plus its last
@@ -597,7 +601,7 @@ namespace ServiceUtility.AmadeusRef
             getway.Session.TransactionStatusCode = "Start";
             this.PNRRetrieve(getway, pnr);
 
-            this.IssueTicket(getway);
+            this.IssueTicket(getway).GetAwaiter().GetResult();
             this.PNRRetrieve(getway, pnr);
         }
 
