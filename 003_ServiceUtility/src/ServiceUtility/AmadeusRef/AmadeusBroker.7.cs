@@ -530,10 +530,9 @@ namespace ServiceUtility.AmadeusRef
                     // "XBAG_2" sends "XBAG".
                     AddSSRAncillaryReq.Product[baggageindex].Service.identifier.Code = baggage.Code.Split("_").FirstOrDefault();
                     AddSSRAncillaryReq.Product[baggageindex].Service.identifier.RFIC = baggage.RFIC;
-                    // The passenger reference is read at the same index as the baggage item.
-                    // PassengerNumber therefore needs at least as many entries as SelectedBaggage,
-                    // or the loop throws and nothing is sent.
-                    AddSSRAncillaryReq.Product[baggageindex].Service.customerRefIDs = bookingRequest.PassengerTmt.PassengerNumber[baggageindex] ?? "1";
+                    // The passenger reference is the one of the baggage item's own (0-based)
+                    // passenger; reference "1" is used when PassengerNumber has no such entry.
+                    AddSSRAncillaryReq.Product[baggageindex].Service.customerRefIDs = bookingRequest.PassengerTmt.PassengerNumber.ElementAtOrDefault(baggage.PassengerNumber) ?? "1";
                     AddSSRAncillaryReq.Product[baggageindex].Service.identifier.RFISC = baggage.RFISC;
                     AddSSRAncillaryReq.Product[baggageindex].Service.identifier.bookingMethod = 1;
                     AddSSRAncillaryReq.Product[baggageindex].Service.serviceProvider = new AmadeusBookAndPrice.ProviderType();
