@@ -168,7 +168,7 @@ namespace ServiceUtility.AmadeusRef
                         var tstFreeTextItem = tstItem.tstFreetext.FirstOrDefault(x => !string.IsNullOrEmpty(x.longFreetext) && x.longFreetext.Length > 3);
                         if (tstFreeTextItem != null && tstFreeTextItem.longFreetext.IndexOf(origin) != -1 && tstFreeTextItem.longFreetext.IndexOf(destination) != -1 && tstFreeTextItem.longFreetext.IndexOf("/-" + origin.Trim()) == -1 && tstFreeTextItem.longFreetext.IndexOf("/-" + destination.Trim()) == -1)
                         {
-                            return tstItem.fareBasisInfo.FirstOrDefault().baggageAllowance;
+                            return tstItem.fareBasisInfo?.FirstOrDefault()?.baggageAllowance;
                         }
                     }
                 }
