@@ -177,11 +177,12 @@ namespace ServiceUtility.AmadeusRef
                 }
                 return bookedFlightDetails;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Every exception is reported as sold out, with no logging and no sign-out. The
-                // session opened above may stay open.
-                bookedFlightDetails.SoldOut = true;
+                // Every exception is logged and, unless the PNR was already saved, reported as
+                // sold out. There is no sign-out here, so the session opened above may stay open.
+                _logger.LogError(ex, $"BookFlight => Exception for CRMId : {bookingRequest?.CRMId}, PNR : {bookedFlightDetails.PNR}, IsTicketIssued : {bookedFlightDetails.IsTicketIssued}.");
+                bookedFlightDetails.SoldOut = string.IsNullOrEmpty(bookedFlightDetails.PNR);
                 return bookedFlightDetails;
             }
         }
