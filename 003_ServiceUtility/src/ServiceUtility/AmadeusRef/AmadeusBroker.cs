@@ -191,8 +191,8 @@ namespace ServiceUtility.AmadeusRef
                         }
                         else
                         {
-                            excel.Destination = api.flightDetails.Last().flightInformation.location.First().locationId;
-                            var date = api.flightDetails.LastOrDefault().flightInformation.productDateTime.dateOfDeparture;
+                            excel.Destination = api.flightDetails.First().flightInformation.location.First().locationId;
+                            var date = api.flightDetails.First().flightInformation.productDateTime.dateOfDeparture;
                             excel.ReturnDate = date.Trim().Substring(0, 2) + "/" + date.Trim().Substring(2, 2) + "/" + date.Trim().Substring(4, 2);
 
                         }
