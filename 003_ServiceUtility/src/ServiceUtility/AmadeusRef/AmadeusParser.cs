@@ -1043,10 +1043,9 @@ namespace ServiceUtility.AmadeusRef
                 {
 
                     var blockedAirlines = new List<string>() { "B6" };
-                    // A contract is kept if at least one of its flights has neither a marketing
-                    // nor an operating carrier in the blocked list. Contracts made entirely of
-                    // blocked-carrier flights are removed.
-                    ContractList = ContractList.Where(x => x.Trips.SelectMany(f => f.ListOfFlight).Any(a => !blockedAirlines.Contains(a.MarketingCarrier) && !blockedAirlines.Contains(a.OperatingCarrier))).ToList();
+                    // A contract is kept only if none of its flights has a marketing or an
+                    // operating carrier in the blocked list.
+                    ContractList = ContractList.Where(x => x.Trips.SelectMany(f => f.ListOfFlight).All(a => !blockedAirlines.Contains(a.MarketingCarrier) && !blockedAirlines.Contains(a.OperatingCarrier))).ToList();
 
                 }
 
@@ -1109,6 +1108,11 @@ namespace ServiceUtility.AmadeusRef
             }
 
             Contract.FareDetails = new();
+            if (Contract.Trips.Any(t => t.ListOfFlight == null))
+            {
+                Contract.Trips = new();
+                return Contract;
+            }
             string cabinClass = String.Empty;
             foreach (var item in recommandation.paxFareProduct)
             {
