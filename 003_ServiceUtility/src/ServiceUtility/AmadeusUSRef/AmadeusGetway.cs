@@ -241,9 +241,9 @@ namespace ServiceUtility.AmadeusUSRef
         {
             string prefix = "oas";
             DateTime tst = DateTime.UtcNow;
-            // Gives 24 characters, such as 2020-01-31T09:05:07:123Z. The same string is both
+            // Gives 24 characters, such as 2020-01-31T09:05:07.123Z. The same string is both
             // hashed and sent, so any change to the format is carried into both places together.
-            string stringTsUtc = tst.ToString("yyyy-MM-dd'T'HH:mm:ss:fff'Z'");
+            string stringTsUtc = tst.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'", System.Globalization.CultureInfo.InvariantCulture);
             // A new GUID per write keeps each token's nonce distinct. Its 36-character text is
             // taken as ASCII bytes and Base64-encoded to 48 characters.
             string nonce = Guid.NewGuid().ToString();
