@@ -470,9 +470,9 @@ namespace ServiceUtility.AmadeusUSRef
             using (ZalnoVoContext zalnoVoContext = new ZalnoVoContext())
             {
                 List<string> blockedAirlines = zalnoVoContext.BlokedAirlines.Select(x => x.AirlineCode).ToList();
-                // A contract survives if any single flight uses no blocked carrier. The blocked
+                // A contract survives only if no flight uses a blocked carrier. The blocked
                 // list is read from the database on every call.
-                contracts = contracts.Where(x => x.Trips.SelectMany(f => f.ListOfFlight).Any(a => !blockedAirlines.Contains(a.MarketingCarrier) && !blockedAirlines.Contains(a.OperatingCarrier))).ToList();
+                contracts = contracts.Where(x => x.Trips.SelectMany(f => f.ListOfFlight).All(a => !blockedAirlines.Contains(a.MarketingCarrier) && !blockedAirlines.Contains(a.OperatingCarrier))).ToList();
             }
             return contracts;
         }
@@ -777,10 +777,10 @@ namespace ServiceUtility.AmadeusUSRef
                 using (ZalnoVoContext zalnoVoContext = new ZalnoVoContext())
                 {
                     List<string> blockedAirlines = zalnoVoContext.BlokedAirlines.Select(x => x.AirlineCode).ToList();
-                    // A contract is kept if at least one of its flights has neither a blocked
-                    // marketing carrier nor a blocked operating carrier. A contract is only
-                    // removed when every flight is blocked.
-                    contracts = contracts.Where(x => x.Trips.SelectMany(f => f.ListOfFlight).Any(a => !blockedAirlines.Contains(a.MarketingCarrier) && !blockedAirlines.Contains(a.OperatingCarrier))).ToList();
+                    // A contract is kept only if every one of its flights has neither a blocked
+                    // marketing carrier nor a blocked operating carrier. A contract is
+                    // removed when any flight is blocked.
+                    contracts = contracts.Where(x => x.Trips.SelectMany(f => f.ListOfFlight).All(a => !blockedAirlines.Contains(a.MarketingCarrier) && !blockedAirlines.Contains(a.OperatingCarrier))).ToList();
                 }
                 return contracts;
             }
@@ -995,9 +995,9 @@ namespace ServiceUtility.AmadeusUSRef
             DateTime returnDate = DateTime.MinValue;
             if (contract.Trips != null && contract.Trips.Count > 1)
             {
-                // returnDate is taken from the first flight of the first trip. It stays
+                // returnDate is taken from the first flight of the second trip. It stays
                 // DateTime.MinValue for one-way contracts.
-                string rtrndate = contract.Trips[0].ListOfFlight[0].DepartureDate;
+                string rtrndate = contract.Trips[1].ListOfFlight[0].DepartureDate;
                 returnDate = DateTime.ParseExact(rtrndate.Trim().Substring(0, 2) + "/" + rtrndate.Trim().Substring(2, 2) + "/" + rtrndate.Trim().Substring(4, 2), "dd/MM/yy", System.Globalization.CultureInfo.InvariantCulture);
             }
             if (rules != null && rules.Count > 0)
