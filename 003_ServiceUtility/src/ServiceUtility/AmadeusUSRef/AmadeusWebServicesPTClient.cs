@@ -348,7 +348,7 @@ public class AmadeusWebServicesPTClient : System.ServiceModel.ClientBase<Amadeus
             System.ServiceModel.Channels.TextMessageEncodingBindingElement textBindingElement = new System.ServiceModel.Channels.TextMessageEncodingBindingElement();
             textBindingElement.MessageVersion = System.ServiceModel.Channels.MessageVersion.CreateVersion(System.ServiceModel.EnvelopeVersion.Soap11, System.ServiceModel.Channels.AddressingVersion.WSAddressing10);
             result.Elements.Add(textBindingElement);
-            System.ServiceModel.Channels.HttpTransportBindingElement httpBindingElement = new System.ServiceModel.Channels.HttpTransportBindingElement();
+            System.ServiceModel.Channels.HttpTransportBindingElement httpBindingElement = new System.ServiceModel.Channels.HttpsTransportBindingElement();
             httpBindingElement.AllowCookies = true;
             httpBindingElement.MaxBufferSize = int.MaxValue;
             httpBindingElement.MaxReceivedMessageSize = 2147483647;
