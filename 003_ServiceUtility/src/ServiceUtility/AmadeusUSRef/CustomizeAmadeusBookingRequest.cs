@@ -44,7 +44,7 @@ namespace ServiceUtility.AmadeusUSRef
             if (index > 0) request.Headers.RemoveAt(index);
             
             index = request.Headers.FindHeader("Action", "http://www.w3.org/2005/08/addressing");
-            if (index > 0) request.Headers.RemoveAt(index);
+            if (index >= 0) request.Headers.RemoveAt(index);
 
             index = request.Headers.FindHeader("ReplyTo", "http://www.w3.org/2005/08/addressing");
             if (index > 0) request.Headers.RemoveAt(index);
@@ -62,7 +62,7 @@ namespace ServiceUtility.AmadeusUSRef
 
             // The hosted-user header is removed for every action except the five listed below.
             index = request.Headers.FindHeader("AMA_SecurityHostedUser", "http://xml.amadeus.com/2010/06/Security_v1");
-            if (Action_ != "http://webservices.amadeus.com/TIPNRQ_18_1_1A" && Action_ != "http://webservices.amadeus.com/TTKTIQ_15_1_1A"
+            if (index >= 0 && Action_ != "http://webservices.amadeus.com/TIPNRQ_18_1_1A" && Action_ != "http://webservices.amadeus.com/TTKTIQ_15_1_1A"
                 && Action_ != "http://webservices.amadeus.com/FARQNQ_07_1_1A"
                 && Action_ != "http://webservices.amadeus.com/ITAREQ_05_2_IA"
                 && Action_ != "http://webservices.amadeus.com/PNRRET_17_1_1A")
