@@ -52,7 +52,7 @@ namespace ServiceUtility.AmadeusUSRef
 
             removeIndex = request.Headers.FindHeader("Action", "http://www.w3.org/2005/08/addressing");
 
-            if (removeIndex > 0)
+            if (removeIndex >= 0)
             {
                 request.Headers.RemoveAt(removeIndex);
             }
