@@ -66,9 +66,8 @@ namespace ServiceUtility.DTO
                 dateStr = dateStr.Substring(2);
             }
 
-            // The year in the input is never used; the current local year replaces it.
-            var currentDate = DateTime.Now;
-            var year = currentDate.Year;
+            // The two-digit year in the input is expanded to a four-digit year.
+            var year = System.Globalization.CultureInfo.InvariantCulture.Calendar.ToFourDigitYear(int.Parse(dateStr.Substring(0, 2)));
           
             // From "240315" and "1430" this gives month 03, day 15, 14:30. Non-digit text makes
             // int.Parse throw FormatException.
