@@ -272,15 +272,22 @@ namespace ServiceUtility.Helpers
                     amadeusContracts.AddRange(tFcontracts);
                 }
             }
-            // Logging runs on a separate thread so the response does not wait for it. The same
-            // list is also returned to the caller, so changes the caller makes afterwards can
-            // reach the log.
+            // Logging runs on a separate thread so the response does not wait for it. It logs a
+            // copy of the list, so changes the caller makes to the returned list do not reach it.
             if (_isSaveSearchLogs)
             {
+                var contractsToLog = amadeusContracts.ToList();
                 //Create new Thread 
                 var saveMergedSearchLogs = new Thread(() =>
                 {
-                    SaveMergedSearchLogs(searchRequest, amadeusContracts);
+                    try
+                    {
+                        SaveMergedSearchLogs(searchRequest, contractsToLog);
+                    }
+                    catch (Exception ex)
+                    {
+                        _logger.LogError("Error in SaveMergedSearchLogs: " + ex.Message);
+                    }
                 });
 
                 //start the Save Merged search Logs Thread
@@ -901,9 +908,9 @@ namespace ServiceUtility.Helpers
                         }
                         break;
                     }
-                    // A mismatch on any flight ends the scan of the second list for this offer, so
-                    // later second-list offers are never compared with it.
-                    if (isBreak) { break; }
+                    // A mismatch on any flight moves on to the next second-list offer, so later
+                    // second-list offers are still compared with it.
+                    if (isBreak) { continue; }
                 }
             }
 
