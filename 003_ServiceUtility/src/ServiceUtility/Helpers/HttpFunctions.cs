@@ -40,7 +40,11 @@ namespace ServiceUtility.Helpers
                     break;
             }
 
-            return JsonConvert.DeserializeObject<string>(await response.Result.Content.ReadAsStringAsync());
+            using (httpClient)
+            using (var httpResponse = response.Result)
+            {
+                return JsonConvert.DeserializeObject<string>(await httpResponse.Content.ReadAsStringAsync());
+            }
         }
         #endregion
     }
