@@ -494,6 +494,7 @@ namespace ServiceUtility.Kiwi
                             bookingResponse.IsBookingError = true;
                             bookingResponse.SessionId = kiwiResponse.SessionId;
                             bookingResponse.Error = kiwiResponse.KiwiError.Message;
+                            bookingResponse.Contract = request.Contract;
 
                             ParseCheckFlightContracts(kiwiResponse, bookingResponse.Contract);
                             return (bookingResponse, kiwiResponse);
@@ -1194,15 +1195,15 @@ namespace ServiceUtility.Kiwi
         {
             int adultMinAge = checkFlightResponse.PassengerCategoryThresholds.Adult ?? 12;
             int childMinAge = checkFlightResponse.PassengerCategoryThresholds.Child ?? 2;
-            if (paxAge > adultMinAge)
+            if (paxAge >= adultMinAge)
             {
                 return PassengerGroupEnum.Adult.ToEnumDescription();
             }
-            else if (paxAge > childMinAge && paxAge <= adultMinAge)
+            else if (paxAge >= childMinAge && paxAge < adultMinAge)
             {
                 return PassengerGroupEnum.Child.ToEnumDescription();
             }
-            else if (paxAge <= childMinAge)
+            else if (paxAge < childMinAge)
             {
                 return PassengerGroupEnum.Infant.ToEnumDescription();
             }
