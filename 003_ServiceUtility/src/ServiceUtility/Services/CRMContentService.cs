@@ -724,8 +724,10 @@ namespace ServiceUtility.Services
                 payment.PaymentGateway = gateWayType;
                 payment.PaymentStatus = PaymentStatus.Pending.ToString();
 
-                if (await db.PaymentTransactions.FirstOrDefaultAsync(x => x.BookingId == payment.BookingId) != null)
+                var existingPayment = await db.PaymentTransactions.AsNoTracking().FirstOrDefaultAsync(x => x.BookingId == payment.BookingId);
+                if (existingPayment != null)
                 {
+                    payment.Id = existingPayment.Id;
                     db.PaymentTransactions.Update(payment);
                     await db.SaveChangesAsync();
                     return;
@@ -733,9 +735,9 @@ namespace ServiceUtility.Services
                 db.PaymentTransactions.Add(payment);
                 await db.SaveChangesAsync();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                throw;
+                _logger.LogError("SavePaymentHistory => Error in saving payment history => " + ex.Message + " -- " + ex.StackTrace);
             }
         }
 
