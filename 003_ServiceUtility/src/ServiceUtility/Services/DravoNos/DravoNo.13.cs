@@ -167,9 +167,11 @@ namespace ServiceUtility.Services.DravoNos
                 #endregion
 
                 #region #3 Assign Seats to the other segments
+                if (sellResponse.Booking.Journeys.Length > 1 && sellResponse.Booking.Journeys[1].ListOfSegment.Length > 1)
+                    seatAssignmentsRequest.SeatAssignments = seatAssignmentsRequest.SeatAssignments.Concat(new SyvoVan.SegmentSeat[atr.Seats.Length]).ToArray();
                 for (var i = 1; i <= atr.Seats.Length; i++)
                 {
-                    int ii = i - 1;
+                    int ii = i - 1 + atr.Seats.Length;
 
                     if (sellResponse.Booking.Journeys.Length > 1)
                     {
@@ -187,7 +189,7 @@ namespace ServiceUtility.Services.DravoNos
 
                             seatAssignmentsRequest.SeatAssignments[ii].PassengerNumber = Convert.ToString(i);
 
-                            seatAssignmentsRequest.SeatAssignments[ii].UnitDesignator = atr.Seats[ii].SeatNumber;
+                            seatAssignmentsRequest.SeatAssignments[ii].UnitDesignator = atr.Seats[i - 1].SeatNumber;
 
                             seatAssignmentsRequest.SeatAssignments[ii].SegmentKey = sellResponse.Booking.Journeys[1].ListOfSegment[0].SegmentKey;
 
@@ -209,7 +211,7 @@ namespace ServiceUtility.Services.DravoNos
                 #region #4 initialize the necessary variable with the right values
                 for (int y = 0; y < seatAssignmentsRequest.SeatAssignments.Length; y++)
                 {
-                    seatAssignmentsRequest.SeatAssignments[y].PassengerNumber = Convert.ToString(y + 1);
+                    seatAssignmentsRequest.SeatAssignments[y].PassengerNumber = Convert.ToString(y % atr.Seats.Length + 1);
                     seatAssignmentsRequest.SeatAssignments[y].UnitDesignatorSpecified = true;
                     seatAssignmentsRequest.SeatAssignments[y].ActionSpecified = true;
                     seatAssignmentsRequest.SeatAssignments[y].Action = SyvoVan.SeatSelectAction.AssignSeat;
@@ -415,14 +417,15 @@ namespace ServiceUtility.Services.DravoNos
                     }
                 } 
 
-                response = new BookedFlightDetails
-                {
-                    BookingId = id,
-                    HasError = false,
-                    PNR = getBookingResponse.Booking.RecordLocator,
-                    Status = BookingStatus.Issued.DisplayName(),
-                    ErrorMessage = null
-                };
+                if (response.BookingId == null)
+                    response = new BookedFlightDetails
+                    {
+                        BookingId = id,
+                        HasError = false,
+                        PNR = getBookingResponse.Booking.RecordLocator,
+                        Status = BookingStatus.Issued.DisplayName(),
+                        ErrorMessage = null
+                    };
             }
             else
             {
