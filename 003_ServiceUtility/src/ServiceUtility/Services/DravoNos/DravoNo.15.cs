@@ -38,6 +38,7 @@ namespace ServiceUtility.Services.DravoNos
                                 Trip trip = new Trip();
                                 double TotalFlightTime = 0;
                                 contract.FareDetails = new List<PaxPricedetail>();
+                                bool baseFareFound = true;
                                 foreach(var segment in AvailableJourney.AvailableSegment)
                                 {
                                     trip.Bound = BoundType.OUTBOUND;
@@ -57,10 +58,9 @@ namespace ServiceUtility.Services.DravoNos
                                     // the catch, emptying the whole result.
                                     if (segment.AvailableFares.Length > 0 && response.GetTripAvailabilityVer2Response.Fares.Length >= segment.AvailableFares[0].FareIndex)
                                     {
-                                        // If every fare on the segment is class J or O, this empty
-                                        // Fare stays in use. Its FareSellKey is then empty and its
-                                        // PaxFares are whatever a new Fare holds.
-                                        var HighLowFare = new IndigoSTG.Fare();
+                                        // If every fare on the segment is class J or O, the journey
+                                        // is not offered.
+                                        IndigoSTG.Fare HighLowFare = null;
                                         foreach(var Fare in segment.AvailableFares)
                                         {
                                             var availableFare = response.GetTripAvailabilityVer2Response.Fares[Fare.FareIndex];
@@ -69,6 +69,11 @@ namespace ServiceUtility.Services.DravoNos
                                                 HighLowFare = availableFare;
                                                 break;
                                             }
+                                        }
+                                        if (HighLowFare == null)
+                                        {
+                                            baseFareFound = false;
+                                            break;
                                         }
                                         // The first segment's key is stored alone and later
                                         // segments are appended after "^". With two segments keyed
@@ -127,10 +132,10 @@ namespace ServiceUtility.Services.DravoNos
                                             }
                                         }
                                         var TotalFare = contract.FareDetails.Sum(x => x.TotalFareAmount);
-                                        // First throws when no ADULT row exists, for example when
-                                        // the fare carries only CHD pax fares. The exception lands
-                                        // in the catch and empties the whole result.
-                                        var AdultCount = contract.FareDetails.First(x => x.PaxType == PaxType.ADULT).NOOFPax;
+                                        // When no ADULT row exists, for example when the fare
+                                        // carries only CHD pax fares, the requested adult count is
+                                        // used.
+                                        var AdultCount = contract.FareDetails.Any(x => x.PaxType == PaxType.ADULT) ? contract.FareDetails.First(x => x.PaxType == PaxType.ADULT).NOOFPax : Adults;
                                         int ChildCount = 0;
                                         if (contract.FareDetails.Any(x => x.PaxType == PaxType.CHILD))
                                         {
@@ -361,7 +366,7 @@ namespace ServiceUtility.Services.DravoNos
                                 }
                                 // Contracts priced at zero are dropped. This includes the case
                                 // where no segment passed the fare-index check.
-                                if (contract.TotalPrice > 0)
+                                if (contract.TotalPrice > 0 && baseFareFound)
                                 {
                                     AllContracts.Add(contract);
                                 }
