@@ -46,6 +46,7 @@ namespace ServiceUtility.Services.DravoNos
                                 // legs, and layovers are added later.
                                 double tripTime = 0.0;
                                 contractResult.FareDetails = new List<PaxPricedetail>();
+                                bool baseFareFound = true;
                                 foreach (AvailableSegment journeySegment in journeyDate.AvailableSegment)
                                 {
                                     // Every trip is marked OUTBOUND, including when the journey
@@ -70,10 +71,10 @@ namespace ServiceUtility.Services.DravoNos
                                     // against the Fares array length.
                                     if (journeySegment.AvailableFares.Length > 0 && response.GetTripAvailabilityVer2Response.Fares.Length >= journeySegment.AvailableFares[0].FareIndex)
                                     {
-                                        Fare fareDetails = new Fare();
+                                        Fare fareDetails = null;
                                         // The base fare is the first fare whose class is neither J
-                                        // nor O. If every fare is J or O, fareDetails stays an
-                                        // empty new Fare.
+                                        // nor O. If every fare is J or O, the journey is not
+                                        // offered.
                                         foreach (var af in journeySegment.AvailableFares)
                                         {
                                             var fare = response.GetTripAvailabilityVer2Response.Fares[af.FareIndex];
@@ -82,6 +83,12 @@ namespace ServiceUtility.Services.DravoNos
                                                 fareDetails = fare;
                                                 break;
                                             }
+                                        }
+
+                                        if (fareDetails == null)
+                                        {
+                                            baseFareFound = false;
+                                            break;
                                         }
 
                                         // The first segment sets FareSellKey and later segments
@@ -148,9 +155,10 @@ namespace ServiceUtility.Services.DravoNos
                                         // read so far. It is recomputed on each segment, so the
                                         // final value covers the whole journey.
                                         decimal fareDetailTotalAmount = contractResult.FareDetails.Sum(x => x.TotalFareAmount);
-                                        // First() requires an ADULT entry. Without one it throws,
-                                        // and the whole call returns an empty list.
-                                        int noOfAdults = contractResult.FareDetails.First(x => x.PaxType == PaxType.ADULT).NOOFPax;
+                                        // When no ADULT entry exists, for example when the fare
+                                        // carries only CHD pax fares, the requested adult count is
+                                        // used.
+                                        int noOfAdults = contractResult.FareDetails.Any(x => x.PaxType == PaxType.ADULT) ? contractResult.FareDetails.First(x => x.PaxType == PaxType.ADULT).NOOFPax : Adults;
                                         int noOfChildrens = 0;
                                         if (contractResult.FareDetails.Any(x => x.PaxType == PaxType.CHILD))
                                         {
@@ -366,7 +374,7 @@ namespace ServiceUtility.Services.DravoNos
                                 }
 
                                 // Offers whose total is zero are dropped.
-                                if (contractResult.TotalPrice > 0)
+                                if (contractResult.TotalPrice > 0 && baseFareFound)
                                 {
                                     // The fee is charged per non-infant passenger: 241 each when
                                     // PortalId is 50, otherwise 10. For example, 2 adults and 1
