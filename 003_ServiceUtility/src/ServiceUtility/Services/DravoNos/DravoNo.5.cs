@@ -110,8 +110,10 @@ namespace ServiceUtility.Services.DravoNos
             List<Contract> selectedRPH = pricedItineraries.Where(x => x.Trips[0].ListOfFlight[0].FromCode == _asd.Segments[0].FromCode).OrderBy(x => x.TotalPrice).ToList();
             var availableKeys = (pricedItineraries.Select(x => x.JourneySellKey)).ToList();
             // Only itineraries whose first trip has more than one flight survive. If no connecting
-            // itinerary is offered, selectedRPH is empty and the [0] index below throws.
+            // itinerary is offered, selectedRPH is empty and an empty list is returned.
             selectedRPH = selectedRPH.Where(x => x.Trips[0].ListOfFlight.Count > 1).ToList();
+            if (selectedRPH.Count == 0)
+                return new List<Contract>();
 
             //***Sell SSR ***
             PriceIntineraryRequestModel commonRequest = new PriceIntineraryRequestModel
@@ -247,9 +249,11 @@ namespace ServiceUtility.Services.DravoNos
             // A null search context is passed here, where the other flow passes _asd. Parsing
             // therefore runs without the search details.
             var parsedResult = await ParseResponse(response, _asd.NoOfAdult, _asd.Child, 0, null);
-            // If nothing departs from the first requested station, this list is empty and indexing
-            // [0] below throws.
+            // If nothing departs from the first requested station, this list is empty and an empty
+            // list is returned.
             List<Contract> selectedRPH = parsedResult.Where(x => x.Trips[0].ListOfFlight[0].FromCode == _asd.Segments[0].FromCode).OrderBy(x => x.TotalPrice).ToList();
+            if (selectedRPH.Count == 0)
+                return new List<Contract>();
 
             PriceIntineraryRequestModel commonRequest = new PriceIntineraryRequestModel
             {
