@@ -373,12 +373,10 @@ namespace ServiceUtility.Services.DravoNos
                         int indexer = 0;
                         foreach (var pass in passangers)
                         {
-                            // Only adults that take an infant increment indexer. So
-                            // PassengerNumber is a count among those adults, not the number given
-                            // to the adult in UpdateBookingPassangers. The two match only when
-                            // adults come first in the list. For example, for [Child, Adult,
-                            // Infant], this code sends passenger 0, while the update gave the
-                            // adult number 1.
+                            // Every non-infant increments indexer. So PassengerNumber is the
+                            // position among non-infants, the same number given to the adult in
+                            // UpdateBookingPassangers. For example, for [Child, Adult, Infant],
+                            // this code sends passenger 1, as the update gave the adult number 1.
                             if (infantCount < paxCount && pass.paxType == PaxType.ADULT)
                             {
                                 sellRequest.SellRequestData.SellSSR.SSRRequest.SegmentSSRRequests[indexCounter].PaxSSRs[innerCounter] = new PaxSSR();
@@ -397,8 +395,11 @@ namespace ServiceUtility.Services.DravoNos
                                 {
                                     infantCount++;
                                 }
-                                indexer++;
                                 innerCounter++;
+                            }
+                            if (pass.paxType != PaxType.INFANTONLAP)
+                            {
+                                indexer++;
                             }
                         }
                     }
