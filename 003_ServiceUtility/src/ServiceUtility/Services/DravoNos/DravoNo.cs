@@ -276,8 +276,11 @@ namespace ServiceUtility.Services.DravoNos
                                     {
                                             availedReturnFlight.Add(edge.JourneySellKey);
                                             item.ReturnJourneySellKey = edge.JourneySellKey;
+                                            item.ReturnFareSellKey = edge.FareSellKey;
                                             item.TotalPrice += edge.TotalPrice;
                                             item.ServiceFee += edge.ServiceFee;
+                                            item.OfferedPrice = item.OfferedPrice + edge.TotalPrice;
+                                            item.OffValue = item.OffValue + edge.OffValue;
                                             foreach (PaxPricedetail detail in item.FareDetails)
                                             {
                                                 var paxfare = edge.FareDetails.FirstOrDefault(x => x.PaxType == detail.PaxType);
@@ -287,6 +290,31 @@ namespace ServiceUtility.Services.DravoNos
                                                     detail.TotalTaxAmount = detail.TotalTaxAmount + paxfare.TotalTaxAmount;
                                                 }
                                             }
+                                        //Set Price against product class
+                                        foreach (var productClass in new[] { "J", "O" })
+                                        {
+                                            var currentFare = item.Fares.FirstOrDefault(x => x.ProductClass == productClass);
+                                            var edgeFare = edge.Fares.FirstOrDefault(x => x.ProductClass == productClass);
+                                            if (currentFare != null && edgeFare != null)
+                                            {
+                                                currentFare.Price = currentFare.Price + edgeFare.Price;
+                                                foreach (var detail in currentFare.FareDetails)
+                                                {
+                                                    var returnFareDetail = edgeFare.FareDetails.FirstOrDefault(x => x.PaxType == detail.PaxType);
+                                                    if (returnFareDetail != null)
+                                                    {
+                                                        detail.TotalFareAmount = detail.TotalFareAmount + HelperFunctions.EnsureDecimalFormat(returnFareDetail.TotalFareAmount.ToString());
+                                                        detail.TotalTaxAmount = detail.TotalTaxAmount + HelperFunctions.EnsureDecimalFormat(returnFareDetail.TotalTaxAmount.ToString());
+                                                    }
+                                                }
+                                            }
+                                        }
+                                        var otherFare = item.Fares.FirstOrDefault(x => x.ProductClass != "O" && x.ProductClass != "J");
+                                        var otherEdgeFare = edge.Fares.FirstOrDefault(x => x.ProductClass != "O" && x.ProductClass != "J");
+                                        if (otherFare != null && otherEdgeFare != null)
+                                        {
+                                            otherFare.Price = otherFare.Price + otherEdgeFare.Price;
+                                        }
                                         item.Trips.Add(edge.Trips.First());
                                     }
                                 }
