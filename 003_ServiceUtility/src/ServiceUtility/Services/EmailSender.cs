@@ -49,8 +49,8 @@ namespace ServiceUtility.Services
 
 
         /// <summary>
-        /// This overload sends from FromEmail. The one below sends from the SMTP user name and
-        /// copies that name on CC. A call that passes only the first two or three arguments matches
+        /// This overload sends from FromEmail. The one below also sends from FromEmail and
+        /// copies that address on CC. A call that passes only the first two or three arguments matches
         /// both overloads, so it needs named arguments to compile.
         /// </summary>
         public void SendMail(string Recepint, string MailText, byte[] Attachment_ = null, string Subject = null)
@@ -141,8 +141,8 @@ namespace ServiceUtility.Services
                 // Body Encodings.
                 _mailmsg.BodyEncoding = Encoding.UTF8;
                 //recepent email address.
-                _mailmsg.From = new MailAddress(emailSender);
-                _mailmsg.CC.Add(emailSender);
+                _mailmsg.From = new MailAddress(FromEmail);
+                _mailmsg.CC.Add(FromEmail);
                 _mailmsg.Priority = MailPriority.High;
 
                 foreach (var item in Recepint.Split(','))
