@@ -42,12 +42,12 @@ namespace ServiceUtility.Services
 				CreateIfMissing(string.Format(fileLoc));
 				// Write-once: if this period's file already exists, the message is dropped and the
 				// cached response stays until the next period starts.
-				if (!File.Exists(string.Format("{0}\\{1}", fileLoc, (strFileName + DateTime.Now.ToString("_yyyy_MM") + "_" + day.ToString() + PortalID.ToString() + for_ + ".json"))))
+				if (!File.Exists(string.Format("{0}\\{1}", fileLoc, (strFileName + DateTime.Now.ToString("_yyyy_MM") + "_" + day.ToString() + "_" + PortalID.ToString() + for_ + ".json"))))
 				{
-					// The name joins period, portal and suffix with no separator, e.g.
-					// AppLog_2024_05_11 + "7" + for_ + ".json", so portal 1 with suffix "7x" and
+					// The name joins portal and suffix with no separator, e.g.
+					// AppLog_2024_05_11_ + "7" + for_ + ".json", so portal 1 with suffix "7x" and
 					// portal 17 with suffix "x" give the same name.
-					FileStream fs = new FileStream(string.Format("{0}\\{1}", fileLoc, (strFileName + DateTime.Now.ToString("_yyyy_MM") + "_" + day.ToString() + PortalID.ToString() + for_ + ".json")), FileMode.Create, FileAccess.Write);
+					FileStream fs = new FileStream(string.Format("{0}\\{1}", fileLoc, (strFileName + DateTime.Now.ToString("_yyyy_MM") + "_" + day.ToString() + "_" + PortalID.ToString() + for_ + ".json")), FileMode.Create, FileAccess.Write);
 					StreamWriter m_streamWriter = new StreamWriter(fs);
 					m_streamWriter.WriteLine(text);
 					m_streamWriter.Close();
@@ -151,7 +151,7 @@ namespace ServiceUtility.Services
 					day = 21;
 				}
 
-				FileStream fs = File.Open(string.Format("{0}\\{1}", fileLoc, (strFileName + DateTime.Now.ToString("_yyyy_MM") + "_" + day.ToString() + PortalID.ToString() + for_ + ".json")), FileMode.Open, FileAccess.ReadWrite);
+				FileStream fs = File.Open(string.Format("{0}\\{1}", fileLoc, (strFileName + DateTime.Now.ToString("_yyyy_MM") + "_" + day.ToString() + "_" + PortalID.ToString() + for_ + ".json")), FileMode.Open, FileAccess.ReadWrite);
 				StreamReader sr = new StreamReader(fs);
 				var result = sr.ReadToEnd();
 				dealJSON = result;
