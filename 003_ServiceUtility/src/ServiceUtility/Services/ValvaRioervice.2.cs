@@ -147,15 +147,18 @@ namespace ServiceUtility.Services
 
                     // Tracking fields such as UTM source and term, referrer, client IP, browser,
                     // device and search id are copied from the booking request.
-                    payment.UTM_Source = request.UTM_Source;
-                    payment.UTM_Term = request.UTM_Term;
-                    payment.Referer = request.Referer;
-                    // The booking id is taken from the request's CRMId.
-                    payment.BookingId = request.CRMId;
-                    payment.User_Ip = request.User_Ip;
-                    payment.Browser = request.Browser;
-                    payment.Device = request.Device;
-                    payment.SearchId = request.SearchId;
+                    if (request != null)
+                    {
+                        payment.UTM_Source = request.UTM_Source;
+                        payment.UTM_Term = request.UTM_Term;
+                        payment.Referer = request.Referer;
+                        // The booking id is taken from the request's CRMId.
+                        payment.BookingId = request.CRMId;
+                        payment.User_Ip = request.User_Ip;
+                        payment.Browser = request.Browser;
+                        payment.Device = request.Device;
+                        payment.SearchId = request.SearchId;
+                    }
                     
                     dbContext.BookingPaymentHistory.Add(payment);
                     dbContext.SaveChanges();
