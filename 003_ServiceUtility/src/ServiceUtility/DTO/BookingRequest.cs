@@ -293,6 +293,7 @@ namespace ServiceUtility.DTO
         public long? BookingId { get; set; }
         public string CRMId { get; set; }
         public string IntialBookingStatus { get; set; }
+        public string FinalBookingStatus { get; set; }
         public string PNR { get; set; }
         public PNRType PNRType { get; set; }
         public string BookingReferenceNumber { get; set; }

@@ -170,11 +170,14 @@ namespace ServiceUtility.Services
                                     //Add Return to up trip
                                     if (combinedContract != null && combinedContract.ReturnFlight != null && combinedContract.DepartureFlight != null)
                                     {
-                                        // Only the first return trip is appended, and no check is
-                                        // made here for a trip already carrying the return leg.
+                                        // Only the first return trip is appended, and only when no
+                                        // departure flight is already flagged IsReturnFlight.
                                         // ReturnFlight.Contract is assumed non-null with at least
                                         // one trip; otherwise this throws.
-                                        combinedContract.DepartureFlight.Contract.Trips.Add(combinedContract.ReturnFlight.Contract.Trips.First());
+                                        if (!combinedContract.DepartureFlight.Contract.Trips.SelectMany(x => x.ListOfFlight).Any(f => f.IsReturnFlight == true))
+                                        {
+                                            combinedContract.DepartureFlight.Contract.Trips.Add(combinedContract.ReturnFlight.Contract.Trips.First());
+                                        }
                                     }
                                     // The merged departure contract replaces the stored JSON, so
                                     // the shared BookingRequest deserialisation below sees a
@@ -219,7 +222,7 @@ namespace ServiceUtility.Services
                                     //Add Return to up trip
                                     if (combinedContract != null && combinedContract.ReturnFlight != null && combinedContract.DepartureFlight != null)
                                     {
-                                        // Unlike GetBookingRequest, the return trip is appended
+                                        // As in GetBookingRequest, the return trip is appended
                                         // only when no flight in the departure trips is already
                                         // flagged IsReturnFlight, so a request that already holds
                                         // the return leg is not doubled.
@@ -254,7 +257,7 @@ namespace ServiceUtility.Services
                 details.ServiceFee = request.Contract.ServiceFee;
                 details.BookingId = booking.Id;
                 details.IntialBookingStatus = booking.InitialBookingStatus;
-                booking.FinalBookingStatus = booking.FinalBookingStatus;
+                details.FinalBookingStatus = booking.FinalBookingStatus;
 
                 if (request.Baggage != null && request.Baggage.Price > 0)
                 {
