@@ -125,10 +125,11 @@ namespace BackEnd.Tests
         public async Task RequestedDealsDataForVolaris_keeps_only_its_routes_for_the_portal()
         {
             SearchHistory("ZQE", Row("MEX", 1, 90, "{\"v\":1}").With(r => { r.Origin = "ORD"; r.PortalId = 9002; }),
+                Row("MEX", 1, 60, "{\"v\":4}").With(r => { r.Origin = "ORD"; r.PortalId = 9002; }),
                 Row("JFK", 1, 80, "{\"v\":2}").With(r => { r.Origin = "ORD"; r.PortalId = 9002; }), Row("MEX", 1, 70, "{\"v\":3}").With(r => r.Origin = "ORD"));
 
             var deals = (JArray)await _api.Client().PostJson("api/Flights/RequestedDealsDataForVolaris", new { PortalId = 9002, TakeRecords = 4 }).Json();
-            Assert.Equal(new[] { "{\"v\":1}" }, deals.Select(d => (string)d["contractJSON"]));
+            Assert.Equal(new[] { "{\"v\":4}" }, deals.Select(d => (string)d["contractJSON"]));
         }
 
         [Fact]

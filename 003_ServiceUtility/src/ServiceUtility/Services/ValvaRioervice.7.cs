@@ -83,13 +83,12 @@ namespace ServiceUtility.Services
                         // Odd values round down, so 5 gives two one-way and two round-trip deals.
                         // A value of 1 or 0 yields an empty list. A null TakeRecords throws here.
                         int takeCount = dealRequest.TakeRecords.Value / 2;
-                        // First() keeps whichever row the group happens to list first, not the
-                        // cheapest. Ordering by price is applied only after one row per city pair
-                        // has been chosen.
-                        var oneWayList = oneWayTrips.GroupBy(ds => new { ds.FromCity, ds.ToCity }).Select(g => g.First()).OrderBy(ds => ds.Price).Take(takeCount)
+                        // The cheapest row in each city pair is kept, and the pairs are then
+                        // ordered by price.
+                        var oneWayList = oneWayTrips.GroupBy(ds => new { ds.FromCity, ds.ToCity }).Select(g => g.OrderBy(ds => ds.Price).First()).OrderBy(ds => ds.Price).Take(takeCount)
                              .Select(ds => new DealResponseJSON { ContractJSON = ds.ContractJsonString }).ToList();
 
-                        var roundList = roundTrips.GroupBy(ds => new { ds.FromCity, ds.ToCity }).Select(g => g.First()).OrderBy(ds => ds.Price).Take(takeCount)
+                        var roundList = roundTrips.GroupBy(ds => new { ds.FromCity, ds.ToCity }).Select(g => g.OrderBy(ds => ds.Price).First()).OrderBy(ds => ds.Price).Take(takeCount)
                              .Select(ds => new DealResponseJSON { ContractJSON = ds.ContractJsonString }).ToList();
 
 
