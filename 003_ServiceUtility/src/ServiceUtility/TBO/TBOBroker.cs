@@ -377,7 +377,7 @@ namespace ServiceUtility.TBO
                     booking?.Response?.Results != null &&
                     booking.Response?.Results?.RequiredFieldValidators != null &&
                     (booking.Response?.Results?.RequiredFieldValidators?.IsMealRequired == true ||
-                    (booking.Response?.Results?.RequiredFieldValidators?.IsSeatRequired == true && !departureFlight.Seats.Any()))
+                    (booking.Response?.Results?.RequiredFieldValidators?.IsSeatRequired == true && (departureFlight.Seats == null || !departureFlight.Seats.Any())))
                     )
                 {
                     if (!string.IsNullOrEmpty(departureFlight.BookingId))
@@ -750,8 +750,9 @@ namespace ServiceUtility.TBO
             }
             catch (Exception ex)
             {
-                // On failure this returns null, and the caller in GetAuthentication then reads
-                // .Token from that null.
+                // On failure this returns null, and GetAuthentication then throws an
+                // InvalidOperationException, except in its loop when the session keys were
+                // already written.
                 _logger.LogInformation("Error occured during token generation " + ex.Message + " " + ex.StackTrace);
                 return null;
             }
@@ -781,14 +782,15 @@ namespace ServiceUtility.TBO
             byte[] value;
 
             // This loops until the session holds the expiry key. If GenerateToken fails before
-            // writing the session, the loop calls it again on every pass.
+            // writing it, an InvalidOperationException is thrown instead of looping again.
             while (true)
             {
                 contextAccessor.HttpContext.Session.TryGetValue(_appSettings.SessionKey, out storedTokenId);
                 contextAccessor.HttpContext.Session.TryGetValue(_appSettings.TokenExpireKey, out value);
                 if (value == null)
                 {
-                    await GenerateToken();
+                    if (await GenerateToken() == null && !contextAccessor.HttpContext.Session.TryGetValue(_appSettings.TokenExpireKey, out _))
+                        throw new InvalidOperationException("Unable to generate TBO token.");
                 }
                 else
                 {
@@ -809,6 +811,8 @@ namespace ServiceUtility.TBO
                     return new ValueTuple<string, DateTime>(System.Text.Encoding.UTF8.GetString(storedTokenId), _tokenCreatedTime);
             }
             var tbotoken = await GenerateToken();
+            if (tbotoken == null)
+                throw new InvalidOperationException("Unable to generate TBO token.");
             // The returned time is the old session time, not the creation time of the token just
             // made.
             return new ValueTuple<string, DateTime>(tbotoken.Token, _tokenCreatedTime);
@@ -929,16 +933,16 @@ namespace ServiceUtility.TBO
                 currentFlight.flightCount = flightCount;
                 if (trip.ListOfFlight.Count > 0)
                 {
-                    // The yyyy-MM-dd date loses its dashes and becomes dd/MM/yy, built from the
+                    // A copy of the yyyy-MM-dd date loses its dashes and becomes dd/MM/yy, built from the
                     // last two year digits. This form is parsed, together with HH:mm, to work out
                     // the layover.
-                    currentFlight.DepartureDate = currentFlight.DepartureDate.Replace("-", "");
-                    string dDt = currentFlight.DepartureDate.Trim().Substring(6, 2) + "/" + currentFlight.DepartureDate.Trim().Substring(4, 2) + "/" + currentFlight.DepartureDate.Trim().Substring(2, 2);
+                    string depDate = currentFlight.DepartureDate.Replace("-", "");
+                    string dDt = depDate.Trim().Substring(6, 2) + "/" + depDate.Trim().Substring(4, 2) + "/" + depDate.Trim().Substring(2, 2);
                     string pattern = dDt.Split('/').Last().Length > 2 ? "dd/MM/yyyy" : "dd/MM/yy";
                     DateTime departureDate = DateTime.ParseExact(dDt + " " + currentFlight.DepartureTime.Substring(0, 5), pattern + " HH:mm", System.Globalization.CultureInfo.InvariantCulture);
 
-                    trip.ListOfFlight.Last().ArrivalDate = trip.ListOfFlight.Last().ArrivalDate.Replace("-", "");
-                    string arrDt = trip.ListOfFlight.Last().ArrivalDate.Trim().Substring(6, 2) + "/" + trip.ListOfFlight.Last().ArrivalDate.Trim().Substring(4, 2) + "/" + trip.ListOfFlight.Last().ArrivalDate.Trim().Substring(2, 2);
+                    string arrDate = trip.ListOfFlight.Last().ArrivalDate.Replace("-", "");
+                    string arrDt = arrDate.Trim().Substring(6, 2) + "/" + arrDate.Trim().Substring(4, 2) + "/" + arrDate.Trim().Substring(2, 2);
                     pattern = arrDt.Split('/').Last().Length > 2 ? "dd/MM/yyyy" : "dd/MM/yy";
                     DateTime arrival = DateTime.ParseExact(arrDt + " " + trip.ListOfFlight.Last().ArrivalTime.Substring(0, 5), pattern + " HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                     // The layover is the next departure minus the previous arrival, in minutes. It
