@@ -383,7 +383,7 @@ namespace ServiceUtility.TravelFusion
                 Thread.Sleep(2000);
                 string checkRoutingContent = ProcessCommand(CheckRoutingRequest(routingId), 7, false);
                 var checkRoutingResponseXml = new XmlDocument();
-                checkRoutingResponseXml.LoadXml(ProcessCommand(checkRoutingContent, -1, false));
+                checkRoutingResponseXml.LoadXml(checkRoutingContent);
                 _logger.LogInformation($"CheckRoutingResponse => {checkRoutingResponseXml.InnerXml}");
                 var serializer = new XmlSerializer(typeof(Models.CheckRoutingResp.CheckRoutingResponse));
                 using (StringReader reader = new StringReader(checkRoutingContent))
@@ -706,6 +706,8 @@ namespace ServiceUtility.TravelFusion
                             }
                         }
 
+                        model.CheckRouting.RouterList.Router = (ResponseModel.Router)new XmlSerializer(typeof(ResponseModel.Router)).Deserialize(new XmlNodeReader(otaItem));
+
                         Contract flight = new Contract(GDS.TravelFusion.ToString());
                         flight.TFRouteID = model.CheckRouting.RoutingId;
                         flight.Trips = new List<Trip>();
@@ -877,7 +879,7 @@ namespace ServiceUtility.TravelFusion
                                             flight.FareDetails.AddRange(list);
                                             contractResponse.Add(flight);
                                         }
-                                        else if (request.TripType == TripType.RoundTrip)
+                                        else if (request.TripType == TripType.RoundTrip && tripIndex < GroupPrice.ReturnList.Return.Count())
                                         {
                                             // Outward and return options are paired by position
                                             // within a group. The n-th outward option is combined
@@ -1131,7 +1133,11 @@ namespace ServiceUtility.TravelFusion
                             var tfResponse = _gDSXMLResponseService.Get(request.Contract.TFRouteID);
                             if (tfResponse != null)
                             {
-                                tfResponse.BookingProcessRequest = processTermRequest;
+                                var storedTermRequest = new XmlDocument();
+                                storedTermRequest.LoadXml(processTermRequest);
+                                var storedCardNode = storedTermRequest.SelectSingleNode("//CreditCard");
+                                storedCardNode?.ParentNode.RemoveChild(storedCardNode);
+                                tfResponse.BookingProcessRequest = storedTermRequest.InnerXml;
                                 if (model.ProcessTerms.Router != null)
                                 {
                                     // Both sides are rounded to whole units, so small differences
@@ -1156,7 +1162,7 @@ namespace ServiceUtility.TravelFusion
                                 _gDSXMLResponseService.Update(tfResponse);
                             }
                         }
-                        _logger.LogInformation($"Expected Price ==> {model.ProcessTerms.Router.GroupList.Group.Price.Amount} <=====> Supplied Price ==> {request.Contract.TotalPrice + request.BaggageTotal.GetValueOrDefault()} ");
+                        _logger.LogInformation($"Expected Price ==> {model.ProcessTerms.Router?.GroupList.Group.Price.Amount} <=====> Supplied Price ==> {request.Contract.TotalPrice + request.BaggageTotal.GetValueOrDefault()} ");
                         if (model.ProcessTerms.Router != null)
                         {
                             // The searched total is the contract price plus any baggage total,
@@ -1217,8 +1223,8 @@ namespace ServiceUtility.TravelFusion
             // ProcessTerms when the prices matched.
             if (!string.IsNullOrWhiteSpace(bookRefNumber))
             {
-                // This contract is the same object as request.Contract, so the two calls below
-                // both act on that one object.
+                // This contract is the same object as request.Contract, so the markup is added
+                // back once, through request.Contract.
                 flightDetail.Contract = request.Contract;
                 flightDetail.Passangers = request.PaymentDetail.Passangers;
                 //Start booking
@@ -1279,7 +1285,6 @@ namespace ServiceUtility.TravelFusion
                         flightDetail.IsBookingError = true;
                         flightDetail.Remarks = checkResponseModel.CheckBooking.Status;
                         _markupHelper.AddMarkupPriceInTotal(request.Contract);
-                        _markupHelper.AddMarkupPriceInTotal(flightDetail.Contract);
                         SaveProcessedBooking(request, flightDetail, bookRefNumber);
                         return flightDetail;
                     }
@@ -1308,7 +1313,6 @@ namespace ServiceUtility.TravelFusion
                 // the booking can be looked up later.
                 flightDetail.BookingReferenceNumber = bookRefNumber;
                 _markupHelper.AddMarkupPriceInTotal(request.Contract);
-                _markupHelper.AddMarkupPriceInTotal(flightDetail.Contract);
                 SaveProcessedBooking(request, flightDetail, bookRefNumber);
             }
             else if (flightDetail.Contract != null)
@@ -1366,9 +1370,9 @@ namespace ServiceUtility.TravelFusion
         }
 
         /// <summary>
-        /// Polls CheckBooking until the status becomes succeeded, waiting 5 minutes between
-        /// attempts. Any other status, including failed, is polled again, so the method returns
-        /// only after success or an exception.
+        /// Polls CheckBooking until the status becomes succeeded or failed, waiting 5 minutes
+        /// between attempts. Any other status is polled again, so the method returns only after
+        /// success, failure or an exception.
         /// </summary>
         public bool PostPollCheckBooking(string loginId, string refNumber)
         {
@@ -1377,7 +1381,7 @@ namespace ServiceUtility.TravelFusion
             {
                 var result = PollCheckBooking(loginId, refNumber);
                 var newStatus = result.CheckBooking.Status.ToLower();
-                if (newStatus == "succeeded")
+                if (newStatus == "succeeded" || newStatus == "failed")
                 {
                     status = newStatus;
                     break;
