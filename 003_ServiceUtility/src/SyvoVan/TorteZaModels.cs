@@ -657,8 +657,8 @@ namespace SyvoVan {
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Signature;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.navitaire.com/WebServices/ServiceContracts/BookingService", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking", IsNullable=true)]
         public GetServiceBundleOffersRequestData GetServiceBundleOffersRequestData;
         
         public GetServiceBundleOffersRequest() {
