@@ -15,6 +15,7 @@ namespace Selletia.GDS.BRB.Helpers
     {
         private readonly BRBAppSettings _apiSettings;
         private readonly ILogger<HttpFunctions> _logger;
+        private static readonly object PortalLock = new object();
         public HttpFunctions(IOptions<BRBAppSettings> appSettings, ILogger<HttpFunctions> logger)
         {
             _apiSettings = appSettings.Value;
@@ -29,18 +30,25 @@ namespace Selletia.GDS.BRB.Helpers
         {
             try
             {
-                // Both environments are switched to the portal before choosing one, so Token
-                // resolves for whichever environment is active.
-                _apiSettings.LiveEnvironment.SetPortal(portalId);
-                _apiSettings.TestEnvironment.SetPortal(portalId);
+                string url;
+                string authToken;
+                lock (PortalLock)
+                {
+                    // Both environments are switched to the portal before choosing one, so Token
+                    // resolves for whichever environment is active.
+                    _apiSettings.LiveEnvironment.SetPortal(portalId);
+                    _apiSettings.TestEnvironment.SetPortal(portalId);
 
-                // IsProduction picks the live or test base URL; requestUrl is concatenated
-                // directly.
-                var toUrl = _apiSettings.IsProduction ? _apiSettings.LiveEnvironment.Url : _apiSettings.TestEnvironment.Url;
+                    // IsProduction picks the live or test base URL; requestUrl is concatenated
+                    // directly.
+                    var toUrl = _apiSettings.IsProduction ? _apiSettings.LiveEnvironment.Url : _apiSettings.TestEnvironment.Url;
 
-                var url = toUrl + requestUrl;
+                    url = toUrl + requestUrl;
 
-                HttpClient httpClient = new HttpClient();
+                    authToken = _apiSettings.IsProduction ? _apiSettings.LiveEnvironment.Token : _apiSettings.TestEnvironment.Token;
+                }
+
+                using HttpClient httpClient = new HttpClient();
 
                 // Responses larger than 1,000,000 bytes fail with an exception that the catch
                 // turns into null.
@@ -48,7 +56,6 @@ namespace Selletia.GDS.BRB.Helpers
 
                 _logger.LogInformation($"Sending BRB request at({url} for IsProduction({_apiSettings.IsProduction}) is \n {request})");
 
-                var authToken = _apiSettings.IsProduction ? _apiSettings.LiveEnvironment.Token : _apiSettings.TestEnvironment.Token;
                 // Only SF, FM and NEO have tokens; any other portal stops here with null.
                 if (string.IsNullOrEmpty(authToken))
                 {
@@ -75,6 +82,8 @@ namespace Selletia.GDS.BRB.Helpers
                         httpResponseMessage = null;
                         break;
                 }
+
+                using var response = httpResponseMessage;
 
                 // The non-success status code is not checked; an error body is returned like a
                 // success body.
