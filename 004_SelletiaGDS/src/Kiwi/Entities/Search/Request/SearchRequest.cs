@@ -157,10 +157,10 @@ namespace Selletia.GDS.Kiwi.Entities.Search.Request
                 var data = prop.GetValue(this);
                 // Null values are skipped, so nullable properties stay out until assigned.
                 // Non-nullable ones such as Adults, Children, Infants and Limit are always sent,
-                // even as 0. Array properties are never sent.
-                if (data != null && prop.PropertyType != typeof(string[]))
+                // even as 0. Array properties are sent as comma-separated lists.
+                if (data != null)
                 {
-                    var newValue = ValidateRequest(prop.Name, data);
+                    var newValue = ValidateRequest(prop.Name, data is string[] values ? string.Join(",", values) : data);
                     if (newValue != null)
                     {
                         // Values go in through their default ToString with no URL encoding. A bool
