@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace Selletia.GDS.Payments.PayU.Models
 {
@@ -118,5 +121,21 @@ namespace Selletia.GDS.Payments.PayU.Models
     {
         [JsonProperty("9416c3e7ffd4b4eb6037")]
         public Detail Detail { get; set; }
+
+        [JsonExtensionData]
+        private IDictionary<string, JToken> _otherDetails;
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            if (Detail == null && _otherDetails != null)
+            {
+                foreach (var entry in _otherDetails.Values)
+                {
+                    Detail = entry.ToObject<Detail>();
+                    break;
+                }
+            }
+        }
     }
 }
