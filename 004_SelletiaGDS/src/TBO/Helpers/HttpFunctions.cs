@@ -34,6 +34,7 @@ namespace Selletia.GDS.TBO.Helpers
             // fixed at 15 seconds, which overrides any timeout passed in.
             if (requiredRetry == true)
             {
+                _client.Dispose();
                 var retryhandler = new RetryHandler(new HttpClientHandler());
                 _client = new HttpClient(retryhandler)
                 {
@@ -62,6 +63,8 @@ namespace Selletia.GDS.TBO.Helpers
             }
             // The whole body is buffered. The client also caps buffered content at 9999999 bytes.
             var byteArray = ReadFully(await response.Content.ReadAsStreamAsync());
+            response.Dispose();
+            _client.Dispose();
             var decompData = Decompress(byteArray);
             // A null result means the body was not gzip, and the raw bytes are used as they are.
             if (decompData != null) byteArray = decompData;
