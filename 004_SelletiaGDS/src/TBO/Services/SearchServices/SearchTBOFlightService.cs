@@ -48,8 +48,9 @@ namespace Selletia.GDS.TBO.Services.SearchServices
                 // the result is null.
                 return JsonConvert.DeserializeObject<SearchRes>(responseData).Response;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                _logger.LogError(ex, "Flight search request failed.");
                 return null;
             }
         }
@@ -67,8 +68,9 @@ namespace Selletia.GDS.TBO.Services.SearchServices
                 _logger.LogInformation(responseData);
                 return JsonConvert.DeserializeObject<FareRuleResponse>(responseData);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                _logger.LogError(ex, "Fare rule request failed.");
                 return null;
             }
         }
