@@ -103,11 +103,11 @@ namespace BackEnd.Tests
         [Fact]
         public async Task RequestedDeals_gives_cheapest_one_way_pairs_then_return_pairs_of_live_future_searches()
         {
-            SearchHistory("ZQB", Row("JFK", 1, 300), Row("LHR", 1, 150), Row("DEL", 1, 500), Row("JFK", 2, 400),
+            SearchHistory("ZQB", Row("JFK", 1, 300), Row("JFK", 1, 100), Row("LHR", 1, 150), Row("DEL", 1, 500), Row("JFK", 2, 400),
                 Row("MIA", 1, 10).With(r => r.Server = "Test"), Row("SFO", 1, 20).With(r => r.DepartureDate = DateTime.Today.AddDays(-3)), Row("LAX", 1, null));
 
             var deals = (JArray)await _api.Client().PostJson("api/Flights/RequestedDeals", new { FromCode = "ZQB", PortalId = 9001, TakeRecords = 4 }).Json();
-            Assert.Equal(new[] { "LHR/1", "JFK/1", "JFK/2" }, deals.Select(d => $"{d["toCode"]}/{d["tripType"]}"));
+            Assert.Equal(new[] { "JFK/1", "LHR/1", "JFK/2" }, deals.Select(d => $"{d["toCode"]}/{d["tripType"]}"));
         }
 
         [Fact]

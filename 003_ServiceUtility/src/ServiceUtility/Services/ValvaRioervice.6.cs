@@ -84,7 +84,7 @@ namespace ServiceUtility.Services
                     // rows in all, and 1 gives none.
                     int itemsPerTripType = dealRequest.TakeRecords.Value / 2;
 
-                    // One row is kept per FromCity/ToCity pair: the first in the group as loaded.
+                    // One row is kept per FromCity/ToCity pair: the cheapest in the group.
                     // Those rows are then sorted by price, and the cheapest itemsPerTripType pairs
                     // are kept.
                     List<DealResponse> domesticDeals = onewayDeals.GroupBy(ds => new
@@ -92,7 +92,7 @@ namespace ServiceUtility.Services
                         ds.FromCity,
                         ds.ToCity
                     })
-                .Select(g => g.First())
+                .Select(g => g.OrderBy(ds => ds.Price).First())
                 .OrderBy(ds => ds.Price)
                 .Take(itemsPerTripType)
                 .Select(ds => new DealResponse
@@ -118,7 +118,7 @@ namespace ServiceUtility.Services
                         ds.FromCity,
                         ds.ToCity
                     })
-                .Select(g => g.First())
+                .Select(g => g.OrderBy(ds => ds.Price).First())
                 .OrderBy(ds => ds.Price)
                 .Take(itemsPerTripType)
                 .Select(ds => new DealResponse
@@ -239,7 +239,7 @@ namespace ServiceUtility.Services
                         ds.FromCity,
                         ds.ToCity
                     })
-                .Select(g => g.First())
+                .Select(g => g.OrderBy(ds => ds.Price).First())
                 .OrderBy(ds => ds.Price)
                 .Take(itemsPerTripType)
                 .Select(ds => new DealResponseJSON
@@ -253,7 +253,7 @@ namespace ServiceUtility.Services
                         ds.FromCity,
                         ds.ToCity
                     })
-                .Select(g => g.First())
+                .Select(g => g.OrderBy(ds => ds.Price).First())
                 .OrderBy(ds => ds.Price)
                 .Take(itemsPerTripType)
                 .Select(ds => new DealResponseJSON
