@@ -30,10 +30,10 @@ namespace Selletia.GDS.Payments.Helpers
             {
                 url = _appSettings.AccountSettings.ProductionUrl;
             }
-            HttpClient httpClient = new HttpClient();
+            using HttpClient httpClient = new HttpClient();
             httpClient.MaxResponseContentBufferSize = 1000000;
             var httpContent = new StringContent(request, Encoding.UTF8, _appSettings.AccountSettings.ContentType);
-            var httpResponse = await httpClient.PostAsync(url, httpContent);
+            using var httpResponse = await httpClient.PostAsync(url, httpContent);
             byte[] result = ReadFully(await httpResponse.Content.ReadAsStreamAsync());
             var resultbuffer = Decompress(result);
             if (resultbuffer == null)
