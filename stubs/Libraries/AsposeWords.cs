@@ -1,5 +1,5 @@
 // Stands in for Aspose.Words (paid, not served here): Document(Stream) over HTML and Document.ToString(SaveFormat.Text),
-// the members the Indigo fare-rules path (003 DravoNo.12.cs) calls. The HTML-to-text work is handed to HtmlAgilityPack.
+// the members the Indigo fare-rules path (003 DravoNo.SeatAvailabilityAndFareRules.cs) calls. The HTML-to-text work is handed to HtmlAgilityPack.
 // No licence is set, so like an unlicensed Aspose.Words the text starts with the evaluation notice.
 using System.IO;
 using System.Text;

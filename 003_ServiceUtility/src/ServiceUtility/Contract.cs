@@ -18,7 +18,7 @@ namespace ServiceUtility
             GDSName = gdsName;
         }
 
-        // Read only by DravoNo.15's duplicate grouping and never set; kept out of the JSON replies.
+        // Read only by DravoNo.BuildContract.cs's duplicate grouping and never set; kept out of the JSON replies.
         [Newtonsoft.Json.JsonIgnore]
         [System.Text.Json.Serialization.JsonIgnore]
         public DateTime? StartDate { get; set; }

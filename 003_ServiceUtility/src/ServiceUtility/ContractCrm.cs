@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 namespace ServiceUtility
 {
     /// <summary>
-    /// The CRM-format fields of a contract, filled only by DravoNo.7's ParseCRMResponse (the pairs-for-booking reply);
+    /// The CRM-format fields of a contract, filled only by DravoNo.CrmSearchPriceAndSell.cs's ParseCRMResponse (the pairs-for-booking reply);
     /// kept out of the JSON replies like the other members no reply carries.
     /// </summary>
     public partial class Contract

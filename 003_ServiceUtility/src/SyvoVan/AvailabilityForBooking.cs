@@ -1,7 +1,7 @@
 namespace SyvoVan {
     using System.Xml.Serialization;
     
-    // The availability reply in its pairs-for-booking form (GetAvailabilityVer2ResponseData), read by DravoNo.7's
+    // The availability reply in its pairs-for-booking form (GetAvailabilityVer2ResponseData), read by DravoNo.CrmSearchPriceAndSell.cs's
     // ParseCRMResponse: schedules of journey pairs, each pair with its journeys (segments with string times, station
     // info and legs) and its fares (fare basis, class, included bags and the per-passenger amounts).
     
