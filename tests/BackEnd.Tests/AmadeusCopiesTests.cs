@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>The other Amadeus proxy copy (issue 8): PNRRetrieveService over ServiceReference1, signed in from ServicesAmadeus.</summary>
+    /// <summary>The other Amadeus proxy copy: PNRRetrieveService over ServiceReference1, signed in from ServicesAmadeus.</summary>
     [Collection("api")]
     public class AmadeusCopiesTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Amadeus search jobs (issue 6): SearchFlights' Amadeus fares, SearchFlightsNew, SearchDummyFlights.</summary>
+    /// <summary>Amadeus search jobs: SearchFlights' Amadeus fares, SearchFlightsNew, SearchDummyFlights.</summary>
     [Collection("api")]
     public class AmadeusSearchTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Flights DB jobs and BaggageAPI (issue 9), through MariaDB; the portal comes from the referer.</summary>
+    /// <summary>Flights DB jobs and BaggageAPI, through MariaDB; the portal comes from the referer.</summary>
     [Collection("api")]
     public class DatabaseJobsTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Indigo jobs (issue 7) over the Navitaire stand-in.</summary>
+    /// <summary>Indigo jobs over the Navitaire stand-in.</summary>
     [Collection("api")]
     public class IndigoTests
     {

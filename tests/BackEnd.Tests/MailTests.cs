@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Mail jobs (issue 12): SendTestEmail (ticket PDF through Chromium) and the daily EmailScheduler reports.</summary>
+    /// <summary>Mail jobs: SendTestEmail (ticket PDF through Chromium) and the daily EmailScheduler reports.</summary>
     [Collection("api")]
     public class MailTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Jobs on fixed outside addresses (issue 13): WhatsApp (WATI, 360dialog), Google Maps, CRM e-ticket, weather.</summary>
+    /// <summary>Jobs on fixed outside addresses: WhatsApp (WATI, 360dialog), Google Maps, CRM e-ticket, weather.</summary>
     [Collection("api")]
     public class MessagesTests
     {

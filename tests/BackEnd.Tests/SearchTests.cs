@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Flights search and Amadeus booking-data jobs (issue 6; the CRM deal insert of issue 13; portal 79 of issue 16).</summary>
+    /// <summary>Flights search and Amadeus booking-data jobs, the CRM deal insert and portal 79's searches.</summary>
     [Collection("api")]
     public class SearchTests
     {

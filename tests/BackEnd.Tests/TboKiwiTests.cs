@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>TBO (sf2, GetFareRules, Check-Balance, GetCalendarFare) and Kiwi (CalendarSearchFlights) jobs (issue 10).</summary>
+    /// <summary>TBO (sf2, GetFareRules, Check-Balance, GetCalendarFare) and Kiwi (CalendarSearchFlights) jobs.</summary>
     [Collection("api")]
     public class TboKiwiTests
     {

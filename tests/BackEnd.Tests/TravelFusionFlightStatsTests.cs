@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>TravelFusion and FlightStats jobs (issue 11).</summary>
+    /// <summary>TravelFusion and FlightStats jobs.</summary>
     [Collection("api")]
     public class TravelFusionFlightStatsTests
     {
