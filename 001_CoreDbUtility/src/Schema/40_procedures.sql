@@ -4,7 +4,7 @@ USE `ValvaRio`;
 
 DELIMITER //
 
--- ValvaRioervice.SaveSearchHistory: CALL SaveSearchHistoryProc(@p_request_json) with the
+-- ValvaRioService.SaveSearchHistory: CALL SaveSearchHistoryProc(@p_request_json) with the
 -- serialized SearchFlightRequest (enums as numbers). Stores one DailySearchHistory row and counts
 -- the search in the portal's DailySearchesReport row of the UTC day.
 CREATE OR REPLACE PROCEDURE `SaveSearchHistoryProc`(IN p_request_json JSON)
@@ -58,7 +58,7 @@ BEGIN
     ON DUPLICATE KEY UPDATE `SearchCounter` = `SearchCounter` + 1;
 END //
 
--- ValvaRioervice.SaveTransaction: the new TransactionID is the first column of the result.
+-- ValvaRioService.SaveTransaction: the new TransactionID is the first column of the result.
 CREATE OR REPLACE PROCEDURE `DTTransactionInsert2`(
     IN PortalID INT, IN FlowType INT, IN EngineID INT, IN TripType INT,
     IN PNR VARCHAR(50), IN PNRType VARCHAR(50), IN PCC VARCHAR(50), IN Supplier VARCHAR(50),
@@ -73,7 +73,7 @@ BEGIN
     SELECT LAST_INSERT_ID() AS TransactionID;
 END //
 
--- ValvaRioervice.SaveFlightDetail: one row per flight of the transaction.
+-- ValvaRioService.SaveFlightDetail: one row per flight of the transaction.
 CREATE OR REPLACE PROCEDURE `DTFlightDetailsInsert`(
     IN TransactionID BIGINT, IN BoundType INT, IN FlightCount INT, IN FlightNumber VARCHAR(20),
     IN FromCode VARCHAR(10), IN ToCode VARCHAR(10), IN FareBasis VARCHAR(50), IN MarketingCarrier VARCHAR(10),
@@ -89,7 +89,7 @@ BEGIN
         EquipmentType, Status, AirlineName);
 END //
 
--- ValvaRioervice.SavePassangersDetail: one row per passenger of the transaction.
+-- ValvaRioService.SavePassangersDetail: one row per passenger of the transaction.
 CREATE OR REPLACE PROCEDURE `DTPassangerDetailInsert3`(
     IN TransactionID BIGINT, IN PaxType VARCHAR(20), IN Title VARCHAR(20), IN FirstName VARCHAR(100),
     IN MiddleName VARCHAR(100), IN LastName VARCHAR(100), IN Gender VARCHAR(20), IN DateOFBirth DATE,
@@ -103,7 +103,7 @@ BEGIN
         TotalTaxAmount, IsPriceIncludeTax, Issuence, MCO, TotalAmount, VisaStatus, NOW());
 END //
 
--- ValvaRioervice.SaveBillingDetail.
+-- ValvaRioService.SaveBillingDetail.
 CREATE OR REPLACE PROCEDURE `BillingDetailsInsert1`(
     IN TransactionID BIGINT, IN Country VARCHAR(100), IN Street VARCHAR(255), IN Zip VARCHAR(20),
     IN City VARCHAR(100), IN State VARCHAR(100), IN ContactNo VARCHAR(50), IN Email VARCHAR(255),
@@ -114,7 +114,7 @@ BEGIN
     VALUES (TransactionID, Country, Street, Zip, City, State, ContactNo, Email, CountryCode);
 END //
 
--- ValvaRioervice.SaveEnquiry: id -1 adds a new enquiry; the enquiry is linked to its transaction.
+-- ValvaRioService.SaveEnquiry: id -1 adds a new enquiry; the enquiry is linked to its transaction.
 CREATE OR REPLACE PROCEDURE `Enquiries_Insert`(
     IN id BIGINT, IN enquiry_id VARCHAR(100), IN user_id INT, IN Assign_by VARCHAR(100), IN PortalID INT,
     IN FlowType INT, IN Source INT, IN TripType INT, IN CustomerName VARCHAR(255), IN Email VARCHAR(255),

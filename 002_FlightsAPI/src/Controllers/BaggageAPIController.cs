@@ -17,9 +17,9 @@ namespace FlightsAPI.Controllers
 	public class BaggageAPIController : ControllerBase
 	{
 		private readonly IMemoryCache _memoryCache;
-		private readonly IValvaRioervice _valvaRioService;
+		private readonly IValvaRioService _valvaRioService;
 
-		public BaggageAPIController(IValvaRioervice valvaRioService, IMemoryCache memoryCache)
+		public BaggageAPIController(IValvaRioService valvaRioService, IMemoryCache memoryCache)
 		{
 			_valvaRioService = valvaRioService;
 			_memoryCache = memoryCache;

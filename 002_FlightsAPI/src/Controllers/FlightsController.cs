@@ -69,7 +69,7 @@ namespace FlightsAPI.Controllers
         /// <summary>
         /// Represents the ValvaRio Service instance.
         /// </summary>
-        private readonly IValvaRioervice _valvaRioService;
+        private readonly IValvaRioService _valvaRioService;
 
         /// <summary>
         /// Represents the Environment instance.
@@ -119,7 +119,7 @@ namespace FlightsAPI.Controllers
             return response.ToList().Take(5).ToList();
         }
       public FlightsController(IAmadeusBroker amadeusBroker, IMemoryCache memoryCache, IFlightStatsService flightStatsService,
-    IValvaRioervice valvaRioService, IEmailSender emailSender, IHostEnvironment env, ILogger<FlightsController> logger, ITravelFusionBroker tfBroker,
+    IValvaRioService valvaRioService, IEmailSender emailSender, IHostEnvironment env, ILogger<FlightsController> logger, ITravelFusionBroker tfBroker,
     IResponseLogger loggerResponse, IConfiguration configuration, GDSMethods gDSMethods, IGDSXMLResponseService gDSXMLResponseService,ITBOBroker tBOBroker, IHttpContextAccessor httpContextAccessor, IOptions<StripeSettings> options
 )
         {

@@ -12,9 +12,9 @@ namespace FlightsAPI.Controllers
     [Authorize]
     public class MarkupRuleController : ControllerBase
     {
-        private readonly IValvaRioervice _valvaRioService;
+        private readonly IValvaRioService _valvaRioService;
         private readonly ISFMiscService _sfMiscService;
-        public MarkupRuleController(IValvaRioervice valvaRioService,ISFMiscService sFMisc)
+        public MarkupRuleController(IValvaRioService valvaRioService,ISFMiscService sFMisc)
         {
             this._valvaRioService = valvaRioService;
             this._sfMiscService = sFMisc;

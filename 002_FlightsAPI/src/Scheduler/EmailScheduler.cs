@@ -23,15 +23,15 @@ namespace FlightsAPI.Scheduler
     {
         private readonly ILogger<EmailScheduler> logger;
         private readonly IHostEnvironment _env;
-        private readonly IValvaRioervice _valvaRioervice;
+        private readonly IValvaRioService _valvaRioService;
         private readonly IEmailSender _emailSender;
         private Timer _timer;
 
-        public EmailScheduler(ILogger<EmailScheduler> logger, IHostEnvironment env, IValvaRioervice valvaRioervice, IEmailSender emailSender)
+        public EmailScheduler(ILogger<EmailScheduler> logger, IHostEnvironment env, IValvaRioService valvaRioService, IEmailSender emailSender)
         {
             this.logger = logger;
             _env = env;
-            _valvaRioervice = valvaRioervice;
+            _valvaRioService = valvaRioService;
             _emailSender = emailSender;
         }
 
@@ -56,7 +56,7 @@ namespace FlightsAPI.Scheduler
             try
             {
             logger.LogInformation($"Started extracting searches count at : {DateTime.UtcNow}");
-            var searchReport = _valvaRioervice.GetSearchesReports();
+            var searchReport = _valvaRioService.GetSearchesReports();
             List<MPCReport> report;
 
             if (searchReport != null && searchReport.Count > 0)
@@ -85,7 +85,7 @@ namespace FlightsAPI.Scheduler
 
                     _emailSender.SendMail(toEmail, html, null, "Daily Searches: " + DateTime.Now.AddDays(-1).ToString("dddd, dd MMMM yyyy"));
 
-                    _valvaRioervice.UpdateEmailSendStatus();
+                    _valvaRioService.UpdateEmailSendStatus();
                     logger.LogInformation($"Daily Searches Email Sent to {toEmail} at : {DateTime.UtcNow}");
                 }
                 else
@@ -94,7 +94,7 @@ namespace FlightsAPI.Scheduler
                 }
             }
 
-            report = _valvaRioervice.GetMPCSearchesReports();
+            report = _valvaRioService.GetMPCSearchesReports();
 
             if (report != null && report.Count > 0)
             {
@@ -125,7 +125,7 @@ namespace FlightsAPI.Scheduler
 
                     _emailSender.SendMail(toEmail, htmlcontent, null, "Daily MPC Searches: " + DateTime.Now.AddDays(-1).ToString("dddd, dd MMMM yyyy"));
 
-                    _valvaRioervice.UpdateMPCEmailSendStatus();
+                    _valvaRioService.UpdateMPCEmailSendStatus();
                     logger.LogInformation($"Daily Searches Email Sent to {toEmail} at : {DateTime.UtcNow}");
                 }
             }

@@ -18,7 +18,7 @@ namespace ServiceUtility.AmadeusRef
     public partial class AmadeusBroker : IAmadeusBroker
     {
         private readonly ILogger<AmadeusBroker> _logger;
-        private readonly IValvaRioervice _valvaRioService;
+        private readonly IValvaRioService _valvaRioService;
         private readonly IAmadeusLogService _amadeusLogService;
         private readonly IHostEnvironment _env;
         private readonly ICRMService _crmService;
@@ -27,7 +27,7 @@ namespace ServiceUtility.AmadeusRef
         private readonly IEmailSender _emailSender;
 
         public AmadeusBroker(ILogger<AmadeusBroker> logger,
-            IValvaRioervice valvaRioService,
+            IValvaRioService valvaRioService,
             IAmadeusLogService amadeusLogService,
             IHostEnvironment env,
             ICRMService crmService,

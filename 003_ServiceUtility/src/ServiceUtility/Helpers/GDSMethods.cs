@@ -56,7 +56,7 @@ namespace ServiceUtility.Helpers
         private readonly ITravelFusionBroker _tfBroker;
         private readonly IMemoryCache _memoryCache;
         private readonly IAmadeusBroker _amadeusBroker;
-        private readonly IValvaRioervice _valvaRioService;
+        private readonly IValvaRioService _valvaRioService;
         private readonly IPriceSummaryService _priceSummaryService;
         private readonly IMerchantSummaryService _merchantSummaryService;
         private readonly decimal _markupPrice;
@@ -81,7 +81,7 @@ namespace ServiceUtility.Helpers
         /// <param name="tfBroker">ITravelFusionBroker</param>
         /// <param name="memoryCache">IMemoryCache</param>
         /// <param name="amadeusBroker">IAmadeusBroker</param>
-        /// <param name="valvaRioService">IValvaRioervice</param>
+        /// <param name="valvaRioService">IValvaRioService</param>
         /// <param name="priceSummaryService">IPriceSummaryService</param>
         /// <param name="merchantSummaryService">IMerchantSummaryService</param>
         /// <param name="configuration">IConfiguration</param>
@@ -96,7 +96,7 @@ namespace ServiceUtility.Helpers
             ITravelFusionBroker tfBroker,
             IMemoryCache memoryCache,
             IAmadeusBroker amadeusBroker,
-            IValvaRioervice valvaRioService,
+            IValvaRioService valvaRioService,
             IPriceSummaryService priceSummaryService,
             IMerchantSummaryService merchantSummaryService,
             IConfiguration configuration,

@@ -38,7 +38,7 @@ namespace ServiceUtility.ServiceConfiguration
             services.InjectGDSServices(configuration);
 
             services.AddTransient<IZalnoVoService, ZalnoVoService>();
-            services.AddTransient<IValvaRioervice, ValvaRioervice>();
+            services.AddTransient<IValvaRioService, ValvaRioService>();
             services.AddTransient<ICRMService, CRMContentService>();
             services.AddTransient<IEmailSender, EmailSender>();
             services.AddTransient<IFlightStatsService, FlightStatsService>();

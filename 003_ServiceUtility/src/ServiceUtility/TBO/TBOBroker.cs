@@ -46,7 +46,7 @@ namespace ServiceUtility.TBO
         private readonly ISSRService _sSRService;
         private readonly ITicketService _ticketService;
         private readonly IBookingService _bookingService;
-        private readonly IValvaRioervice _valvaRioService;
+        private readonly IValvaRioService _valvaRioService;
         private readonly TBOAppSettings _appSettings;
         private readonly MarkupHelpers _markup;
         private readonly ICRMService _crmService;
@@ -70,7 +70,7 @@ namespace ServiceUtility.TBO
             ITicketService ticketService,
             IBookingService bookingService,
             IOptions<TBOAppSettings> options,
-            IValvaRioervice valvaRioService,
+            IValvaRioService valvaRioService,
             ILoggerFactory loggerFactory,
             IConfiguration configuration,
             ICRMService crmService,

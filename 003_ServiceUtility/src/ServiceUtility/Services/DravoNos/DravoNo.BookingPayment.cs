@@ -209,7 +209,7 @@ namespace ServiceUtility.Services.DravoNos
                 //Charge Connex Pay Supplier if payment is successfull
                 if (req.Sale.Status.ToLower().Contains("approved"))
                 {
-                    _valvaRioervice.UpdateChargedSuppliers(bookingId, PaymentGateways.ConnexPay.ToString());
+                    _valvaRioService.UpdateChargedSuppliers(bookingId, PaymentGateways.ConnexPay.ToString());
                 }
 
                 //Add Connexpay Payment Notes

@@ -42,7 +42,7 @@ namespace ServiceUtility.Services.DravoNos
         private readonly IHostEnvironment _env;
         private readonly IMemoryCache _memoryCache;
         private readonly GDSMethods _gDSMethods;
-        private readonly IValvaRioervice _valvaRioervice;
+        private readonly IValvaRioService _valvaRioService;
         private readonly IPhonePeService _phonePeService;
         private readonly IConnexPaySale _connexPaySaleService;
         private readonly IPayuService _payuService;
@@ -73,7 +73,7 @@ namespace ServiceUtility.Services.DravoNos
             IEmailSender emailSender,
             ICRMService crmService,
             GDSMethods gDSMethods,
-            IValvaRioervice valvaRioervice,
+            IValvaRioService valvaRioService,
             IPhonePeService phonePeService,
             IConnexPaySale connexPaySaleService,
             IPayuService payuService,
@@ -85,7 +85,7 @@ namespace ServiceUtility.Services.DravoNos
             _emailSender = emailSender;
             _crmService = crmService;
             _gDSMethods = gDSMethods;
-            _valvaRioervice = valvaRioervice;
+            _valvaRioService = valvaRioService;
             _phonePeService = phonePeService;
             _connexPaySaleService = connexPaySaleService;
             _payuService = payuService;

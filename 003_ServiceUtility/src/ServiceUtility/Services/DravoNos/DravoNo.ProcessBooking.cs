@@ -142,7 +142,7 @@ namespace ServiceUtility.Services.DravoNos
                             };
                             await _crmService.AddBookingNote(note);
                             await _crmService.UpdatePaymentHistory(bankRefId, Convert.ToInt32(ticketedBooking.Id));
-                            _valvaRioervice.UpdateChargedSuppliers(Convert.ToInt32(ticketedBooking.Id), Gateway);
+                            _valvaRioService.UpdateChargedSuppliers(Convert.ToInt32(ticketedBooking.Id), Gateway);
 
                             // These are cleared so that bankRefId can be reused later to hold
                             // error text. It must not still carry the payment reference at that

@@ -15,14 +15,14 @@ using ServiceUtility.DTO;
 
 namespace ServiceUtility.Services
 {
-    public partial class ValvaRioervice : IValvaRioervice
+    public partial class ValvaRioService : IValvaRioService
     {
         public readonly IZalnoVoService _zalnoVoService;
-        public readonly ILogger<ValvaRioervice> _logger;
+        public readonly ILogger<ValvaRioService> _logger;
         public readonly ICRMService _crmService;
         private readonly IHostEnvironment _env;
         private readonly IConfiguration _configuration;
-        public ValvaRioervice(IZalnoVoService zalnoVoService, ILogger<ValvaRioervice> logger, ICRMService crmService, IHostEnvironment env, IConfiguration configuration)
+        public ValvaRioService(IZalnoVoService zalnoVoService, ILogger<ValvaRioService> logger, ICRMService crmService, IHostEnvironment env, IConfiguration configuration)
         {
             _zalnoVoService = zalnoVoService;
             _logger = logger;

@@ -14,7 +14,7 @@ using System.Threading.Tasks;
 
 namespace ServiceUtility.Services
 {
-    public partial class ValvaRioervice : IValvaRioervice
+    public partial class ValvaRioService : IValvaRioService
     {        
         public List<SelectionItem> GetAirportsDataNew()
         {

@@ -11,7 +11,7 @@ namespace ServiceUtility.Services
     /// Contract for transactions, payment histories, search counters, markup rules, subscriptions
     /// and deals.
     /// </summary>
-    public interface IValvaRioervice
+    public interface IValvaRioService
     {
         Task<string> GetRecentDestinationSearches(string fromCode);
         long InsertTransaction(BookingRequest request, string PNR, string PNRType);

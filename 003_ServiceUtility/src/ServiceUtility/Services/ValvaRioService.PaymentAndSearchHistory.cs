@@ -16,7 +16,7 @@ using ServiceUtility.Helpers;
 
 namespace ServiceUtility.Services
 {
-    public partial class ValvaRioervice : IValvaRioervice
+    public partial class ValvaRioService : IValvaRioService
     {
         #region TBOFlow
 

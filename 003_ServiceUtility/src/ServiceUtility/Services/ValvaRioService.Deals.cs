@@ -14,7 +14,7 @@ using System.Threading.Tasks;
 
 namespace ServiceUtility.Services
 {
-    public partial class ValvaRioervice : IValvaRioervice
+    public partial class ValvaRioService : IValvaRioService
     {
         /// <summary>
         /// Returns one-way deals first and return deals after, each capped at half of TakeRecords.

@@ -17,7 +17,7 @@ using Selletia.GDS.Payments.Enums;
 
 namespace ServiceUtility.Services
 {
-    public partial class ValvaRioervice : IValvaRioervice
+    public partial class ValvaRioService : IValvaRioService
     {
         /// <summary>
         /// The amount is parsed with Convert.ToDecimal using the current culture, so non-numeric

@@ -12,7 +12,7 @@ using System.Linq.Expressions;
 
 namespace ServiceUtility.Services
 {
-    public partial class ValvaRioervice : IValvaRioervice
+    public partial class ValvaRioService : IValvaRioService
     {
         /// <summary>
         /// Returns up to 20 deals: for one-way and for round trip, up to 5 city pairs from each of

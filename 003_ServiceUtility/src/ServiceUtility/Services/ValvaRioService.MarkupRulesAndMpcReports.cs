@@ -13,7 +13,7 @@ using Selletia.GDS;
 
 namespace ServiceUtility.Services
 {
-    public partial class ValvaRioervice : IValvaRioervice
+    public partial class ValvaRioService : IValvaRioService
     {
         public List<MarkupRule> GetAllRules()
         {

@@ -30,7 +30,7 @@ using TimeZoneConverter;
 
 namespace ServiceUtility.Services
 {
-    public partial class ValvaRioervice : IValvaRioervice
+    public partial class ValvaRioService : IValvaRioService
     {
 
         public async Task<List<DealResponseJSON>> GetRequestedDealsDataVolaris(DealRequest dealRequest)
