@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using System.Threading.Tasks;
 using CoreDbUtility.ValsarioModel;
 using Newtonsoft.Json.Linq;
@@ -67,10 +68,14 @@ namespace BackEnd.Tests
             foreach (var (mail, country) in new[] { (a, "US"), (b, "US"), (a, "IN") })
                 Assert.True((bool)await portal93.PostJson("api/Flights/subscribe", new { Email = mail, CountryCode = country, IsEmailSending = true }).Json());
 
-            var listed = (JArray)await _api.Client("https://crm.portal-f.example/").GetAsync("api/Flights/getAllSubscrptions").Json();
+            Assert.Equal(HttpStatusCode.Unauthorized, (await _api.Client("https://crm.portal-f.example/").GetAsync("api/Flights/getAllSubscrptions")).StatusCode);
+            var signedIn = await _api.SignedInClient();
+            signedIn.DefaultRequestHeaders.Referrer = new Uri("https://crm.portal-f.example/");
+            var listed = (JArray)await signedIn.GetAsync("api/Flights/getAllSubscrptions").Json();
             Assert.Single(listed, x => (string)x["email"] == a && (string)x["countryCode"] == "IN");
             Assert.Single(listed, x => (string)x["email"] == b);
-            var other = (JArray)await _api.Client("https://www.portal-a.example/").GetAsync("api/Flights/getAllSubscrptions").Json();
+            signedIn.DefaultRequestHeaders.Referrer = new Uri("https://www.portal-a.example/");
+            var other = (JArray)await signedIn.GetAsync("api/Flights/getAllSubscrptions").Json();
             Assert.DoesNotContain(other, x => (string)x["email"] == a);
         }
 

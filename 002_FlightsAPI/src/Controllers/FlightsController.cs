@@ -1418,6 +1418,7 @@ namespace FlightsAPI.Controllers
         }
 
         [HttpGet]
+        [Authorize]
         [Route("getAllSubscrptions")]
         public IActionResult GetAllSubscrptions()
         {
