@@ -2,13 +2,15 @@ using System;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
+using Microsoft.Extensions.Configuration;
 
 namespace Selletia.GDS.Payments.Helpers
 {
     public class EncryptDecryptStr
     {
-        private static readonly string _key = "AES_KEY_16_BYTES"; 
-        private static readonly string _IV = "AES_IV__16_BYTES"; 
+        private static readonly IConfiguration _settings = new ConfigurationBuilder().AddJsonFile("appsettings.json", optional: true).Build();
+        private static readonly string _key = _settings["EncryptDecryptStr:Key"];
+        private static readonly string _IV = _settings["EncryptDecryptStr:IV"];
 
         public static string EncryptByAES(string input)
         {
