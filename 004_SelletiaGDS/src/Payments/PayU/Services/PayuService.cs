@@ -134,7 +134,7 @@ namespace Selletia.GDS.Payments.PayU.Services
                         var responseContent = ccaCrypto.Decrypt(encResponse, WorkingKey);
                         _logger.LogInformation("Final Response =>" + responseContent);
                         OrderResultModel res = JsonConvert.DeserializeObject<OrderResultModel>(responseContent);
-                        if (res != null && res.OrderStatusResult.Status == 0)
+                        if (res != null && res.OrderStatusResult.Status == 0 && (res.OrderStatusResult.OrderStatus == "Successful" || res.OrderStatusResult.OrderStatus == "Shipped"))
                         {
                             return res.OrderStatusResult.ReferenceNo.ToString();
                         }
@@ -254,7 +254,7 @@ namespace Selletia.GDS.Payments.PayU.Services
                     if (statusObj != null ? (bool)statusObj : false)
                     {
                         var responseTraranLog = jsonObject["transaction_details"]?[txnid];
-                        return responseTraranLog?["bank_ref_num"]?.ToString();
+                        return string.Equals(responseTraranLog?["status"]?.ToString(), "success", StringComparison.OrdinalIgnoreCase) ? responseTraranLog["bank_ref_num"]?.ToString() : null;
                     }
                     return null;
                 }
