@@ -105,10 +105,7 @@ namespace Selletia.GDS.TBO.Entities.SSR
         [JsonProperty("Currency")]
         public string Currency { get; set; }
 
-        /// <summary>
-        /// Price is a long, so a fractional price in the JSON would not bind as a whole number.
-        /// </summary>
         [JsonProperty("Price")]
-        public long Price { get; set; }
+        public decimal Price { get; set; }
     }
 }
