@@ -95,7 +95,7 @@ namespace StandIns
             var account = World.ReadJson("accounts.json").GetProperty("tbo");
             return new
             {
-                Status = 1, TokenId = Token(DateTime.UtcNow.Date), Error = NoError,
+                Status = 1, TokenId = Token(DateTime.UtcNow.Date), Error = new { ErrorCode = (int?)null, ErrorMessage = "" },
                 Member = new
                 {
                     FirstName = user, LastName = "Agent", Email = user + "@agency.example", MemberId = account.GetProperty("MemberId").GetInt32(),

@@ -25,14 +25,14 @@ namespace Selletia.GDS.TBO.Entities.Token
         public Member Member { get; set; }
     }
     /// <summary>
-    /// On success the API may send ErrorCode as null. A non-nullable int then reads as 0.
+    /// On success the API may send ErrorCode as null, so it is nullable.
     /// </summary>
     public class Error
     {
         /// <summary>
         /// 0 for success, >0(Non Zero) for failure. For new token generation, error code would be 0 or null
         /// </summary>
-        public int ErrorCode { get; set; }
+        public int? ErrorCode { get; set; }
         /// <summary>
         /// Error message explaining reason for failure
         /// </summary>
