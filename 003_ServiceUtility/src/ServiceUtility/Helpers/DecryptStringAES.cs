@@ -1,5 +1,6 @@
 using CoreDbUtility.ValsarioModel;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Configuration;
 using System;
 using System.IO;
 using System.Net.Http;
@@ -14,8 +15,11 @@ namespace FlightsAPI.Helpers
 {
 	public class DecryptStringAES
 	{
-		private static readonly string _key = "YOUR_AES_KEY_16B";
-		private static readonly string _IV = "YOUR_AES_IV_16B_";
+		// Key and IV come from appsettings.json (DecryptStringAES:Key / :IV). The fixed-IV CBC scheme stays: payment ids
+		// and PayU parameters round-trip through it, so messages made by other copies of this helper must still read.
+		private static readonly IConfiguration _settings = new ConfigurationBuilder().AddJsonFile("appsettings.json", optional: true).Build();
+		private static readonly string _key = _settings["DecryptStringAES:Key"];
+		private static readonly string _IV = _settings["DecryptStringAES:IV"];
 
 		public static string EncryptByAES(string input)
 		{
