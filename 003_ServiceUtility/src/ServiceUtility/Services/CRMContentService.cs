@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Selletia.GDS.Payments.Enums;
+using Selletia.GDS.Payments.Helpers;
 using Selletia.GDS.TBO.Entities.SSR;
 using PaymentStatus = CoreDbUtility.ValsarioModel.PaymentStatus;
 
@@ -325,9 +326,9 @@ namespace ServiceUtility.Services
                     _logger.LogInformation("SaveCardInformation => Starting Proces For Saving Card Information");
                     Card CardDetails = new Card();
                     CardDetails.CardType = request.PaymentDetail.CardDetails.CardType;
-                    CardDetails.CardNumber = request.PaymentDetail.CardDetails.CardNo;
+                    CardDetails.CardNumber = EncryptDecryptStr.EncryptByAES(request.PaymentDetail.CardDetails.CardNo);
                     CardDetails.Expiry = request.PaymentDetail.CardDetails.EXPDate;
-                    CardDetails.Cvv = request.PaymentDetail.CardDetails.CVV;
+                    CardDetails.Cvv = EncryptDecryptStr.EncryptByAES(request.PaymentDetail.CardDetails.CVV);
                     CardDetails.CardHolderName = request.PaymentDetail.CardDetails.CardHolderName;
                     CardDetails.BookingId = Convert.ToInt32(request.BookingId);
 
