@@ -857,6 +857,7 @@ namespace ServiceUtility.AmadeusUSRef
                                 objPriceDetail.DisplayPaxType = PaxType.ADULT.ToString();
                                 break;
                         }
+                        PricingCount.Add(objPriceDetail.PaxType == PaxType.CHILD ? "Child" : objPriceDetail.PaxType == PaxType.INFANTONLAP ? "Infant" : "Adult");
                     }
                 }
                 List<string> economyClasses = new List<string>();
@@ -1004,12 +1005,11 @@ namespace ServiceUtility.AmadeusUSRef
             {
                 foreach (var rule in rules)
                 {
-                    // Because of operator precedence, the final "|| rule.Cabin == cabins" stands
-                    // on its own: a rule whose cabin matches passes this test whatever its trip or
-                    // passenger type. PricingCount is never filled in this method, so the other
-                    // branch only passes for rules with an empty PassangerType and an empty Cabin.
+                    // Trip type, passenger type and cabin must each be empty on the rule or match:
+                    // PricingCount holds the passenger types ("Adult", "Child", "Infant") of every
+                    // passenger fare product of the contract.
                     if ((string.IsNullOrEmpty(rule.TripType) || (rule.TripType == tripType)) &&
-                       ((string.IsNullOrEmpty(rule.PassangerType) || PricingCount.Contains(rule.PassangerType)) && string.IsNullOrEmpty(rule.Cabin)) || rule.Cabin == cabins)
+                       (string.IsNullOrEmpty(rule.PassangerType) || PricingCount.Contains(rule.PassangerType)) && (string.IsNullOrEmpty(rule.Cabin) || rule.Cabin == cabins))
                     {
                         var firstFlight = flights[0];
                         var lastFlight = flights[flights.Count - 1];
