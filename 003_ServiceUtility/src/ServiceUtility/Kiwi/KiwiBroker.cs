@@ -626,8 +626,8 @@ namespace ServiceUtility.Kiwi
             {
                 var actPassenger = new Selletia.GDS.Kiwi.Entities.Booking.Request.Passenger();
                 actPassenger.Title = pass.PaxTitle;
-                actPassenger.Name = "Test";
-                actPassenger.Surname = "Test";
+                actPassenger.Name = pass.FirstName;
+                actPassenger.Surname = pass.LastName;
                 actPassenger.DOB = pass.DOB;
                 if (pass.TravelDocument != null)
                 {
