@@ -167,6 +167,8 @@ namespace BackEnd.Tests
             Assert.Equal(Enumerable.Range(-5, 11).Reverse().Select(d => $"DEL-STN {DateTime.Today.AddDays(d):yyyy-MM-dd} {d == 0}"),
                 days.Select(f => $"{f["fromCode"]}-{f["toCode"]} {(DateTime)f["departureTime"]:yyyy-MM-dd} {f["isCurrentDayFlight"]}"));
             Assert.Empty(await client.GetAsync("api/Flights/GetFlightSchedule/AI/1").Json());
+            var sameZone = (JArray)await client.GetAsync("api/Flights/GetFlightSchedule/UK/874").Json(); // DEL 06:40 to BOM 08:45, both Asia/Kolkata
+            Assert.Equal(Enumerable.Repeat("DEL-BOM 02h:05m", 11), sameZone.Select(f => $"{f["fromCode"]}-{f["toCode"]} {f["duration"]}"));
         }
 
         [Fact]

@@ -140,10 +140,11 @@ namespace ServiceUtility.Services
                             // before departure. Index 0 holds the hours (and the sign) and index 1
                             // the minutes. The parsing below depends on that layout.
                             string[] split_difference = differnce_between_arr_dep.ToString().Split(":");
-                            var arrivalTimeOffSet = arrAirportInfo.utcOffsetHours; //getting utc value
+                            var arrivalTimeOffSet = depAirportInfo.timeZoneRegionName != arrAirportInfo.timeZoneRegionName ? arrAirportInfo.utcOffsetHours : 0; //getting utc value
 
                             // Whole hours of the arrival-minus-departure span, minus the arrival
-                            // airport's UTC offset. Example: a span of "05:30:00" with offset 2
+                            // airport's UTC offset when the airports are in different zones (in one
+                            // zone the span is already the duration). Example: a span of "05:30:00" with offset 2
                             // gives 3, then 3h and 30m, shown as "03h:30m". A span of one day or
                             // more prints as "1.02:00:00", so Convert.ToInt32 throws on "1.02" and
                             // the catch drops the whole schedule list.
