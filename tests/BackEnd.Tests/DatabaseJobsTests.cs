@@ -102,6 +102,7 @@ namespace BackEnd.Tests
             Assert.Equal("JFK", (await (await client.GetAsync("api/Flights/GetRecentDestinationSearches/ZQA")).Content.ReadAsStringAsync()).Trim('"'));
             var recent = (JArray)await client.PostAsync("api/Flights/RecentSearchHistory/ZQA", null).Json();
             Assert.Equal(new[] { "JFK", "LHR" }, recent.Select(r => (string)r["destinationCode"]));
+            Assert.Equal(new[] { "New York", "London" }, recent.Select(r => (string)r["cityName"]));
             Assert.Equal(2, (int)recent[0]["count"]);
         }
 

@@ -118,9 +118,9 @@ namespace ServiceUtility.Services
                                 })
                                 .ToList();
 
-                // Maps each city to the greatest city code among the matching airports, so a city
-                // with several airports appears once.
-                var searches = valsaRioContext.AirportsDataNew.Where(adn => groupedResults.Select(gr => gr.Destination).Contains(adn.AirportCode)).AsEnumerable().GroupBy(p => p.CityName).ToDictionary(g => g.Key, g => g.Max(x => x.CityCode));
+                // Maps each searched airport code to its city name (the greatest one, should the
+                // code appear on more than one row).
+                var searches = valsaRioContext.AirportsDataNew.Where(adn => groupedResults.Select(gr => gr.Destination).Contains(adn.AirportCode)).AsEnumerable().GroupBy(p => p.AirportCode).ToDictionary(g => g.Key, g => g.Max(x => x.CityName));
                 recentSearches = groupedResults
                  .Select(x => new RecentSearch
                  {
