@@ -313,9 +313,9 @@ namespace ServiceUtility.Services
             }
             catch (Exception ex)
             {
-                // Any failure, including network and parse errors, is only logged at information
-                // level. The caller then receives the empty response created at the start.
-                _logger.LogInformation("CreateUserAccount => error is : " + ex.Message);
+                // Any failure, including network and parse errors, is logged as an error. The
+                // caller then receives the empty response created at the start.
+                _logger.LogError("CreateUserAccount => error is : " + ex.Message);
 
             }
 
