@@ -1286,9 +1286,9 @@ namespace ServiceUtility.TBO
 
             foreach (var passenger in model.PaymentDetail.Passangers)
             {
-                // Dates of birth are set by type and not from the passenger. Adults are 19 years
-                // back and children 10 years back from now. Infants are 18 months before the last
-                // flight's departure.
+                // The passenger's own date of birth is sent. Only when none is given is it set by
+                // type: adults 19 years back and children 10 years back from now, infants 18
+                // months before the last flight's departure.
                 DateTime dob = DateTime.Now.AddYears(-19);
                 if (passenger.paxType == PaxType.CHILD)
                 {
@@ -1304,7 +1304,7 @@ namespace ServiceUtility.TBO
                     FirstName = passenger.FirstName,
                     LastName = passenger.LastName,
                     PaxType = (int)passenger.paxType,
-                    DateOfBirth = dob,
+                    DateOfBirth = ServiceUtility.Helpers.DateTimeConverters.ConvertStringToDateTime(passenger.DOB) ?? dob,
                     Gender = (int)passenger.Gender,
                     PassportNo = passenger.PassportNo,
                     PassportExpiry = passenger.PassportExpiry,
