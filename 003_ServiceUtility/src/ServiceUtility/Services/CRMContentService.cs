@@ -706,7 +706,7 @@ namespace ServiceUtility.Services
             }
         }
 
-        public async void SavePaymentHistory(int bookingId, long totalPrice,
+        public async void SavePaymentHistory(int bookingId, decimal totalPrice,
             string gdsName,
             string transactionId,
             string gateWayType)

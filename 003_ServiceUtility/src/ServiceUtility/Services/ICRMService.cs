@@ -47,9 +47,9 @@ namespace ServiceUtility.Services
         void PurchaseBRBService(int bookingId, bool purchasedSuccessfully, string requestJson, string responseJson, decimal servicePrice, string serviceNumber);
         Task<DummyTicket> GetDummyTicketById(string UniqueId);
         /// <summary>
-        /// Total price is a long, unlike the decimal service price used elsewhere in this contract.
+        /// Total price is a decimal, like the service price used elsewhere in this contract, so its fraction is kept.
         /// </summary>
-        void SavePaymentHistory(int bookingId, long totalPrice, string gdsName, string transactionId, string gateWayType);
+        void SavePaymentHistory(int bookingId, decimal totalPrice, string gdsName, string transactionId, string gateWayType);
         Task UpdatePaymentHistory(string bankRefNumber, int bookingId);
     }
 }

@@ -117,7 +117,7 @@ namespace ServiceUtility.Services.DravoNos
             txnId = randomNo.ToString().Substring(0, 20);
 
             var paymentData = string.Empty;
-            long totalPrice = (long)req.Contract.TotalPrice;
+            decimal totalPrice = req.Contract.TotalPrice;
 
             //if payment gateway type is PhonePe
             if (req.GateWayType.Equals(PaymentGateways.PhonePe.ToString()))

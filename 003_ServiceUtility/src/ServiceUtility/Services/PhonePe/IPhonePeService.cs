@@ -13,10 +13,10 @@ namespace ServiceUtility.Services.PhonePe
         Task<PhonePePaymentResponse> SendCheckPaymentStatusRequest(string merchantTransactionId);
 
         /// <summary>
-        /// Total price is a long here, while PhonePeStatusCheck takes a nullable decimal booking
-        /// total; null means no total is passed.
+        /// Total price is a decimal in rupees, sent to PhonePe in paise; PhonePeStatusCheck takes a
+        /// nullable decimal booking total; null means no total is passed.
         /// </summary>
-        Task<string> PhonePeMethod(int bookingId, string contactNum, long totalPrice, string gdsName, string merchantTranscationId, int portalId, string referer);
+        Task<string> PhonePeMethod(int bookingId, string contactNum, decimal totalPrice, string gdsName, string merchantTranscationId, int portalId, string referer);
 
         Task<string> PhonePeStatusCheck(string merchantTransactionId, decimal? bookingTotal = null);
     }

@@ -33,7 +33,7 @@ namespace ServiceUtility.Services.PhonePe
             _emailSender = emailSender;
         }
 
-        public async Task<string> PhonePeMethod(int bookingId, string contactNum, long totalPrice, string gdsName, string merchantTransactionId, int portalId, string referer)
+        public async Task<string> PhonePeMethod(int bookingId, string contactNum, decimal totalPrice, string gdsName, string merchantTransactionId, int portalId, string referer)
         {
             _logger.LogInformation($"PhonePeRequestAPI => Starting Intial payment request for booking id:{bookingId}");
 
@@ -42,7 +42,7 @@ namespace ServiceUtility.Services.PhonePe
             {
                 MerchantTransactionId = merchantTransactionId,
                 MerchantUserId = bookingId.ToString(), // Temporary cart or temporary booking id
-                Amount = totalPrice * 100, // paise need to be send for transaction //(Convert Rupees to Paise)
+                Amount = (long)(totalPrice * 100), // paise need to be send for transaction //(Convert Rupees to Paise)
                 MobileNumber = contactNum,
                 RedirectMode = RedirectMode.REDIRECT.ToString(),
                 PaymentInstrument = new PaymentInstrument()
