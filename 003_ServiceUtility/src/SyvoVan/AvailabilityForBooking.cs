@@ -78,7 +78,7 @@ namespace SyvoVan {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
     public partial class StationInfo {
         
-        /// <summary>The station's time zone (IANA id); ParseCRMResponse converts the local times with it.</summary>
+        /// <summary>The station's country code.</summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public string CountryCode { get; set; }
     }

@@ -19,7 +19,7 @@ using System.Security.Policy;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
-using TimeZoneConverter;
+using ServiceUtility.AmadeusRef;
 
 namespace ServiceUtility.Services.DravoNos
 {
@@ -226,16 +226,16 @@ namespace ServiceUtility.Services.DravoNos
                             // makes Substring throw.
                             ct.Flight_duration = journey.STL.Substring(1, 2) + ":" + journey.STL.Substring(4, 2);
 
-                            // Both ends are converted to UTC before subtracting, so a journey
+                            // Each end is corrected by the time zone of its airport (the first leg's
+                            // departure station and the last leg's arrival station, zones found from
+                            // the airports' coordinates as the trip parser does), so a journey
                             // crossing time zones gets a real elapsed time rather than a
-                            // local-clock difference. A zone id that cannot be resolved throws
-                            // here.
-                            var depDt = TimeZoneInfo.ConvertTimeToUtc(ct.Departure_Date, TimeZoneInfo.FindSystemTimeZoneById(TZConvert.IanaToWindows(journey.Segments[0].DepartureStationInfo.CountryCode)));
-                            var arrDt = TimeZoneInfo.ConvertTimeToUtc(ct.Arrival_Date, TimeZoneInfo.FindSystemTimeZoneById(TZConvert.IanaToWindows(journey.Segments[journey.Segments.Length - 1].ArrivalStationInfo.CountryCode)));
-                            var fltTime = arrDt.Subtract(depDt);
+                            // local-clock difference. An unknown airport leaves the local-clock
+                            // difference.
+                            var fltTime = AmadeusParser.GetMinutesDiff(ct.Arrival_Date, ct.Departure_Date, journey.Segments[0].Legs[0].DepartureStation, journey.Segments[journey.Segments.Length - 1].Legs.Last().ArrivalStation);
                             // The elapsed flight time is stored in whole minutes, so a UTC
                             // difference of 2 h 30 min becomes 150.
-                            ct.Org_Fly_Days = Convert.ToInt32(fltTime.TotalMinutes);
+                            ct.Org_Fly_Days = Convert.ToInt32(fltTime);
 
                             // Fare details come only from the pair's first fare, which is assumed
                             // to be the adult fare. The child and infant loops below read the
