@@ -75,7 +75,9 @@ namespace ServiceUtility.Services.DravoNos
                     // counted, so they do not take seats in the availability check.
                     request.TripAvailabilityRequest.AvailabilityRequests[j].PaxCount = (short)total_pax;
                     request.TripAvailabilityRequest.AvailabilityRequests[j].Dow = SyvoVan.DOW.Daily;
-                    request.TripAvailabilityRequest.AvailabilityRequests[j].CurrencyCode = "INR";
+                    // Portal 50 is searched in INR and every other portal in USD, the currency
+                    // PriceItinerary and SellItinerary use for the same portal.
+                    request.TripAvailabilityRequest.AvailabilityRequests[j].CurrencyCode = _asd.PortalId == 50 ? "INR" : "USD";
                     request.TripAvailabilityRequest.AvailabilityRequests[j].MaximumConnectingFlights = 20;
                     request.TripAvailabilityRequest.AvailabilityRequests[j].MaximumConnectingFlightsSpecified = true;
                     request.TripAvailabilityRequest.AvailabilityRequests[j].AvailabilityType = SyvoVan.AvailabilityType.Default;
@@ -530,12 +532,12 @@ namespace ServiceUtility.Services.DravoNos
                     webRequest.ItineraryPriceRequest.SellByKeyRequest.PaxPriceType[resuestCount].PaxCount = (short)request.Childs;
                 }
 
-                // Portal 91 is priced in USD and every other portal in INR. SellItinerary uses a
-                // different portal test, so the pricing and selling currencies can differ for the
-                // same portal.
+                // Portal 50 is priced in INR and every other portal in USD, the same test as
+                // SearchFlights, SellItinerary, AddPaymentToBooking and CommitBooking, so a booking
+                // is priced in the currency it is sold in.
                 var CurrencyCode = "INR";
                 var port = request.PortalId;
-                if (port == 91)
+                if (port != 50)
                 {
                     CurrencyCode = "USD";
                 }
