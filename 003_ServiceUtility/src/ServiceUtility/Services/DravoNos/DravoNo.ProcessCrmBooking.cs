@@ -205,7 +205,7 @@ namespace ServiceUtility.Services.DravoNos
                 // bags, and each step stops the flow on failure.
                 if (infantData != null && infantData.NOOFPax > 0)
                 {
-                    var infantResponse = await SellInfantSSR(priceItin.Booking.Journeys, req.PaymentDetail.Passangers, loginData.Signature);
+                    var infantResponse = await SellInfantSSR(priceItin.Booking.Journeys, req.PaymentDetail.Passangers, loginData.Signature, req.PortalID);
                     if (infantResponse != null && infantResponse.BookingUpdateResponseData != null && infantResponse.BookingUpdateResponseData.Success != null && infantResponse.BookingUpdateResponseData.Success.PNRAmount.AuthorizedBalanceDue > decimal.Zero)
                     {
                         sellAmount = infantResponse.BookingUpdateResponseData.Success.PNRAmount.AuthorizedBalanceDue;
@@ -268,7 +268,7 @@ namespace ServiceUtility.Services.DravoNos
                     var origins = req.Meal.Select(x => x.FromCode).ToList();
                     var sellSegments = priceItin.Booking.Journeys.SelectMany(x => x.Segments).Where(x => origins.Contains(x.DepartureStation)).ToArray();
 
-                    var mealSold = await SellMeal(loginData.Signature, sellSegments, req.Meal);
+                    var mealSold = await SellMeal(loginData.Signature, sellSegments, req.Meal, req.PortalID);
 
                     if (mealSold != null && mealSold.BookingUpdateResponseData != null && mealSold.BookingUpdateResponseData.Success != null && mealSold.BookingUpdateResponseData.Success.PNRAmount.AuthorizedBalanceDue > decimal.Zero)
                     {
@@ -294,7 +294,7 @@ namespace ServiceUtility.Services.DravoNos
 
                 if (req.SelectedBaggage != null && req.SelectedBaggage.Count > 0)
                 {
-                    var baggageSold = await SellBaggage(loginData.Signature, priceItin.Booking.Journeys, req.SelectedBaggage);
+                    var baggageSold = await SellBaggage(loginData.Signature, priceItin.Booking.Journeys, req.SelectedBaggage, req.PortalID);
 
                     if (baggageSold != null && baggageSold.BookingUpdateResponseData != null && baggageSold.BookingUpdateResponseData.Success != null && baggageSold.BookingUpdateResponseData.Success.PNRAmount.AuthorizedBalanceDue > decimal.Zero)
                     {
